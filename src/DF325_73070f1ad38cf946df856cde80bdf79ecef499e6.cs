@@ -1,0 +1,127 @@
+using System;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public partial class DF325_73070f1ad38cf946df856cde80bdf79ecef499e6 : UnityEngine.MonoBehaviour {
+    public bool wDbg;
+    public bool cCall;
+    public float aRad;
+    public float vRad;
+    public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
+    public UnityEngine.ParticleEmitter vEm;
+    public UnityEngine.Transform animationTorso;
+    public UnityEngine.GameObject lookNozzle;
+    /// <summary>
+    /// NonSerialized keeps these public fields out of the inspector and out of saved data. They
+    /// reset on every load and are meant to be set only at runtime.
+    /// </summary>
+    [System.NonSerialized]
+    public float DF325_d7fe7caf34c53bfc6e4460fdcff960f1dad48209;
+    [System.NonSerialized]
+    public float DF325_82a9d05c74ff04efdfef9940f269a95dc28fb9fb;
+    [System.NonSerialized]
+    public float DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08;
+    [System.NonSerialized]
+    public float DF325_33f020c3b96d8e5eecedcf0bfb0420443726d3a4;
+    [System.NonSerialized]
+    public bool DF325_b65e2279482b6b1c72e38567acef84e4ccb71b03;
+    [System.NonSerialized]
+    public bool DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f;
+    [System.NonSerialized]
+    public bool DF325_b1fd6dc49d4fab0dd2bc7a8ce676ec117b0ac9af;
+    /// <summary>
+    /// Unlike its neighbours this flag has no NonSerialized attribute, so its value is saved with
+    /// the scene or prefab and can be edited in the inspector.
+    /// </summary>
+    public bool DF325_2b8c9355ab07df02f8fe05d6c2c09adbe2c7922a;
+    [System.NonSerialized]
+    public bool DF325_fcbac8a310eb7bd7f06aa7fa675230fa1983f404;
+    [System.NonSerialized]
+    public bool DF325_d4d90a272a97d2f985d9a7602fe43558937b9904;
+    [System.NonSerialized]
+    public bool DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890;
+    [System.NonSerialized]
+    public bool DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0;
+    [System.NonSerialized]
+    public bool DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed;
+    [System.NonSerialized]
+    public bool DF325_fceda83d738012b6b64f5bffd73f21f315612acd;
+    [System.NonSerialized]
+    public object mainPlayer;
+    [System.NonSerialized]
+    public UnityEngine.Animation animationMesh;
+    private string DF325_d2de42c1c335966c62af04c7869ba2bf8ae40c10;
+    private bool DF325_f01c058f4808f9e085282142f20de34138fce0e1;
+    private int DF325_b28a4c2400fcebb91f489758e5c1e91e838eeb82;
+    private bool DF325_6c98f7f70910f6692c4bd6b966b10f28277c6adf;
+    private DF325_8d3b9db2dd6143de9801141d289933b69162b82d DF325_928bd3128f8f34b33680596947b071c47f781a84;
+    private DF325_b8c1f7c15dddb2481e16725573c93a7558930bce DF325_31b51e8eb6cf669f1794cb926340edd6ae68dceb;
+    private DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662;
+    private DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3 DF325_c716af8ae4d6252d7e162ab8f78412c25d71fccd;
+    private UnityEngine.ParticleEmitter DF325_544b97b80184054b40fa7bbd08b73b1a1a74c6a7;
+    private float DF325_4466de8325fc23c6b1a27b18b62b1e007090562f;
+    private float DF325_e02bd67ab9ce95942b8b9b9937a7749bd5c7b695;
+    private UnityEngine.Transform DF325_f6a5fa7c6936ef28ff4cbaa4058fedf97ab49531;
+    private bool DF325_99239c526ad02cd4b7fd246ad01f3df82df389fc;
+    private int DF325_2fecaae2a4cd39d915835bd4167835a433425c70;
+    private bool DF325_970227b152c0ab0b626e829eba5d81d7003afaf2;
+    private int DF325_fc2ec71546cb0003002a06a7d316875ea355baed;
+    private float DF325_c71460c13d65df8559f38596cc7bb55b09be52b6;
+    private int DF325_8d1cb4e5b0f9b15b2e25eff64286ce29d0d881d3;
+    private int DF325_2576e641052c9c86b2ea061c8c371a268bd158a8;
+    private float DF325_7bb33c4f19b2424b58396fba59d953e60a4db1d8;
+    private string DF325_ed4cfaf6f8415e4b7d39c3a461ccf5874fd1958a;
+    private int DF325_7ec2cbce740c54dc77bc196a6a1c24cd517e78dc;
+    private string DF325_c466f89d8304139ce1822f1c53149bfa248bec98;
+    private int DF325_2b4fc3e7f62f29109f443267c0e0027568375f5f;
+    private int DF325_847ca4e2bb1498942db0ee2877412357fc984f27;
+    private int DF325_f2bd8d4e8f500a829a2052a833174e40a209fb5c;
+    private int DF325_0297af55e04ffa2ba6129933e37f6e7d97c5cace;
+    private int DF325_e723d65e1113377f1bd8281b953a408fae149b11;
+    private int DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075;
+    private int DF325_ceb3259d907148a7ec43771b56ff016972093c79;
+    private int DF325_93c3ee72f8130cc927c232419544d8763e693a1f;
+    private int DF325_087031ce8adaa5c34696f1f3c579927139bc51a0;
+    private int DF325_1101dc625372119cb410e318e50990b397834ebe;
+    private int DF325_bdd94be769bcc3f8c77b51f2c976b084512ef475;
+    private int DF325_1162d54e708f3bdeea4c3d4764d6dc642b1003ad;
+    private int DF325_b4af23ef5e11b15cacaead85054edbde6c695c7c;
+    private int DF325_84cd47e31aef383f9482bdf3be43e31d93e40523;
+    private int DF325_5ce96fc2aba765cc3fcbe1715c28a2a35ef671f9;
+    private int DF325_c686bb6a57d7eb03c94c5d9d44d73ab5c3396976;
+    private int DF325_baafa14b88ad4c96edde5f2f900e64513a50b426;
+    private int DF325_321013e8935e8cf570d2ec01554c3ff7eb9b5215;
+    private object DF325_4d8474ee5d0259b1840e3c0194c96bade6d25e42;
+    private object DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53;
+    private int DF325_70ea41a39d7438dba63dfe190f11882cc332f808;
+    private float DF325_59cd2f796bfb169b0bcd218369e338ac78c07716;
+    private int DF325_f685568d9e4241a27a9346832b6fcee2b15f0840;
+    private bool DF325_e00e2fb364f1b5de7aa0d08872d7d33a6ec62c1b;
+    private bool DF325_d1a379e9aeb78ab741ab22294dd5af29c9d28b29;
+    /// <summary>
+    /// Unity runs this constructor before deserializing, so the defaults for aRad and vRad are
+    /// replaced by any values saved in the scene or prefab. Private and NonSerialized fields keep
+    /// the values set here.
+    /// </summary>
+    public DF325_73070f1ad38cf946df856cde80bdf79ecef499e6() {
+        // Both radii start at 1 so a freshly added component has a non-zero reach before anyone
+        // edits it in the inspector.
+        aRad = 1f;
+        vRad = 1f;
+        DF325_4466de8325fc23c6b1a27b18b62b1e007090562f = 1f;
+        DF325_e02bd67ab9ce95942b8b9b9937a7749bd5c7b695 = 1f;
+        DF325_ed4cfaf6f8415e4b7d39c3a461ccf5874fd1958a = string.Empty;
+        // The string is looked up once per instance at construction, not per frame. Changing the
+        // number passed in changes which string is fetched.
+        DF325_c466f89d8304139ce1822f1c53149bfa248bec98 = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(5842);
+        // This starts at -1 rather than 0, so code reading it can tell "not yet set" apart from a
+        // real zero.
+        DF325_70ea41a39d7438dba63dfe190f11882cc332f808 = -1;
+        DF325_59cd2f796bfb169b0bcd218369e338ac78c07716 = 1f;
+        DF325_e00e2fb364f1b5de7aa0d08872d7d33a6ec62c1b = true;
+        // This is evaluated during construction, which Unity may run outside normal scene
+        // callbacks. Anything called here must work before Awake.
+        DF325_d2de42c1c335966c62af04c7869ba2bf8ae40c10 = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_974895bfdfae3bca34fa34b1483260dcad47b5bef();
+    }
+}

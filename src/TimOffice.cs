@@ -1,0 +1,31 @@
+using UnityEngine;
+[System.Serializable]
+public class TimOffice : MonoBehaviour {
+	public Light windowLight;
+	
+	public void EnableLights (){
+		// Overcast takes priority over clear, and any other weather removes the window light for
+		// good.
+		if(Clouds.isOvercast){
+			gameObject.renderer.material.color=new Color(1f,0.95f,0.66f,1f);
+			if(windowLight){
+				windowLight.gameObject.active=true;
+				windowLight.enabled = true;
+				windowLight.color=new Color(0.77f,0.69f,0.4f,1f);
+			}
+		}else if(Clouds.isClear){
+			gameObject.renderer.material.color=new Color(0.78f,0.78f,1f,1f);
+			if(windowLight){
+				windowLight.gameObject.active=true;
+				windowLight.enabled = true;
+				windowLight.color=new Color(0.2f,0.5f,0.77f,1f);
+			}
+		}else {
+			gameObject.renderer.material.color=new Color(0.5f,0.5f,0.5f,1f);
+			if(windowLight){
+				DestroyObject(windowLight.gameObject);
+			}
+		}
+	}
+	
+}
