@@ -2,6 +2,11 @@ using System;
 using UnityEngine;
 
 public partial class Concatenation : MonoBehaviour {
+	static string[] DF325_61a4696f22fa2b46369f081910b195893cff34e1 = new string[2];
+	static string[] DF325_01243807b60ff3c72a37368cb43331fdc5f482c6 = new string[3];
+	static string[] DF325_48cbb103b2f4b45d237dff50a414cf568bf953ab = new string[4];
+	static string[] DF325_1f9b462f007244e90fa950a059d0b4efb01f9ead = new string[5];
+	static string[] DF325_99125e639871f8b23f29e3368c88c2cdd04c0c86 = new string[6];
 
 	/// <summary>
 	/// Throws on null, and on an empty string because Substring(0,1) needs one character; "game"

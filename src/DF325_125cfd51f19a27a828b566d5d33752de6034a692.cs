@@ -289,6 +289,6 @@ public class DF325_125cfd51f19a27a828b566d5d33752de6034a692 : UnityEngine.MonoBe
         // it.
         return instance;
     }
-    public override void Main() {
+    public virtual void Main() {
     }
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1 : MonoBehaviour {
     [Boo.Lang.DuckTypedAttribute]
     static object DF325_bea75efa1d8ae2041070a07821b21678acab338a(object value) {

@@ -101,10 +101,10 @@ internal sealed class hq : Boo.Lang.GenericGenerator<System.Object> {
                     // cases x and z are unboxed as floats, so they must be boxed floats or numbers
                     // that unbox to Single.
                     if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object)0) && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(z, (object)0)
-                        && DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getInt(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.playerX(), false as object) == UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.fromYou()))
-                        && DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getInt(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.playerZ(), false as object) == UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.between())) && pending==false) {
-                        posX = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getFloat(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.playerOldX(), false as object);
-                        posZ = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getFloat(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.playerOldY(), false as object);
+                        && DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getInt(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9d15975c053d80ce7bb0de36a8166f653d6c678bf(), false as object) == UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()))
+                        && DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getInt(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_f2dd13c487628c602f8efb9a99db15531be28535f(), false as object) == UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f())) && pending==false) {
+                        posX = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getFloat(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b565b4dcd0eb020f58bd3470a8074f1c25b435e9f(), false as object);
+                        posZ = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.getFloat(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_c6aa4c355806a56a9996949e67f6961e707923e8f(), false as object);
                         DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.saveNum = 44-DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.printRoomHelper;
                     }
                     else {
@@ -147,13 +147,13 @@ internal sealed class hq : Boo.Lang.GenericGenerator<System.Object> {
                         DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.static_fire(0, posX, posZ, angle);
                     // x is reused to hold the room's x index parsed from fromYou. After this line
                     // it no longer holds the requested position.
-                    x = UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.fromYou()));
+                    x = UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()));
                     DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.fTune = DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.settings+DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.end;
-                    roomZ = UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.between()));
+                    roomZ = UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f()));
                     // Room 0,0 has no room index, so the fixed scene named by you() is loaded. Any
                     // other pair opens that room through display().
                     if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(x, (object)0) && roomZ==0) {
-                        Application.LoadLevel(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.you());
+                        Application.LoadLevel(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_e9c29cc58c246ddfbf618bd608539a5393b05648f());
                         DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.helperWord = 44.5f;
                     }
                     else {
@@ -172,7 +172,7 @@ internal sealed class hq : Boo.Lang.GenericGenerator<System.Object> {
                     pending = false;
                     // A non-empty pellets entry marks a pending request, which later blocks
                     // restoring the saved position.
-                    if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.pellets()).Length>0) pending = true;
+                    if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.indexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_c48b970e9e32fc0f78a67dac21bad1b2b5662ef9f()).Length>0) pending = true;
                     // If more than 15 seconds of real time have passed since the last run,
                     // rushSize drops by 30 and is clamped at 0 before nuke(true). Example:
                     // rushSize 20 becomes -10 and then 0. Runs under 15 seconds apart leave it
@@ -187,7 +187,7 @@ internal sealed class hq : Boo.Lang.GenericGenerator<System.Object> {
                     // counts, not time since startup.
                     self_.lastFiredTime = Time.realtimeSinceStartup;
                     DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.fQMid = DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.undo+DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1.silencer;
-                    player = GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.rocket());
+                    player = GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
                     if (player) ((Rigidbody)player.GetComponent(typeof(Rigidbody))).isKinematic = true;
                     // When fade is true the HUD is hidden and the routine waits in branch 2 before
                     // the position restore.

@@ -4,8 +4,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 
-[Serializable]
-public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehaviour {
+public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : MonoBehaviour {
 	/// <summary>
 	/// Only the first trigger whose stairNum equals the given value sends the message to the main
 	/// camera, because the loop breaks. If no trigger matches, nothing is sent.
@@ -95,7 +94,7 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 		// Unity's Object bool conversion is false for null and for destroyed objects, so a
 		// destroyed container also closes the gate.
 		if (!((UnityEngine.Object) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19)) {
-			DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d = (float) 0;
+			DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d = (int) 0;
 		}
 		if (DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d > 0) {
 			if (DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_57f1d8ac25ed2e9c41ba6fdf1fa1121e23fe35f0 == 0 && !DFHUD.DF325_339ae1dfb5578764d1086c0c840034a487120e9d) {
@@ -119,14 +118,14 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 							// The key is the two prefix strings plus the whole-number part of each
 							// position coordinate, joined with no separator. For example, (12.7,
 							// 0.5, -3.2) appends "120-3".
-							DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 = (string) RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()), DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f())), UnityBuiltins.parseInt(((UnityEngine.Component) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19).transform.position.x).ToString()), UnityBuiltins.parseInt(((UnityEngine.Component) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19).transform.position.y).ToString()), UnityBuiltins.parseInt(((UnityEngine.Component) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19).transform.position.z).ToString());
+							DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 = (string) RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()), DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f())), UnityBuiltins.parseInt(DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.transform.position.x).ToString()), UnityBuiltins.parseInt(DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.transform.position.y).ToString()), UnityBuiltins.parseInt(DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.transform.position.z).ToString());
 							// A key equal to the reset value never counts as a match, so a cleared
 							// key can't be mistaken for a stored result.
 							if (DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 == DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_d855a33199ce4af3fee69fc1d90a01a71f26c403f()) && DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 != A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6714)) {
 								// This is the known-result path. Line 122 compares the key again
 								// before acting, so a change in between drops the search to state
 								// 3.
-								DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 2;
+								DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 2;
 								DF325_bbbb50a80bb2fb4b05e8eacfea66c34a928fb8d0 = 136.75f;
 							} else {
 								// Nothing is found only when Rand(1, 4) returns 2, the container's
@@ -134,13 +133,13 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 								// is off or the container is not an event box. Every other case
 								// falls through to the found branch.
 								if (DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand((int) 1, (int) 4) == 2 && ((DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.GetComponent(typeof(DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb))).searchType.IndexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5d612c31f15c7ab361b00dd2ccbab6d0f3b2f301f()) < 0 && (!DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_fa2f51554e9509ebae408909e6a72ded5fae96ac || !((DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.GetComponent(typeof(DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb))).eventBox)) {
-									DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 3;
+									DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 3;
 								} else {
 									// State 1 is never cleared inside this branch, so neither
 									// outcome block below fires again. The item is handed out once
 									// per hold, until the button is released and line 172 sets the
 									// state back to 0.
-									DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 1;
+									DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 1;
 									// The key and searchType are recorded before the entries are
 									// processed, so the container counts as searched even if the
 									// collection below is empty.
@@ -177,16 +176,16 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 								DF325_19a6478fa0b696b19f7b77e68e41907348fb1e9f = 60;
 								// Clearing this field makes the next frame skip the search block
 								// and run the general reset at line 181.
-								DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d = (float) 0;
+								DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d = (int) 0;
 								DF325_16478100ddfdb9f36c4305018678214ab59f1eba = 10;
 								DF325_250f131d136b4e11f70995a77a213d289eac4ff3 = (float) 0;
 								DF325_fc1ad06c0bb920bbc6fbdf986f28f122140c438b = 37;
-								DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 0;
+								DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 0;
 								DF325_fc1ad06c0bb920bbc6fbdf986f28f122140c438b = (int) (31 + DF325_495fa6ba3720c78ab6f88dd65935674d90bd288b);
 								DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6714);
 								DF325_ce495f8c3bef0d0524a6816d816b4e405470536c = 92.5f - DF325_7a8fc013468fc1292f3809cdd3174a15601317ff;
 							} else {
-								DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 3;
+								DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 3;
 							}
 						}
 						if (DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d == 3 && !(DF325_250f131d136b4e11f70995a77a213d289eac4ff3 <= 3f)) {
@@ -210,20 +209,20 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 							}
 							DF325_250f131d136b4e11f70995a77a213d289eac4ff3 = (float) 0;
 							DF325_16478100ddfdb9f36c4305018678214ab59f1eba = (float) 41;
-							DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 0;
+							DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 0;
 							DF325_b2da5c039615976517c8b66404ffce7c3fa05e46 = (int) (55.75f + DF325_7a8fc013468fc1292f3809cdd3174a15601317ff);
 							DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6714);
 							DF325_e74430ec049001ee01b11bda899d114282fcb49b = DF325_495fa6ba3720c78ab6f88dd65935674d90bd288b + DF325_d75682ec32ca1663f578ed634389e1bd897139b2;
 							// The search ends here for the same reason as at line 125, so holding
 							// the button does not start a new search on the next frame.
-							DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d = (float) 0;
+							DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d = (int) 0;
 							DF325_19a6478fa0b696b19f7b77e68e41907348fb1e9f = (int) (DF325_5c93f4c34b8dc7de1c2201c2cc101b765c8d4871 + DF325_2dd3b318254f8d812ed4ec44d0d1dcf4687596ca);
 							var keyPrefix = (string) RuntimeServices.op_Addition(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()), DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f()));
-							var keyWithX = (string) RuntimeServices.op_Addition(keyPrefix, ((UnityEngine.Component) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19).transform.position.x.ToString());
-							var keyWithY = (string) RuntimeServices.op_Addition(keyWithX, ((UnityEngine.Component) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19).transform.position.y.ToString());
+							var keyWithX = (string) RuntimeServices.op_Addition(keyPrefix, DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.transform.position.x.ToString());
+							var keyWithY = (string) RuntimeServices.op_Addition(keyWithX, DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.transform.position.y.ToString());
 							// Unlike line 98, this key uses the full float text of each
 							// coordinate.
-							var searchKey = (string) RuntimeServices.op_Addition(keyWithY, ((UnityEngine.Component) DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19).transform.position.z.ToString());
+							var searchKey = (string) RuntimeServices.op_Addition(keyWithY, DF325_1d9c0764ce293bbf104b89b1e76a0493ec761e19.transform.position.z.ToString());
 							DF325_629466a49fba5bf6981ba0ebf798a75a20eebe88 = 44f + DF325_7252b21013a8c0fc80c5c779404a85a2dd0ee9d6;
 							DF325_92fc8e0ba38fd4c33e10cab57e56b0571919ca9f(searchKey);
 							DF325_0ea4941c0268e9f1e2203e8fd1ed0c3b43b313cd = 89.5f - DF325_ff6c69e5de75b89c10fb8d4d18a708bec182d21f;
@@ -233,7 +232,7 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 						// It clears the hold time, state and key so the next press starts from
 						// zero.
 						DF325_250f131d136b4e11f70995a77a213d289eac4ff3 = (float) 0;
-						DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 0;
+						DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 0;
 						DF325_7a47d12e0bfce0b718f94829ded6a94e3f9ebc38 = (int) thirdValue;
 						DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6714);
 						DF325_739ff1e81298881b53ada2559b913d6f0135a2ef = 69f;
@@ -247,7 +246,7 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 		// This reset is reached when there is no target, the gate field is 0 or below, or the HUD
 		// conditions block the search.
 		DF325_250f131d136b4e11f70995a77a213d289eac4ff3 = (float) 0;
-		DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (float) 0;
+		DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (int) 0;
 		DF325_480c803ede368fe04bf88439f2a1fea50d41d64f = DF325_058cac09f909f4e9808b43d7bc39652aea5651e5 - DF325_7a47d12e0bfce0b718f94829ded6a94e3f9ebc38;
 		DF325_143826669e6965ab688aa8254bcfb6a38e4b9959 = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6714);
 		DF325_ce495f8c3bef0d0524a6816d816b4e405470536c = DF325_b2da5c039615976517c8b66404ffce7c3fa05e46 + DF325_7252b21013a8c0fc80c5c779404a85a2dd0ee9d6;

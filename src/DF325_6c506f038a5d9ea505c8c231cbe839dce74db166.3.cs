@@ -8,49 +8,6 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 	{
 	}
 
-	public static void DF325_3898886751cb5cd49ddfc0c3274a25cac7c696b9(object x, object z)
-	{
-		float resetValue = -9f;
-		DF325_e78115fb827c2c5c60de3ffe459427785aff518b(x, z);
-		// The int cast of -9f gives -9.
-		DF325_45dbfbd3d86ca4d8aaa8dcaed2015967557c9fbe = (int)resetValue;
-	}
-
-	private static void DF325_e78115fb827c2c5c60de3ffe459427785aff518b(object x, object z)
-	{
-		if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_7d297acc7afc7c3a123a74ede51393a49a0c59b3 || DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_19d13d63dcec8be371718a0c3ce1c9fceb1fcd6a) return;
-		// Nudges a coordinate that strays past a limit back to 172 or 28, then adds jitter. It
-		// returns early, changing nothing, while either flag on
-		// DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52 is set.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 189)))
-		{
-			// A value below 100 goes to 172, anything else to 28.
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 100))) z = 172; else z = 28;
-			// The jitter is (Rand(1, 1000) - 500) * 0.006, so a roll of 1 adds -2.994 and a roll
-			// of 1000 adds 3.0.
-			z = RuntimeServices.InvokeBinaryOperator("+", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
-		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 13)))
-		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 100))) z = 172; else z = 28;
-			z = RuntimeServices.InvokeBinaryOperator("+", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
-		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 189)))
-		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 100))) x = 172; else x = 28;
-			x = RuntimeServices.InvokeBinaryOperator("+", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
-		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 13)))
-		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 100))) x = 172; else x = 28;
-			x = RuntimeServices.InvokeBinaryOperator("+", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
-		}
-	}
-
-	public static void DF325_98962e4759d60c8f0abe227bbc11a8462c195e57()
-	{
-	}
-
 	private static void DF325_62fdbd9383cf4645274215d1665d33716abd2513()
 	{
 		// Runs the reset only when the counter for this key is positive; zero or negative leaves

@@ -293,67 +293,38 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : UnityEngin
 		this.DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe = new UnityScript.Lang.Array();
 	}
 	
-	private static int DF325_4cac90b1e28d85d0d5a1d11d7fd01a2d4133a2e0 = 19;
 	
-	private static int DF325_188ae5b83e3cd9bccf53ca10171dd4084953c9fe = 24;
 	
-	private static float DF325_ca9a6afd987b0282f0f7a64c1f4d8aa281c2201f = 28.75f;
 	
-	private static float DF325_739ff1e81298881b53ada2559b913d6f0135a2ef = 28.25f;
 	
-	private static int DF325_7252b21013a8c0fc80c5c779404a85a2dd0ee9d6 = 85;
 	
-	private static float DF325_16478100ddfdb9f36c4305018678214ab59f1eba = 11.75f;
 	
-	private static int DF325_7a8fc013468fc1292f3809cdd3174a15601317ff = 70;
 	
-	private static float DF325_d75682ec32ca1663f578ed634389e1bd897139b2 = 6f;
 	
-	private static int DF325_058cac09f909f4e9808b43d7bc39652aea5651e5 = 1;
 	
-	private static float DF325_c1a21bdd14e5907e14d553fa301b24eadfea3c94 = 48.25f;
 	
-	private static int DF325_b2da5c039615976517c8b66404ffce7c3fa05e46 = 51;
 	
-	private static int DF325_2dd3b318254f8d812ed4ec44d0d1dcf4687596ca = 63;
 	
-	private static float DF325_f7c6562fd04d0bef900fcdd5fcedf92f8e7d3b9a = 42.25f;
 	
-	private static float DF325_5c93f4c34b8dc7de1c2201c2cc101b765c8d4871 = 88.75f;
 	
-	private static int DF325_19a6478fa0b696b19f7b77e68e41907348fb1e9f = 3;
 	
-	private static float DF325_0ea4941c0268e9f1e2203e8fd1ed0c3b43b313cd = 57.25f;
 	
 	private static int DF325_6e79efd422c6a6f9162d38d73bbe2fc065d739bb = 35;
 	
-	private static float DF325_495fa6ba3720c78ab6f88dd65935674d90bd288b = 56.25f;
 	
-	private static int DF325_7a47d12e0bfce0b718f94829ded6a94e3f9ebc38 = 86;
 	
-	private static int DF325_480c803ede368fe04bf88439f2a1fea50d41d64f = 28;
 	
-	private static int DF325_8f12beade7934cae9641ae00294395a13193ed81 = 8;
 	
-	private static int DF325_45dbfbd3d86ca4d8aaa8dcaed2015967557c9fbe = 20;
 	
-	private static float DF325_629466a49fba5bf6981ba0ebf798a75a20eebe88 = 80.25f;
 	
-	private static float DF325_bbbb50a80bb2fb4b05e8eacfea66c34a928fb8d0 = 64.25f;
 	
-	private static float DF325_e74430ec049001ee01b11bda899d114282fcb49b = 91.75f;
 	
-	private static int DF325_6b2c36dc0d7d970117d7963c1177a91bb4103d02 = 54;
 	
 	private static float DF325_76c08c4c88667ffc0f7a327678f8f9e7ebeeaab2 = 65f;
 	
-	private static int DF325_fc1ad06c0bb920bbc6fbdf986f28f122140c438b = 25;
 	
-	private static float DF325_ce495f8c3bef0d0524a6816d816b4e405470536c = 94f;
 	
-	private static float DF325_ff6c69e5de75b89c10fb8d4d18a708bec182d21f = 85f;
 	
-	private static int DF325_7cdc3ed13cddfbe8c6231b5d20f1bc2fd7282e19 = 86;
 	
 	private static void DF325_b5679e49a5df6586258442a48e6a513d5ab04501(object DF325_f7f78a55cd7313f95aeb7339b9273f3e8ecfb34b, object DF325_33c017ccc97557f732d0a9733cf3a51262e383ef, object DF325_1b03144b181cb30b0188f01b60b7412daa7302d3, object DF325_985144efb3cdb9a7f03feb3988342915b23db412, object DF325_9b738d3ef53dc3b00d2db81ddf79ec010191c845) {
 		if (DF325_8f12beade7934cae9641ae00294395a13193ed81 > DF325_fc1ad06c0bb920bbc6fbdf986f28f122140c438b) {

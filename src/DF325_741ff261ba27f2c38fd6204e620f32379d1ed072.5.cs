@@ -65,7 +65,7 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : MonoBehavi
                 {
                     nearestX = position.x;
                     nearestZ = position.z;
-                    DF325_6b94ff8450b0d92c7423d18c2182d97e54e28739 = 85 + DF325_7aae40472ad08b46f32c0e9cb39ed4e7d8349b33;
+                    DF325_6b94ff8450b0d92c7423d18c2182d97e54e28739 = 85 + DF325_7aee40472ad08b46f32c0e9cb39ed4e7d8349b33;
                     // Only the yaw (rotation about the vertical axis) is recorded; pitch and roll
                     // are dropped.
                     nearestRotation = firstArray[firstIndex].transform.eulerAngles.y;

@@ -1,3 +1,4 @@
+using System;
 [System.Serializable]
 public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngine.MonoBehaviour/* MonoBehaviour */
 {
@@ -293,6 +294,129 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
     private static System.Collections.Hashtable DF325_51ac5523dbc5d13b17d3805610d66455ebc86b8a = ((System.Collections.Hashtable)(new System.Collections.Hashtable()));
     [System.NonSerialized]
     private static global::UnityScript.Lang.Array DF325_44787aa58ca865941d612e4a07aef1e716e1237e = ((global::UnityScript.Lang.Array)(new global::UnityScript.Lang.Array()));
+	[NonSerialized]
+	private static int DF325_0442df8459c004d835458de334aa1564f9f0a355 = 32;
+	[NonSerialized]
+	private static float DF325_084212e716c819811bdc4c3edfa2b8ece7e3cc01 = 96f;
+	[NonSerialized]
+	private static float DF325_0be76f843ce7b378888cad3fffcef18dff7f101c = 94f;
+	[NonSerialized]
+	private static int DF325_16e1d8ff16da9a82a5b412c1d1d5b035c268ede7 = 55;
+	[NonSerialized]
+	private static int DF325_18e4b9771be0016161142cd0ae186bc33f7e568a = 74;
+	[NonSerialized]
+	private static int DF325_1afb61552b98348841ef17b3c7f918c9bfbeb94b = 76;
+	[NonSerialized]
+	private static int DF325_7ae3d6abcd822b9c3cabb551c49a8b5f579ca744;
+	[NonSerialized]
+	private static int DF325_1db53fb9ec6a84e71dc9bc9fedc8291833e29e25 = 43;
+	[NonSerialized]
+	private static int DF325_1fd42e221aed9b15d27c53ca1b38205f75a9d164 = 87;
+	[NonSerialized]
+	private static float DF325_26683d8cc6e67d6b384fb90e3ca6b53d93c14f64 = 77f;
+	[NonSerialized]
+	private static int DF325_26a4e754428fbba30a81974ecedf42d7a21b0a9a = 34;
+	[NonSerialized]
+	private static int DF325_29bc9ea7d6d772c443901621f1cd12750ce5fab2 = 91;
+	[NonSerialized]
+	private static int DF325_2acec83ccf73ebb187c7cd2998ec5f7463a17c6b = 9;
+	[NonSerialized]
+	private static float DF325_3712ef5ccbecac3f7dd329f439b510662d673be7 = 36.75f;
+	[NonSerialized]
+	private static int DF325_4013043c05e6ca1dd8c56a553c0adea7923e42f8 = 9;
+	[NonSerialized]
+	private static int DF325_563824443b47df27edd43cd9cbe194382e24acde = 61;
+	[NonSerialized]
+	private static float DF325_5675ecdce26b5d902573a665eedf81a368200f52 = 88.25f;
+	[NonSerialized]
+	private static int DF325_58646c6725499176c6cd092e10a074f31b118553 = 83;
+	[NonSerialized]
+	private static int DF325_5b162d0e949b28c480d1258c91465995f4aa4b4b = 60;
+	[NonSerialized]
+	private static float DF325_5b801474a3a55fc348e446b5217cd43cf7740580 = 53.75f;
+	[NonSerialized]
+	private static int DF325_716d7d535a78b48821506dee911a18f4db8cb78c = (int)(DF325_26683d8cc6e67d6b384fb90e3ca6b53d93c14f64 - 30f);
+	[NonSerialized]
+	private static float DF325_72412874e7ca7e4a2db5ef186084f0aec929116c = 53.75f;
+	[NonSerialized]
+	private static int DF325_74cf92babebe05c9acbced8120bbd01348584bce = 29;
+	[NonSerialized]
+	private static int DF325_75fa75789e54ec9ef9ef8eebab5f1f73ecce6b97 = 68;
+	[NonSerialized]
+	private static int DF325_77e6ea20e157391ba8e8fe2c14662e9d3eac8477 = 14;
+	[NonSerialized]
+	private static int DF325_7a8acc74ed6af33780a5fc1c9014cbcd0a50449f = 87;
+	[NonSerialized]
+	private static int DF325_81c1be918bde805bde623c34172549976897c5a6 = 64;
+	[NonSerialized]
+	private static float DF325_87df6b6d533f0023d43a3c3f09482ec8b7534c33 = 81.5f;
+	[NonSerialized]
+	private static float DF325_8cd58a2e86cbd8c4fbc126beeac4fc33148931a8 = 83.25f;
+	[NonSerialized]
+	private static float DF325_91c91d9accbc1dde817f4829d6ca92955098fe0b = 50f;
+	[NonSerialized]
+	private static int DF325_952fb04b06ed129403f648342768095d0c678b01 = 44;
+	[NonSerialized]
+	private static int DF325_9aedbb4c43ba13751a6f9cc826e0372b2224286a = 50;
+	[NonSerialized]
+	private static int DF325_9b8dd5f0c70e2ce36bc4dbf3a20cebe9e41ace28 = 70;
+	[NonSerialized]
+	private static float DF325_aae8c80fa60707a3751d81cf32d0914c19701c0d = 80f;
+	[NonSerialized]
+	private static int DF325_b47e386ee39c80c004da0753d2150738f5f5b70c = 75;
+	[NonSerialized]
+	private static float DF325_c61825981774860910bd1beea74ebc8cd8d00670 = 93.5f;
+	[NonSerialized]
+	private static int DF325_c6e22d6e225b1b3480a9924e6747b12d0968ba9b = 42;
+	[NonSerialized]
+	private static int DF325_c875f756963eddbbb05e7a6ddb3a1eddd3d73e81 = 20;
+	[NonSerialized]
+	private static int DF325_c95a08be0893a5420f4081d2dda1b280df24b47f = 53;
+	[NonSerialized]
+	private static float DF325_ca8567665b1e523cea7945cfc70dbb50acf7cc18 = 20.25f;
+	[NonSerialized]
+	private static int DF325_d4b3b3de9aa50f2eb5b8af73ab9975057923da49 = 15;
+	[NonSerialized]
+	private static float DF325_d5e8af9c472dfd5f9c0854c70767405c416cbe1d = 85.25f;
+	[NonSerialized]
+	private static float DF325_d6746d7223462769a4cfedc7d51ce703f9602c0f = 39.25f;
+	[NonSerialized]
+	private static float DF325_d8b06e052b79e703dc7e0085c5545e48d95bc36d = (float)DF325_26a4e754428fbba30a81974ecedf42d7a21b0a9a + 1.75f;
+	[NonSerialized]
+	private static float DF325_de5ef516806196ec5c7d32199d6d7701ad379468 = 97.25f;
+	[NonSerialized]
+	private static int DF325_de904954e99e2d5c86059846f83c2e0bebef8ae0 = 89;
+	[NonSerialized]
+	private static float DF325_facccc463148b9fb1ebda00ba7930791577dbacb = 84f;
+	private static int DF325_058cac09f909f4e9808b43d7bc39652aea5651e5 = 1;
+	private static float DF325_0ea4941c0268e9f1e2203e8fd1ed0c3b43b313cd = 57.25f;
+	private static float DF325_16478100ddfdb9f36c4305018678214ab59f1eba = 11.75f;
+	private static int DF325_188ae5b83e3cd9bccf53ca10171dd4084953c9fe = 24;
+	private static int DF325_19a6478fa0b696b19f7b77e68e41907348fb1e9f = 3;
+	private static int DF325_2dd3b318254f8d812ed4ec44d0d1dcf4687596ca = 63;
+	private static int DF325_45dbfbd3d86ca4d8aaa8dcaed2015967557c9fbe = 20;
+	private static int DF325_480c803ede368fe04bf88439f2a1fea50d41d64f = 28;
+	private static float DF325_495fa6ba3720c78ab6f88dd65935674d90bd288b = 56.25f;
+	private static int DF325_4cac90b1e28d85d0d5a1d11d7fd01a2d4133a2e0 = 19;
+	private static float DF325_5c93f4c34b8dc7de1c2201c2cc101b765c8d4871 = 88.75f;
+	private static float DF325_629466a49fba5bf6981ba0ebf798a75a20eebe88 = 80.25f;
+	private static int DF325_6b2c36dc0d7d970117d7963c1177a91bb4103d02 = 54;
+	private static int DF325_7252b21013a8c0fc80c5c779404a85a2dd0ee9d6 = 85;
+	private static float DF325_739ff1e81298881b53ada2559b913d6f0135a2ef = 28.25f;
+	private static int DF325_7a47d12e0bfce0b718f94829ded6a94e3f9ebc38 = 86;
+	private static int DF325_7a8fc013468fc1292f3809cdd3174a15601317ff = 70;
+	private static int DF325_7cdc3ed13cddfbe8c6231b5d20f1bc2fd7282e19 = 86;
+	private static int DF325_8f12beade7934cae9641ae00294395a13193ed81 = 8;
+	private static int DF325_b2da5c039615976517c8b66404ffce7c3fa05e46 = 51;
+	private static float DF325_bbbb50a80bb2fb4b05e8eacfea66c34a928fb8d0 = 64.25f;
+	private static float DF325_c1a21bdd14e5907e14d553fa301b24eadfea3c94 = 48.25f;
+	private static float DF325_ca9a6afd987b0282f0f7a64c1f4d8aa281c2201f = 28.75f;
+	private static float DF325_ce495f8c3bef0d0524a6816d816b4e405470536c = 94f;
+	private static float DF325_d75682ec32ca1663f578ed634389e1bd897139b2 = 6f;
+	private static float DF325_e74430ec049001ee01b11bda899d114282fcb49b = 91.75f;
+	private static float DF325_f7c6562fd04d0bef900fcdd5fcedf92f8e7d3b9a = 42.25f;
+	private static int DF325_fc1ad06c0bb920bbc6fbdf986f28f122140c438b = 25;
+	private static float DF325_ff6c69e5de75b89c10fb8d4d18a708bec182d21f = 85f;
     private static void DF325_024e27b3e1696796747a8a650e20f1a5b1a4f6eb(object first, object second, object third, object fourth, object fifth) {
         float value = 73f;
         DF325_18191a83135d7adfb542ca3a4fd28483ec2a6574 = ((int)(((93.5f + DF325_c7492b2a75dd5ee1ab562234aaed24207bb54769))));
@@ -387,7 +511,7 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
         DF325_51cbcbeb1ba96ac830cd4f3fd40ddef849ccb101 = ((int)(((98f - DF325_96561cd0ce2819c47201e19922f4b914b91cb04f))));
     }
     public static void DF325_462ad57490a48dfe996ae91801055fa0dc914270() {
-        DF325_8c5323905e2ffefc9396dfdfbca205a56aedd4d1();
+        VerifyIntegrity();
         DF325_96561cd0ce2819c47201e19922f4b914b91cb04f = ((float)(((43 + DF325_f661bcaf26bf48cf70b9e714e6e529d36304ae89))));
         return;
     }

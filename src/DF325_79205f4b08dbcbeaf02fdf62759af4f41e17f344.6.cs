@@ -2,14 +2,6 @@ using UnityEngine;
 
 public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehaviour
 {
-    /// <summary>
-    /// The flag is only ever set here, never cleared, so it stays true once O has been held.
-    /// </summary>
-    public static void DF325_915d67b815193b4aac9030a84dd49a41247a9ba8()
-    {
-        if (Input.GetKey(KeyCode.O)) DF325_b7708b872cd9f4131308d74b12a7e1f8c8fffc54 = true;
-    }
-
     public virtual void Awake()
     {
         if (DF325_e1bcb3d8400ed32248653e4ad082567ca2d5826a)

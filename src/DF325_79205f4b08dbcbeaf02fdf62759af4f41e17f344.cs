@@ -101,14 +101,10 @@ public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehavi
 	[NonSerialized]
 	public static float DF325_60500d1162cffa35722c56dee9d8a73d3582fe4c;
 
-	[NonSerialized]
-	private static int DF325_74cf92babebe05c9acbced8120bbd01348584bce = 29;
 
 	[NonSerialized]
 	private static int DF325_7ae3d6abcd822b9c3cabb551c49a8b5f579ca744 = 8;
 
-	[NonSerialized]
-	private static float DF325_5b801474a3a55fc348e446b5217cd43cf7740580 = 53.75f;
 
 	[NonSerialized]
 	public static bool DF325_cfba258b311aba963eb730eb40a50016f9d2dde3 = false;
@@ -116,37 +112,23 @@ public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehavi
 	[NonSerialized]
 	public static bool DF325_57730678b9e5d33bea04d8e911020b9b38904c8e = false;
 
-	[NonSerialized]
-	private static int DF325_26a4e754428fbba30a81974ecedf42d7a21b0a9a = 34;
 
 	/// <summary>
 	/// Static initializers run in textual order, so this reads the already-set value 34 and yields
 	/// 35.75. Moving it above that field would make it 1.75.
 	/// </summary>
-	[NonSerialized]
-	private static float DF325_d8b06e052b79e703dc7e0085c5545e48d95bc36d = (float)DF325_26a4e754428fbba30a81974ecedf42d7a21b0a9a + 1.75f;
 
-	[NonSerialized]
-	private static int DF325_77e6ea20e157391ba8e8fe2c14662e9d3eac8477 = 14;
 
-	[NonSerialized]
-	private static float DF325_91c91d9accbc1dde817f4829d6ca92955098fe0b = 50f;
 
 	[NonSerialized]
 	public static int DF325_e596e18303d4c99cd20a0e1760d5bf17274123d0 = 0;
 
-	[NonSerialized]
-	private static float DF325_26683d8cc6e67d6b384fb90e3ca6b53d93c14f64 = 77f;
 
 	/// <summary>
 	/// Derived at type initialization: 77 - 30 = 47. Later writes to the float source do not update
 	/// it.
 	/// </summary>
-	[NonSerialized]
-	private static int DF325_716d7d535a78b48821506dee911a18f4db8cb78c = (int)(DF325_26683d8cc6e67d6b384fb90e3ca6b53d93c14f64 - 30f);
 
-	[NonSerialized]
-	private static int DF325_81c1be918bde805bde623c34172549976897c5a6 = 64;
 
 	[NonSerialized]
 	public static bool DF325_adb095edfc7c02d911ef00fe0cfea5c2985404e5 = false;
@@ -157,8 +139,6 @@ public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehavi
 	[NonSerialized]
 	public static string DF325_c61c779506aa0b01fbb48aad1f7647993eacad71 = string.Empty;
 
-	[NonSerialized]
-	private static float DF325_d6746d7223462769a4cfedc7d51ce703f9602c0f = 39.25f;
 
 	[NonSerialized]
 	public static bool DF325_52386857435ec28a825d389597f20ffccb775574 = false;
@@ -169,116 +149,44 @@ public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehavi
 	[NonSerialized]
 	public static bool DF325_d5e920b674308371b4cfb260a980d53c80e19878 = false;
 
-	[NonSerialized]
-	private static int DF325_952fb04b06ed129403f648342768095d0c678b01 = 44;
 
-	[NonSerialized]
-	private static int DF325_4013043c05e6ca1dd8c56a553c0adea7923e42f8 = 9;
 
-	[NonSerialized]
-	private static int DF325_1db53fb9ec6a84e71dc9bc9fedc8291833e29e25 = 43;
 
-	[NonSerialized]
-	private static int DF325_7a8acc74ed6af33780a5fc1c9014cbcd0a50449f = 87;
 
-	[NonSerialized]
-	private static int DF325_c95a08be0893a5420f4081d2dda1b280df24b47f = 53;
 
 	[NonSerialized]
 	public static int DF325_9070c0dbb75d09b3218117f8d9f29e2cd947f69d;
 
-	[NonSerialized]
-	private static int DF325_b47e386ee39c80c004da0753d2150738f5f5b70c = 75;
 
-	[NonSerialized]
-	private static float DF325_87df6b6d533f0023d43a3c3f09482ec8b7534c33 = 81.5f;
 
-	[NonSerialized]
-	private static float DF325_facccc463148b9fb1ebda00ba7930791577dbacb = 84f;
 
-	[NonSerialized]
-	private static float DF325_3712ef5ccbecac3f7dd329f439b510662d673be7 = 36.75f;
 
-	[NonSerialized]
-	private static float DF325_de5ef516806196ec5c7d32199d6d7701ad379468 = 97.25f;
 
-	[NonSerialized]
-	private static float DF325_aae8c80fa60707a3751d81cf32d0914c19701c0d = 80f;
 
-	[NonSerialized]
-	private static float DF325_72412874e7ca7e4a2db5ef186084f0aec929116c = 53.75f;
 
-	[NonSerialized]
-	private static int DF325_9aedbb4c43ba13751a6f9cc826e0372b2224286a = 50;
 
-	[NonSerialized]
-	private static int DF325_16e1d8ff16da9a82a5b412c1d1d5b035c268ede7 = 55;
 
-	[NonSerialized]
-	private static int DF325_29bc9ea7d6d772c443901621f1cd12750ce5fab2 = 91;
 
-	[NonSerialized]
-	private static float DF325_0be76f843ce7b378888cad3fffcef18dff7f101c = 94f;
 
-	[NonSerialized]
-	private static int DF325_c6e22d6e225b1b3480a9924e6747b12d0968ba9b = 42;
 
-	[NonSerialized]
-	private static int DF325_2acec83ccf73ebb187c7cd2998ec5f7463a17c6b = 9;
 
-	[NonSerialized]
-	private static int DF325_5b162d0e949b28c480d1258c91465995f4aa4b4b = 60;
 
-	[NonSerialized]
-	private static int DF325_9b8dd5f0c70e2ce36bc4dbf3a20cebe9e41ace28 = 70;
 
-	[NonSerialized]
-	private static float DF325_084212e716c819811bdc4c3edfa2b8ece7e3cc01 = 96f;
 
-	[NonSerialized]
-	private static float DF325_c61825981774860910bd1beea74ebc8cd8d00670 = 93.5f;
 
-	[NonSerialized]
-	private static int DF325_563824443b47df27edd43cd9cbe194382e24acde = 61;
 
-	[NonSerialized]
-	private static int DF325_58646c6725499176c6cd092e10a074f31b118553 = 83;
 
-	[NonSerialized]
-	private static float DF325_5675ecdce26b5d902573a665eedf81a368200f52 = 88.25f;
 
-	[NonSerialized]
-	private static float DF325_ca8567665b1e523cea7945cfc70dbb50acf7cc18 = 20.25f;
 
-	[NonSerialized]
-	private static int DF325_d4b3b3de9aa50f2eb5b8af73ab9975057923da49 = 15;
 
-	[NonSerialized]
-	private static int DF325_18e4b9771be0016161142cd0ae186bc33f7e568a = 74;
 
-	[NonSerialized]
-	private static int DF325_0442df8459c004d835458de334aa1564f9f0a355 = 32;
 
-	[NonSerialized]
-	private static int DF325_1fd42e221aed9b15d27c53ca1b38205f75a9d164 = 87;
 
-	[NonSerialized]
-	private static int DF325_c875f756963eddbbb05e7a6ddb3a1eddd3d73e81 = 20;
 
-	[NonSerialized]
-	private static int DF325_de904954e99e2d5c86059846f83c2e0bebef8ae0 = 89;
 
-	[NonSerialized]
-	private static int DF325_1afb61552b98348841ef17b3c7f918c9bfbeb94b = 76;
 
-	[NonSerialized]
-	private static float DF325_8cd58a2e86cbd8c4fbc126beeac4fc33148931a8 = 83.25f;
 
-	[NonSerialized]
-	private static int DF325_75fa75789e54ec9ef9ef8eebab5f1f73ecce6b97 = 68;
 
-	[NonSerialized]
-	private static float DF325_d5e8af9c472dfd5f9c0854c70767405c416cbe1d = 85.25f;
 
 	[NonSerialized]
 	public static float DF325_568b3986e78e3ae70b4a5f46d91df1f62c4cebe4 = 0.3f;

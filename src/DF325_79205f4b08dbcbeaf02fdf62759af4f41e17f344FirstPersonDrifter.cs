@@ -3,8 +3,7 @@ using UnityEngine;
 using Boo.Lang;
 using UnityScript.Lang;
 
-[System.Serializable]
-public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehaviour
+public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : MonoBehaviour
 {
     private static void DF325_cc7076fbb5a0beddcc823df656f0ae5d6969d3e0(object first, object second, object third, object fourth, object fifth)
     {
@@ -260,7 +259,7 @@ public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehavi
                     // most once for each time it is set.
                     if (DF325_b7708b872cd9f4131308d74b12a7e1f8c8fffc54)
                     {
-                        DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();
+                        DF325_462ad57490a48dfe996ae91801055fa0dc914270();
                         DFHUD.DF325_a5ed8527a4ed19e8dd7372d87047e0241e2403b0();
                         DF325_ca8567665b1e523cea7945cfc70dbb50acf7cc18 = 155;
                         // This is zeroed again here, after the calls above, in case any of them
@@ -317,11 +316,89 @@ public partial class DF325_79205f4b08dbcbeaf02fdf62759af4f41e17f344 : MonoBehavi
     }
 
     /// <summary>
-    /// Forwards all three arguments unchanged.
+    /// Forwards all five arguments unchanged.
     /// </summary>
-    public static void DF325_5b38c142bae79806dab08a9183929dbc71224abc(object target, object value, object id)
+    public static void DF325_5b38c142bae79806dab08a9183929dbc71224abc(object target, object value, object id, object playerNum, object attackerName)
     {
-        DF325_4bb0647d420f79b87a9337ac0e66e216ca02dff2(target, value, id);
+        DF325_4bb0647d420f79b87a9337ac0e66e216ca02dff2(target, value, id, playerNum, attackerName);
         DF325_2acec83ccf73ebb187c7cd2998ec5f7463a17c6b = (int) (12.25f + DF325_facccc463148b9fb1ebda00ba7930791577dbacb);
+    }
+    /// <summary>
+    /// The flag is only ever set here, never cleared, so it stays true once O has been held.
+    /// </summary>
+    public static void DF325_915d67b815193b4aac9030a84dd49a41247a9ba8()
+    {
+        if (Input.GetKey(KeyCode.O)) DF325_b7708b872cd9f4131308d74b12a7e1f8c8fffc54 = true;
+    }
+
+    public static void DF325_96c6984d69477d1527fac25a3291d6fce469b73e ()
+    {
+    }
+    
+	public static void DF325_3898886751cb5cd49ddfc0c3274a25cac7c696b9(object x, object z)
+	{
+		float resetValue = -9f;
+		DF325_e78115fb827c2c5c60de3ffe459427785aff518b(x, z);
+		// The int cast of -9f gives -9.
+		DF325_45dbfbd3d86ca4d8aaa8dcaed2015967557c9fbe = (int)resetValue;
+	}
+
+	private static void DF325_e78115fb827c2c5c60de3ffe459427785aff518b(object x, object z)
+	{
+		if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_7d297acc7afc7c3a123a74ede51393a49a0c59b3 || DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_19d13d63dcec8be371718a0c3ce1c9fceb1fcd6a) return;
+		// Nudges a coordinate that strays past a limit back to 172 or 28, then adds jitter. It
+		// returns early, changing nothing, while either flag on
+		// DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52 is set.
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 189)))
+		{
+			// A value below 100 goes to 172, anything else to 28.
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 100))) z = 172; else z = 28;
+			// The jitter is (Rand(1, 1000) - 500) * 0.006, so a roll of 1 adds -2.994 and a roll
+			// of 1000 adds 3.0.
+			z = RuntimeServices.InvokeBinaryOperator("+", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+		}
+		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 13)))
+		{
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 100))) z = 172; else z = 28;
+			z = RuntimeServices.InvokeBinaryOperator("+", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+		}
+		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 189)))
+		{
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 100))) x = 172; else x = 28;
+			x = RuntimeServices.InvokeBinaryOperator("+", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+		}
+		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 13)))
+		{
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 100))) x = 172; else x = 28;
+			x = RuntimeServices.InvokeBinaryOperator("+", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+		}
+	}
+
+	public static void DF325_98962e4759d60c8f0abe227bbc11a8462c195e57()
+	{
+	}
+
+
+    // Marks a searched spot by its key; eventTrigger reads searchedObjects[key] == true.
+    private static void DF325_92fc8e0ba38fd4c33e10cab57e56b0571919ca9f(object key)
+    {
+        searchedObjects[key] = true;
+    }
+
+    // Called by GameController, the round end and the death reset; no file holds a body for these.
+    public static void DF325_8d4682afc48566396eeabb1e529b51a5a957ed0c()
+    {
+    }
+
+    public static void DF325_41180febd5fa82621fff7cafaf606ad300088a49()
+    {
+    }
+
+    public static void DF325_68f64eae800d28e40a3efe9abcdfdacb0f13a7aa()
+    {
+    }
+
+    private static void DF325_b220f78e7d89bdb1e9c2c142038f650e475d23f0()
+    {
     }
 }

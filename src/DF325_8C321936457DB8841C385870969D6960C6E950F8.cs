@@ -6,6 +6,110 @@ using UnityScript.Lang;
 
 public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehaviour
 {
+    [System.NonSerialized]
+    private static int DF325_0554b98694893ad20d8fc27f22026489b766c7ca;
+    [System.NonSerialized]
+    private static int DF325_079636b34177b59c44ac995b2294f95071b96512;
+    [System.NonSerialized]
+    private static int DF325_15d8ce5b5c049e3a54a010503506bb28c3169d49;
+    [System.NonSerialized]
+    private static int DF325_1867c8f71c789cf1f7f11e65256a37726defc67b;
+    [System.NonSerialized]
+    private static float DF325_1b83796d50d00468fc879361977d092cc200ae77;
+    [System.NonSerialized]
+    private static float DF325_1f279fc7f6ea8ad7d24bdfb697876050e37b8378;
+    [System.NonSerialized]
+    private static float DF325_22b56469fd20633be3c1380bf4bf129a6c3a8a07;
+    [System.NonSerialized]
+    private static float DF325_30cfb5b5908eb68da18032a3bdd3998f321f90af;
+    [System.NonSerialized]
+    private static int DF325_317d7d7819c579975556b9ae2f72f5c3671d412a;
+    [System.NonSerialized]
+    private static int DF325_38e8018dd091d675c89f5a1fa147885cf42ff8a8;
+    [System.NonSerialized]
+    private static int DF325_44bed8dcc9f5ae6ad6c36fa4ee3c4af341485c19;
+    [System.NonSerialized]
+    private static int DF325_4baa04a7e7a9c311dad18e409f7468ccb9d37dde;
+    [System.NonSerialized]
+    private static int DF325_4bf9bde4f2f5c35342ae13d4be9259631ffb0ed1;
+    [System.NonSerialized]
+    private static float DF325_4c0262c6812bf45dae2303040e94f481363ef7bb;
+    [System.NonSerialized]
+    private static int DF325_4e4dc9fbad01b48e4c73d1a6f267cdc7029cee20;
+    [System.NonSerialized]
+    private static int DF325_4e517cbcfd8906b55e531c4fe7788adefa357c73;
+    [System.NonSerialized]
+    private static int DF325_6881855134cb123201c89d5300c6df18d3758cf1;
+    [System.NonSerialized]
+    private static int DF325_6d0786d0c0a5691c500a5cc132c5b1512335f6d3;
+    [System.NonSerialized]
+    private static float DF325_73cda3ccc5004aa824576e2b583a189a19063bba;
+    [System.NonSerialized]
+    private static float DF325_7c5736bdff9f03a1cda97755a20abba3442d040a;
+    [System.NonSerialized]
+    private static int DF325_8d4c51e042e1df217cdcf7dacc9edded5e21b82a;
+    [System.NonSerialized]
+    private static float DF325_9b7563c47908e7669a6e670f26384eedc2347889;
+    [System.NonSerialized]
+    private static int DF325_9e2d532c8ba10e2afd0c5e55fe8194720140ce5d;
+    [System.NonSerialized]
+    private static float DF325_9f45b8bf17658ccf3036aa1afd16d7df8a0607f3;
+    [System.NonSerialized]
+    private static float DF325_a367decdfc6d5853a8d3eef31375eb5920db8d44;
+    [System.NonSerialized]
+    private static int DF325_a40ce77bc665ed66d36179345a651e082d0510cc;
+    [System.NonSerialized]
+    private static int DF325_a60727c60f1915cd779dbb3046ea6893d9ae38e7;
+    [System.NonSerialized]
+    private static float DF325_abd574476109493c51874ff775bee2050e379816;
+    [System.NonSerialized]
+    private static float DF325_ad32965dec04648b2fa90d120d0e4e4305684095;
+    [System.NonSerialized]
+    private static int DF325_b08ee1a96ad31442d004873236055732e8309cf1;
+    [System.NonSerialized]
+    private static int DF325_b78b238c23eddac2c13803dd9794cf89f426bdde;
+    [System.NonSerialized]
+    private static float DF325_b81416ba6454a0211f453b8261422e0ccd742bb4;
+    [System.NonSerialized]
+    private static float DF325_bc4307b4024a2e76714bfcd46066982818081fb7;
+    [System.NonSerialized]
+    private static float DF325_bd6798ec10bb58bfa5c831d582bb4da1ce9e5a3b;
+    [System.NonSerialized]
+    private static float DF325_bd8a76b9ae2249f1d9af7c3838be41163a7babf4;
+    [System.NonSerialized]
+    private static float DF325_cb60b07c09d071fae9c45d056c064e86f3e37116;
+    [System.NonSerialized]
+    private static int DF325_cef1a34abe924c9a8a78e4cf5aeaf87dd164c457;
+    [System.NonSerialized]
+    private static int DF325_d6d23f0f6bcb7f12f5d4ea7ede15d0598f4aff8c;
+    [System.NonSerialized]
+    private static float DF325_d7356ac55d8236876b814d82a4c6213941c817f1;
+    [System.NonSerialized]
+    private static float DF325_d79dfccbeb4f5eea48e4a0f5bd1edc1bc95ffa7c;
+    [System.NonSerialized]
+    private static float DF325_dc27cf8cbd5cb6207dc084fa87c2bb3a79c9eadf;
+    [System.NonSerialized]
+    private static float DF325_e639be4cbed4e8a1785cce7de806c21a15b07cda;
+    [System.NonSerialized]
+    private static int DF325_e83007fb216340eb1c3e5ad02b45199248de18e2;
+    [System.NonSerialized]
+    private static int DF325_ef26bcf3da2c8f9d13d1b9376714c3a0ce6d15ba;
+    [System.NonSerialized]
+    private static int DF325_f2e5b77a3e830559b305223a733e142eaf59429a;
+    [System.NonSerialized]
+    private static float DF325_f3a3eb8e93e362a5d123742a5e971066ec5a892a;
+    [System.NonSerialized]
+    private static int DF325_f4b15c5bda948391b64646602e5a2bd1d2c86198;
+    [System.NonSerialized]
+    private static float DF325_f7c178f41448241d985fa99242f32dbe3d8b3f36;
+    [System.NonSerialized]
+    private static int DF325_f8f5a899d6b28eef2d74810689c568eb89738e54;
+    [System.NonSerialized]
+    private static int DF325_fb05748b966befabee22c1a55541dc33c25949a2;
+    [System.NonSerialized]
+    private static float DF325_ff5131ed54cd461fe29aa3bd49c46294a6d75f18;
+    [System.NonSerialized]
+    private static int DF325_ff8b131cca6bd50c690f13ffd07cfa0590ee3b81;
     /// <summary>
     /// Hands out the first free zombie of the given type and returns true, or returns false when
     /// all 20 copies of that type are in use. eType must be a boxed int type index that was filled

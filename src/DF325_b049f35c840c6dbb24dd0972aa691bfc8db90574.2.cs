@@ -1,5 +1,5 @@
 public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngine.MonoBehaviour {
-	private static int CheckSpeed(object index) {
+	public static int DF325_0bb68c5f72ac3ac5fe724fe83746a1026bde5c1b(object index) {
 		string keySuffix = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(497);
 		float graceSeconds = 30f;
 		float minRatio = 1.2f;
@@ -49,12 +49,12 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 			if (wallElapsed > upperBound || !(wallElapsed >= lowerBound)) {
 				// The strike count is stored encoded, so it is decoded, incremented and encoded
 				// again.
-				DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)] = Encode(DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)]) + 1);
+				DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)] = DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)]) + 1);
 				// Returns 1 once the strike count reaches maxStrikes, and 0 before that.
 				result = DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)]) < maxStrikes ? 0 : 1;
 			} else {
 				// A single in-range check resets the strike count to zero.
-				DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)] = Encode(0);
+				DF325_f432f250080c9e2c48d99260558eb95980e3f8ab[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(index)] = DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 				result = 0;
 			}
 		}
@@ -78,7 +78,7 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 
 	public static string GetHash(object data) => ComputeHash(data);
 
-	public static float Encode(float value) => EncodeValue(value);
+	public static float DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(float value) => EncodeValue(value);
 
 	private static float EncodeValue(float value) {
 		// The keys are picked lazily on first use, while they still hold 1, and are then kept for
@@ -91,7 +91,7 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 		return value;
 	}
 
-	public static int Encode(int value) => EncodeValue(value);
+	public static int DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(int value) => EncodeValue(value);
 
 	private static int EncodeValue(int value) {
 		if (DF325_7ce229aa9c3d90deebfa218d6a8c895591f8abed == 1) DF325_7ce229aa9c3d90deebfa218d6a8c895591f8abed = (int)DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(2, 99);
@@ -100,7 +100,9 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 		return value;
 	}
 
-	public static string Encode(string value) => EncodeValue(value);
+	public static string DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(string value) => EncodeValue(value);
+
+	public static int DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bool value) => EncodeValue(value ? 1 : 0);
 
 	private static string EncodeValue(string value) {
 		string result;
@@ -119,5 +121,52 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 		return result;
 	}
 
-	public static string Decode(string value, int offset) => DF325_1a3008d2b8fe4f7c958c6150791d6f6b76e8f17b(value, offset);
+	public static string DF325_79e7b9059e5ffd7b41d4ff9a9f13387eb40ec573(string value, int offset = 0) => DF325_1a3008d2b8fe4f7c958c6150791d6f6b76e8f17b(value, offset);
+
+	private static string DF325_1a3008d2b8fe4f7c958c6150791d6f6b76e8f17b(string value, int offset) {
+		char[] chars = new char[value.Length];
+		for (int i = 0; i < value.Length; i++) chars[i] = System.Convert.ToChar(System.Convert.ToInt32(value[i]) + offset);
+		return new string(chars);
+	}
+
+	public static float DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(float value) => value / DF325_7ce229aa9c3d90deebfa218d6a8c895591f8abed - 1;
+
+	public static int DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(int value) => value / DF325_7ce229aa9c3d90deebfa218d6a8c895591f8abed - 1;
+
+	public static void DF325_3ae62c84e027daac730420a5f70e95108806e729(string name, object value) => DF325_7779b9d7a8cc6f024c56e336f27d56a55056685d(name, value.ToString());
+
+	public static string indexOf(object name) => DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(name);
+
+	public static int init(int value) => DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(value);
+
+	// Commits the written entries to the table the reader looks names up in.
+	public static void DF325_dd9f2ff116b33ca41fd655cea6725d2e0d716c42() {
+		foreach (System.Collections.DictionaryEntry entry in DF325_383cafa72af7db486d738e2fb7e4a6b96c7b54d6) DF325_0caabc52cfb43e11eb78d2adfa0767b53ffe72cd[entry.Key] = entry.Value;
+	}
+
+	// Called by other classes; their bodies are not in the first commit and nothing tells what they did.
+
+	public static void DF325_7635eaab00938ed0936a50b04909c459a6c1ee70() {
+	}
+
+	public static void DF325_1d08e0deac1e320ea0c9f53145163e2f3d945c6d() {
+	}
+
+	public static void DF325_45472cc134620d03873137e9e117003be685f9f9() {
+	}
+
+	public static void DF325_5ed80be576521cfb42358fc3985c3f8ab60ee21c() {
+	}
+
+	public static void DF325_ffab398739d15c8a8b1cdc0faddd3e8099abcd2b() {
+	}
+
+	public static void DF325_a417074f3f25d77563f4f39f39f5b19b080b4c5b() {
+	}
+
+	public static void DF325_e0860bf5a191521fd9f87bec6f6efcad770b4ab1() {
+	}
+
+	private static void DF325_1db6b1926ac1bc75c32fd6b6cdbf624247592212() {
+	}
 }

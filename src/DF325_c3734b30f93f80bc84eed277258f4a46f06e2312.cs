@@ -598,4 +598,79 @@ public partial class DF325_c3734b30f93f80bc84eed277258f4a46f06e2312
 
 		return result;
 	}
+
+	// Members the other scripts call on this store; written from their callers.
+
+	static string ContextKey(string key) {
+		return DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b67cc3f9cae60daded4931950a18aae4e8405caaf()), ":", key);
+	}
+
+	/// <summary>
+	/// Int counterpart of the readers below: the value saved by DF325_139126ad under "<context>:key".
+	/// </summary>
+	public static int DF325_658645b697f58dd5ababefa45abdf14a206d784c(string key, object hash) {
+		if (RuntimeServices.ToBool(hash))
+			DF325_5d9901e5877d60f49a850ec57fca18747571a70b();
+		return PlayerPrefs.GetInt(ContextKey(key));
+	}
+
+	public static float DF325_0f6a02cddbd67063836925b348c809ea80f0bf7b(string key, object hash) {
+		if (RuntimeServices.ToBool(hash))
+			DF325_5d9901e5877d60f49a850ec57fca18747571a70b();
+		return PlayerPrefs.GetFloat(ContextKey(key));
+	}
+
+	public static string DF325_c12b07230d7d617ee82194660fcc7076fe42c604(string key, object hash) {
+		if (RuntimeServices.ToBool(hash))
+			DF325_5d9901e5877d60f49a850ec57fca18747571a70b();
+		return PlayerPrefs.GetString(ContextKey(key));
+	}
+
+	/// <summary>
+	/// Plain settings, saved under the key as given: -1 reads as "not saved".
+	/// </summary>
+	public static void DF325_675b675179e1326fd0e6f575e4ac6cda9fe940b5(string key, int value) {
+		PlayerPrefs.SetInt(key, value);
+	}
+
+	public static void DF325_675b675179e1326fd0e6f575e4ac6cda9fe940b5(string key, bool value) {
+		PlayerPrefs.SetInt(key, value ? 1 : 0);
+	}
+
+	public static int DF325_ae49a6d30c11db273f92f663ca29aee18606cacc(string key) {
+		return PlayerPrefs.GetInt(key, -1);
+	}
+
+	public static float DF325_7d3bbdf82152acfabace6c8837c95685abf2b85c(string key) {
+		return PlayerPrefs.GetFloat(key, -1f);
+	}
+
+	public static bool DF325_c354b753d90146be230ac0b872f2eba32fedfdb8(object key, bool defaultValue) {
+		string name = key.ToString();
+		if (!PlayerPrefs.HasKey(name))
+			return defaultValue;
+		return PlayerPrefs.GetInt(name) == 1;
+	}
+
+	/// <summary>
+	/// Runs before hashed reads and writes. Its check is not in the first commit.
+	/// </summary>
+	public static void DF325_5d9901e5877d60f49a850ec57fca18747571a70b() {
+	}
+
+	/// <summary>
+	/// Runs after hashed writes: commits the saved values.
+	/// </summary>
+	public static void DF325_2a35a4fed69a1e36cee55eb0f4aee2f915452fc0() {
+		PlayerPrefs.Save();
+	}
+
+	/// <summary>
+	/// Forgets a profile in the saved list: drops the two entries the list keeps for it (its save
+	/// time and its first-save flag).
+	/// </summary>
+	static void DF325_8f57979cd940b94f1a849701150af8c005a97d4e(string name) {
+		PlayerPrefs.DeleteKey(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(name, ":", DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_4db6c3342cd19f5fc5a1ef7ab822c5e645febac8f()));
+		PlayerPrefs.DeleteKey(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(name, ":", DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_d3c0f44abc847ff7dc213a0711a84c8c00a15576f()));
+	}
 }

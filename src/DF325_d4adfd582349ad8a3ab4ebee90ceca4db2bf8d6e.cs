@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Holds a texture and eight inspector string settings for the scene; it has no behaviour of its
+/// Holds a texture and the inspector string settings for the scene (the account and character ones
+/// are read by name by the token builder); it has no behaviour of its
 /// own.
 /// </summary>
 [System.Serializable]
@@ -16,6 +17,14 @@ public class DF325_d4adfd582349ad8a3ab4ebee90ceca4db2bf8d6e : MonoBehaviour
 	public string GlobalGameManager;
 	public string m_HaloTexture;
 	public string m_EngineDllModDate;
+	public string account_steamid;
+	public string character_id;
+	public string account_name;
+	public string character_name;
+	public string character_level;
+	public string character_money;
+	public string character_startgold;
+	public string character_variable;
 	
 	/// <summary>
 	/// Fills every string with empty so none is null before serialized values are applied.
@@ -30,5 +39,13 @@ public class DF325_d4adfd582349ad8a3ab4ebee90ceca4db2bf8d6e : MonoBehaviour
 		GlobalGameManager = string.Empty;
 		m_HaloTexture = string.Empty;
 		m_EngineDllModDate = string.Empty;
+		account_steamid = string.Empty;
+		character_id = string.Empty;
+		account_name = string.Empty;
+		character_name = string.Empty;
+		character_level = string.Empty;
+		character_money = string.Empty;
+		character_startgold = string.Empty;
+		character_variable = string.Empty;
 	}
 }

@@ -5,7 +5,6 @@ using System.Runtime;
 
 using UnityEngine; 
 
-[System.Serializable]
 public partial class DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b : MonoBehaviour
 {
     /// <summary>

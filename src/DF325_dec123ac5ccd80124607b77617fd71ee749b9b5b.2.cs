@@ -6,7 +6,6 @@ using UnityEngine;
 using Boo.Lang;
 using UnityScript.Lang;
 
-[System.Serializable]
 public partial class DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b : MonoBehaviour
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityScript.Lang;
 
-[System.Serializable]
 public partial class DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b : MonoBehaviour
 {
 	public static string DF325_e6be1921e7f735e828d6271d65c296889042fa80f()

@@ -293,7 +293,7 @@ public class DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6 : MonoBehaviour
 
 	public virtual void StartGame(string temp)
 	{
-		((DF325_2989950853d098bb9bdf6dcb728155915a4b1b0a)(object)GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9c99d9de0994ffeac390bc352bfb3ddc29e2a813f()).GetComponent(typeof(DF325_2989950853d098bb9bdf6dcb728155915a4b1b0a))).StartGame();
+		((GameController)(object)GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9c99d9de0994ffeac390bc352bfb3ddc29e2a813f()).GetComponent(typeof(GameController))).StartGame();
 	}
 
 	public virtual void ExitToWebsite()

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708 : MonoBehaviour
 {
     public static void DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(object id, object field)

@@ -98,7 +98,7 @@ public partial class DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708 : UnityEngin
             // A positive stored level scales the pending bonus: (rushSize + 10) * level / 6,
             // rounded to the nearest int by Mathf.RoundToInt. For example, rushSize 20 at level 3
             // gives 30 * 0.5 = 15; at level 6 the sum passes through unchanged.
-            int rush = UnityEngine.Mathf.RoundToInt((DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_d4359ecaebcc33e795f8f8031eec1ef05e5438e3 + 10) * (UnityScript.Lang.UnityBuiltins.parseFloat(DF325_8abc529215abc80501b0802d0f0f58c3c837bbdc) / 6f));
+            int rush = UnityEngine.Mathf.RoundToInt((DF325_8c321936457db8841c385870969d6960c6e950f8.rushSize + 10) * (UnityScript.Lang.UnityBuiltins.parseFloat(DF325_8abc529215abc80501b0802d0f0f58c3c837bbdc) / 6f));
             // The scaled amount is handed on before rushSize is zeroed below; swapping the two
             // lines would scale and apply a zero bonus.
             DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_0db465770423d23282fbb9e024ba3de89f119819(rush);

@@ -33,10 +33,6 @@ public partial class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : UnityEngin
         }
     }
     
-    public static void DF325_96c6984d69477d1527fac25a3291d6fce469b73e ()
-    {
-    }
-    
     /// <summary>
     /// Sets two fields to fixed values before line 38 reads another. The block below runs only when
     /// the tested field is not greater than 60.

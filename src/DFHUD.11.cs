@@ -116,7 +116,7 @@ public static void AddMP(object pNum)
     UnityEngine.GameObject marker=((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(prefab,new UnityEngine.Vector3(9999,10000.1f + GameRandom.Rand(1,900)*0.0001f,9999),UnityEngine.Quaternion.identity)));
     UnityEngine.Component component=marker.AddComponent(ComponentTypes.MarkerType());
     DF325_c47502b303e873f7a59d5c3b2db7c2eb50839242=51.25f;
-    ((PlayerMarker)(marker.GetComponent(typeof (PlayerMarker)))).SetSelfState(pNum);
+    ((PlayerMarker)(marker.GetComponent(typeof (PlayerMarker)))).SetPlayerNum(pNum);
     DF325_ed949a4c9c390e1ba347396981281f259eee8430=55 - DF325_8980ddd4b76a9208b7fdea0caae13e9e0f2c64c0;
     // The registry entry is written only after the marker has its component and self state, so the
     // early-return check above never sees a half-built marker.

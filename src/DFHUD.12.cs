@@ -39,8 +39,8 @@ public partial class DFHUD : MonoBehaviour {
 		// Only the height is set here; the pointer keeps its prefab X and Z and takes its target
 		// from aimX and aimZ.
 		nastyasPointer.transform.position = new Vector3(nastyasPointer.transform.position.x, quad.transform.position.y + .007f, nastyasPointer.transform.position.z);
-		(nastyasPointer.GetComponent(typeof(DFMarker))as DFMarker).aimX = posX + .525f;
-		(nastyasPointer.GetComponent(typeof(DFMarker))as DFMarker).aimZ = posZ + .85f;
+		(nastyasPointer.GetComponent(typeof(CannonTest))as CannonTest).aimX = posX + .525f;
+		(nastyasPointer.GetComponent(typeof(CannonTest))as CannonTest).aimZ = posZ + .85f;
 		List<int> missionX = new List<int>();
 		List<int> missionY = new List<int>();
 		for (int n = 0; n < missionTiles.Length; n++) {
@@ -143,8 +143,8 @@ public partial class DFHUD : MonoBehaviour {
 					if (isFirstMission) {
 						GameObject missionPointer = (GameObject)GameObject.Instantiate(hud.missionPointerPrefab);
 						missionPointer.transform.position = new Vector3(missionPointer.transform.position.x, quad.transform.position.y + .007f, missionPointer.transform.position.z);
-						(missionPointer.GetComponent(typeof(DFMarker))as DFMarker).aimX = posX + .525f;
-						(missionPointer.GetComponent(typeof(DFMarker))as DFMarker).aimZ = posZ + .85f;
+						(missionPointer.GetComponent(typeof(CannonTest))as CannonTest).aimX = posX + .525f;
+						(missionPointer.GetComponent(typeof(CannonTest))as CannonTest).aimZ = posZ + .85f;
 					}
 					// mName stays empty unless the cell matches an outpost coordinate. If two
 					// outposts share a cell, the later test wins.
@@ -155,32 +155,32 @@ public partial class DFHUD : MonoBehaviour {
 						mName = DFStrings.FortPastorName();
 						GameObject fortPastorPointer = (GameObject)GameObject.Instantiate(hud.outpostPointerPrefab);
 						fortPastorPointer.transform.position = new Vector3(fortPastorPointer.transform.position.x, quad.transform.position.y + .007f, fortPastorPointer.transform.position.z);
-						(fortPastorPointer.GetComponent(typeof(DFMarker))as DFMarker).aimX = posX + .525f;
-						(fortPastorPointer.GetComponent(typeof(DFMarker))as DFMarker).aimZ = posZ + .85f;
+						(fortPastorPointer.GetComponent(typeof(CannonTest))as CannonTest).aimX = posX + .525f;
+						(fortPastorPointer.GetComponent(typeof(CannonTest))as CannonTest).aimZ = posZ + .85f;
 					}
 					if (x == DFWorldMap.precinct13X && y == DFWorldMap.precinct13Y) {
 						wayMat = (Material)hud.precinct13Mat;
 						mName = DFStrings.Precinct13Name();
 						GameObject precinct13Pointer = (GameObject)GameObject.Instantiate(hud.outpostPointerPrefab);
 						precinct13Pointer.transform.position = new Vector3(precinct13Pointer.transform.position.x, quad.transform.position.y + .007f, precinct13Pointer.transform.position.z);
-						(precinct13Pointer.GetComponent(typeof(DFMarker))as DFMarker).aimX = posX + .525f;
-						(precinct13Pointer.GetComponent(typeof(DFMarker))as DFMarker).aimZ = posZ + .85f;
+						(precinct13Pointer.GetComponent(typeof(CannonTest))as CannonTest).aimX = posX + .525f;
+						(precinct13Pointer.GetComponent(typeof(CannonTest))as CannonTest).aimZ = posZ + .85f;
 					}
 					if (x == DFWorldMap.doggsStockadeX && y == DFWorldMap.doggsStockadeY) {
 						wayMat = (Material)hud.doggsStockadeMat;
 						mName = DFStrings.DoggsStockadeName();
 						GameObject doggsStockadePointer = (GameObject)GameObject.Instantiate(hud.outpostPointerPrefab);
 						doggsStockadePointer.transform.position = new Vector3(doggsStockadePointer.transform.position.x, quad.transform.position.y + .007f, doggsStockadePointer.transform.position.z);
-						(doggsStockadePointer.GetComponent(typeof(DFMarker))as DFMarker).aimX = posX + .525f;
-						(doggsStockadePointer.GetComponent(typeof(DFMarker))as DFMarker).aimZ = posZ + .85f;
+						(doggsStockadePointer.GetComponent(typeof(CannonTest))as CannonTest).aimX = posX + .525f;
+						(doggsStockadePointer.GetComponent(typeof(CannonTest))as CannonTest).aimZ = posZ + .85f;
 					}
 					if (x == DFWorldMap.secronomX && y == DFWorldMap.secronomY) {
 						wayMat = (Material)hud.secronomMat;
 						mName = DFStrings.SecronomName();
 						GameObject secronomPointer = (GameObject)GameObject.Instantiate(hud.outpostPointerPrefab);
 						secronomPointer.transform.position = new Vector3(secronomPointer.transform.position.x, quad.transform.position.y + .007f, secronomPointer.transform.position.z);
-						(secronomPointer.GetComponent(typeof(DFMarker))as DFMarker).aimX = posX + .525f;
-						(secronomPointer.GetComponent(typeof(DFMarker))as DFMarker).aimZ = posZ + .85f;
+						(secronomPointer.GetComponent(typeof(CannonTest))as CannonTest).aimX = posX + .525f;
+						(secronomPointer.GetComponent(typeof(CannonTest))as CannonTest).aimZ = posZ + .85f;
 					}
 					if (mName.Length > 0) {
 						quad = (GameObject)GameObject.Instantiate(hud.bigMapQuad);

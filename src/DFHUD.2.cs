@@ -8,7 +8,7 @@ public partial class DFHUD : MonoBehaviour
 		// nothing until something clears it.
 		if (!preGame)
 		{
-			GameObject Player_ = GameObject.Find(HUDText.PlayerName());
+			GameObject Player_ = GameObject.Find(HudText.PlayerName());
 			// A very large mass keeps the player object from being pushed around while the intro
 			// is up. The null check covers a player object that is not found.
 			if (Player_) Player_.rigidbody.mass = 99999;
@@ -17,7 +17,7 @@ public partial class DFHUD : MonoBehaviour
 			Screen.showCursor = true;
 			y_pos_useless2 = 99.5f;
 			if (!GameState.tutorial)
-				Game.Console(HUDText.ConsoleCommand(), 1);
+				Game.Console(HudText.ConsoleCommand(), 1);
 			preGame = true;
 			DFIntroScreenActivated = 1;
 			DFShootAnim = 0;
@@ -33,7 +33,7 @@ public partial class DFHUD : MonoBehaviour
 			x_pos_useless = skinCount - x_offset;
 			// The download runs as a coroutine on the HUD component, because this static class
 			// cannot start coroutines itself.
-			GameObject.Find(HUDText.HudName()).GetComponent<HUD>().StartCoroutine_Auto(GameObject.Find(HUDText.HudName()).GetComponent<HUD>().DownloadTexture1(texture, textureName));
+			GameObject.Find(HudText.HudName()).GetComponent<HUD>().StartCoroutine_Auto(GameObject.Find(HudText.HudName()).GetComponent<HUD>().ShowWWWLoadImage(texture, textureName));
 
 			DFIntroSkin = 51;
 		}
@@ -94,30 +94,30 @@ public partial class DFHUD : MonoBehaviour
 
 		if (DFIntroScreenActivated == 1)
 		{
-			GUI.Box(new Rect(Screen.width / 2 - 150, Screen.height / 2 - 100, 300, 200), HUDText.IntroTitle());
+			GUI.Box(new Rect(Screen.width / 2 - 150, Screen.height / 2 - 100, 300, 200), HudText.IntroTitle());
 			if (DFHasAdventurerSkin == 0 || DFSkinsLoaded > 0)
 			{
-				GUI.Label(new Rect(Screen.width / 2 - 130, Screen.height / 2 - 80, 260, 100), HUDText.RequiresCharacters() + characterCountText + HUDText.SelectPrompt() + skinNameText + EncodedStrings.Get(274));
+				GUI.Label(new Rect(Screen.width / 2 - 130, Screen.height / 2 - 80, 260, 100), HudText.RequiresCharacters() + characterCountText + HudText.SelectPrompt() + skinNameText + EncodedStrings.Get(274));
 
 				//Active buttons are grayed out
 				if (buttonsLocked == 1)
 					GUI.enabled = false;
 
-				if (GUI.Button(new Rect(Screen.width / 2 - 150 + 35, Screen.height / 2 - 100 + 140, 100, 40), HUDText.FirstHeroLabel()) && buttonsLocked == 0)
+				if (GUI.Button(new Rect(Screen.width / 2 - 150 + 35, Screen.height / 2 - 100 + 140, 100, 40), HudText.FirstHeroLabel()) && buttonsLocked == 0)
 				{
 					DFMain.StartQuest();
 					buttonsLocked = 1;
 					CanClickHeight = 173;
 				}
 
-				if (GUI.Button(new Rect(Screen.width / 2 - 150 + 300 - 135, Screen.height / 2 - 100 + 140, 100, 40), HUDText.SecondHeroLabel()) && buttonsLocked == 0)
+				if (GUI.Button(new Rect(Screen.width / 2 - 150 + 300 - 135, Screen.height / 2 - 100 + 140, 100, 40), HudText.SecondHeroLabel()) && buttonsLocked == 0)
 				{
 					// The ghost object may not exist yet, so it is activated only when present.
 					// InitGhost is called either way.
 					if (DFMain.ghostObject != null)
 						DFMain.ghostObject.active = true;
 					DFMain.InitGhost();
-					Settings.Store(HUDText.SettingKey(), EncodedStrings.Get(6714), true);
+					Settings.Store(HudText.SettingKey(), EncodedStrings.Get(6714), true);
 					y_pos_useless2 = 63.75f;
 					DFShootInit();
 					y_pos_txt = 82f + y_pos_useless_hover_hero;
@@ -128,7 +128,7 @@ public partial class DFHUD : MonoBehaviour
 			}
 			else
 			{
-				GUI.Label(new Rect(Screen.width / 2 - 130, Screen.height / 2 - 80, 260, 100), HUDText.RequiresCharacters() + characterCountText + HUDText.NoCharacters());
+				GUI.Label(new Rect(Screen.width / 2 - 130, Screen.height / 2 - 80, 260, 100), HudText.RequiresCharacters() + characterCountText + HudText.NoCharacters());
 				CanClickHeight = 2 - CanClickHeight;
 
 				//Active buttons are grayed out
@@ -136,7 +136,7 @@ public partial class DFHUD : MonoBehaviour
 					GUI.enabled = false;
 
 				//Close button
-				if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 - 100 + 140, 100, 40), HUDText.CloseLabel()) && buttonsLocked == 0)
+				if (GUI.Button(new Rect(Screen.width / 2 - 50, Screen.height / 2 - 100 + 140, 100, 40), HudText.CloseLabel()) && buttonsLocked == 0)
 				{
 					if (DFMain.ghostObject != null)
 						DFMain.ghostObject.active = true;
@@ -214,13 +214,13 @@ public partial class DFHUD : MonoBehaviour
 	{
 		if (!preGame)
 		{
-			GameObject Player_ = GameObject.Find(HUDText.PlayerName());
+			GameObject Player_ = GameObject.Find(HudText.PlayerName());
 			if (Player_) Player_.rigidbody.mass = 99999;
 			mouseControl = false;
 			DFIntroSkin = (int)(y_pos_useless_current - width);
 			Screen.showCursor = true;
 			y_pos_useless = 114.25f;
-			Game.Console(HUDText.ConsoleCommand(), 1);
+			Game.Console(HudText.ConsoleCommand(), 1);
 			x_pos_useless2 = (int)(80 - controlIntro);
 			preGame = true;
 			texture_y = controlIntro + y_pos_txt;
@@ -275,7 +275,7 @@ public partial class DFHUD : MonoBehaviour
 			// frame.
 			GUI.skin.label.alignment = TextAnchor.MiddleLeft;
 			width = (int)countdown;
-			GUI.Label(new Rect(Screen.width / 2 - 110 + 8, Screen.height / 2 - 30, Screen.width, 50), HUDText.SelectedName() + letters);
+			GUI.Label(new Rect(Screen.width / 2 - 110 + 8, Screen.height / 2 - 30, Screen.width, 50), HudText.SelectedName() + letters);
 			x_pos_txt = texture_y + DFarrow1;
 			GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-[System.Serializable()]
 public partial class DFHUD : MonoBehaviour
 {
     private static void FillerA( object first, object second, object third, object fourth, object fifth )

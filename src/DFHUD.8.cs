@@ -31,7 +31,7 @@ public partial class DFHUD : UnityEngine.MonoBehaviour
 			}
 			// The cursor is drawn before this check so it stays visible when the HUD is hidden;
 			// returning here skips the MiddleCenter alignment reset at the end.
-			if (hideHud)
+			if (hudHidden)
 			{
 				return;
 			}

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
 public partial class DFHUD : MonoBehaviour {
    
     // Only the normal HUD's GUI
@@ -21,14 +20,14 @@ public partial class DFHUD : MonoBehaviour {
 			//** GRAPHICS ***
 			layoutOffset = (int)(60.25f + layoutShift);
 			
-			if (QualityControl.level == 0)													graphicsText = Capt.QualityLevel0Caption ();
-			if (QualityControl.level == 1)	 												graphicsText = Capt.QualityLevel1Caption ();
-			if (QualityControl.level == 2)													graphicsText = Capt.QualityLevel2Caption ();
-			if (QualityControl.level == 3)													graphicsText = Capt.QualityLevel3Caption ();
-			if (QualityControl.level == 4)													graphicsText = Capt.QualityLevel4Caption ();	
+			if (GameQualitySettings.qualityLevel == 0)													graphicsText = Capt.QualityLevel0Caption ();
+			if (GameQualitySettings.qualityLevel == 1)	 												graphicsText = Capt.QualityLevel1Caption ();
+			if (GameQualitySettings.qualityLevel == 2)													graphicsText = Capt.QualityLevel2Caption ();
+			if (GameQualitySettings.qualityLevel == 3)													graphicsText = Capt.QualityLevel3Caption ();
+			if (GameQualitySettings.qualityLevel == 4)													graphicsText = Capt.QualityLevel4Caption ();	
 			// The auto check comes last, so while auto is on its caption replaces the level
 			// caption.
-			if (QualityControl.isAuto)																graphicsText = Capt.QualityAutoCaption ();	
+			if (GameQualitySettings.autoAdjust)																graphicsText = Capt.QualityAutoCaption ();	
 			
 			// Clicks are ignored while a popup is open (popupState other than 0). The button draws
 			// either way.
@@ -38,12 +37,12 @@ public partial class DFHUD : MonoBehaviour {
 					// click: level 4, 3, 2, 1, 0, then auto (back to the saved level), then level
 					// 4. For example, level 2 is showing, so a click sets level 1. graphicsText is
 					// not reassigned inside these branches, so only one branch runs per click.
-					if( graphicsText == Capt.QualityLevel0Caption ())	{	QualityControl.isAuto = true;		QualityControl.SetQuality (QualityControl.savedLevel, false);  }
-					if( graphicsText == Capt.QualityLevel1Caption ()) 	{	QualityControl.isAuto = false;	QualityControl.SetQuality (0, false);  } 
-					if( graphicsText == Capt.QualityLevel2Caption ()) 	{	QualityControl.isAuto = false;	QualityControl.SetQuality (1, false);  }	
-					if( graphicsText == Capt.QualityLevel3Caption ()) 	{	QualityControl.isAuto = false;	QualityControl.SetQuality (2, false);  } 
-					if( graphicsText == Capt.QualityLevel4Caption ())	{	QualityControl.isAuto = false;	QualityControl.SetQuality (3, false);  } 				
-					if( graphicsText == Capt.QualityAutoCaption ())	{	QualityControl.isAuto = false;	QualityControl.SetQuality (4, false);  } 						
+					if( graphicsText == Capt.QualityLevel0Caption ())	{	GameQualitySettings.autoAdjust = true;		GameQualitySettings.ApplyQuality (GameQualitySettings.appliedQualityLevel, false);  }
+					if( graphicsText == Capt.QualityLevel1Caption ()) 	{	GameQualitySettings.autoAdjust = false;	GameQualitySettings.ApplyQuality (0, false);  } 
+					if( graphicsText == Capt.QualityLevel2Caption ()) 	{	GameQualitySettings.autoAdjust = false;	GameQualitySettings.ApplyQuality (1, false);  }	
+					if( graphicsText == Capt.QualityLevel3Caption ()) 	{	GameQualitySettings.autoAdjust = false;	GameQualitySettings.ApplyQuality (2, false);  } 
+					if( graphicsText == Capt.QualityLevel4Caption ())	{	GameQualitySettings.autoAdjust = false;	GameQualitySettings.ApplyQuality (3, false);  } 				
+					if( graphicsText == Capt.QualityAutoCaption ())	{	GameQualitySettings.autoAdjust = false;	GameQualitySettings.ApplyQuality (4, false);  } 						
 
 			}
 			
@@ -81,13 +80,13 @@ public partial class DFHUD : MonoBehaviour {
 			GUI.Label (new Rect(Screen.width / 2 - 50 - 50, Screen.height / 2 - 150 - 5 + 20 + 15 + 50 + 50 - 25 + 30, 200, 40), Capt.AudioCaption ());
 			
 			checkboxTop = 152.25f;		// Y - value of checkbox
-      		bool		previousAudio	= audioOn;
+      		bool		previousAudio	= musicEnabled;
       
 				layoutAdjust = -0.25f;
-				audioOn = GUI.Toggle(new Rect(Screen.width / 2 - 50 + 90, Screen.height / 2 - 150 - 5 + 20 + 50 + 50 + 10 - 25 + 30 , 20, 20), audioOn, "");
+				musicEnabled = GUI.Toggle(new Rect(Screen.width / 2 - 50 + 90, Screen.height / 2 - 150 - 5 + 20 + 50 + 50 + 10 - 25 + 30 , 20, 20), musicEnabled, "");
 				layoutShift = 121f;
 				// The preference is written only on a change, so it is not saved every frame.
-				if (previousAudio != audioOn) 	{	Prefs.SaveBool (Capt.AudioPrefKey (),  audioOn);   }
+				if (previousAudio != musicEnabled) 	{	Prefs.SaveBool (Capt.AudioPrefKey (),  musicEnabled);   }
 						
 	
 			//** SINGLE PLAYER ON ***

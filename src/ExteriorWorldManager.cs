@@ -3,7 +3,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using System.Collections;
 [Serializable]
-public class ExteriorWorldManager : MonoBehaviour
+public partial class DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52 : MonoBehaviour
 {
 [NonSerialized()]
 public static  bool worldFlag;

@@ -2,6 +2,40 @@ using UnityEngine;
 using Boo.Lang.Runtime;
 
 public partial class ExtraParticleObject : MonoBehaviour {
+	static System.Collections.Hashtable extraScoreIDX = new System.Collections.Hashtable();
+	static int lastExtraMpnum;
+	static int lastExtraIndex;
+	static System.Collections.Hashtable controlScoreIDX = new System.Collections.Hashtable();
+	static int lastControlMpnum;
+	static int lastControlIndex = -1;
+	static int[] particleTypeArrayScores = new int[200];
+	static int[] powerUpTypeArrayScores = new int[200];
+	static int[] randTypeArrayScores = new int[200];
+	static int[] rawTypeArrayScores = new int[200];
+	static int[] twoxTypeArrayScores = new int[200];
+	static int[] allIDsScores = new int[200];
+	static int[] allControlScores = new int[200];
+	static int[] timeStampScores = new int[200];
+	static int[] laneScores = new int[200];
+	static int[] deadIDScores = new int[200];
+	static int[] comboAchieveScores = new int[200];
+	static int[] drawGUIScores = new int[200];
+	static int[] styleScaleScores = new int[200];
+	static int[] distInfrontScores = new int[200];
+	static int[] particleAchieveScores = new int[200];
+	static int[] comboIDScores = new int[200];
+	static int[] powerUpIDScores = new int[200];
+	static int[] ownerIDScores = new int[200];
+	static int[] groupIDScores = new int[200];
+	static int[] parentIDScores = new int[200];
+	static int[] groupCounts = new int[200];
+	static int[] controlScoreSlots = new int[200];
+	static string[] lastTagScores = new string[200];
+	static string[] styleNameScores = new string[200];
+	static object[] worldToGUIPosScores = new object[200];
+	static GameObject[] targetObjectScores = new GameObject[200];
+	static float[] particleScores = new float[200];
+
 	public static void ResetScores(object mpnum) {
 		ClearScores(mpnum);
 	}
@@ -41,7 +75,7 @@ public partial class ExtraParticleObject : MonoBehaviour {
 		targetObjectScores[index] = null;
 		// Only a slot that held a group (decoded id above -1) gives back one count to that group,
 		// so clearing a slot twice never decrements again.
-		if (SecureValue.DecodeInt(groupIDScores[index]) > -1) groupCounts[groupIDScores[index]] = groupCounts[groupIDScores[index]] - 1;
+		if (SecureValue.DecodeInt(groupIDScores[index]) > -1) groupCounts[SecureValue.DecodeInt(groupIDScores[index])] = groupCounts[SecureValue.DecodeInt(groupIDScores[index])] - 1;
 		groupIDScores[index] = SecureValue.Encode(-1);
 		parentIDScores[index] = SecureValue.Encode(-1);
 	}

@@ -443,7 +443,7 @@ public class GameController : UnityEngine.MonoBehaviour {
             DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_07d86c2f9930ad8adc71b3ec75a10364b246f753();
             DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();
             DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_68f64eae800d28e40a3efe9abcdfdacb0f13a7aa();
-            DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();
+            DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_462ad57490a48dfe996ae91801055fa0dc914270();
             DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_ffab398739d15c8a8b1cdc0faddd3e8099abcd2b();
         }
     }

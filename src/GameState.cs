@@ -141,6 +141,35 @@ public partial class GameState : MonoBehaviour
     public static int lowLimit = 30;
     public static int highLimit = 120;
     public static UnityScript.Lang.Array extraList = new UnityScript.Lang.Array();
+    public static SFSMultiplayer Setting;
+    public static bool isNetworkGame;
+    public static bool isGameStarted;
+    public static bool tutorial;
+    public static bool pending;
+    public static bool isRunning;
+    public static bool busy;
+    public static bool locked;
+    public static bool gateLocked;
+    public static string musicMood;
+    public static string current;
+    public static string lightMode;
+    public static string hsState;
+    public static int mode;
+    public static int level;
+    /// <summary>
+    /// The enemy controller's statics, under the name the readable pieces call.
+    /// </summary>
+    public static class Controller
+    {
+        public static void ConvertAllToLocal()
+        {
+            DF325_8c321936457db8841c385870969d6960c6e950f8.ConvertAllToLocal();
+        }
+    }
+    public static void SetValue(string key, object value)
+    {
+        DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ae62c84e027daac730420a5f70e95108806e729(key, value);
+    }
     private static int GetPlayerSlot(int mpnum, bool allocate)
     {
         int slot = -1;
@@ -187,6 +216,30 @@ public partial class GameState : MonoBehaviour
         lastSlotMpnum = mpnum;
         lastSlotIndex = slot;
         return slot;
+    }
+    /// <summary>
+    /// Frees a player slot: its id entry, its mpnum mapping and its team count.
+    /// </summary>
+    public static void ResetSlot(int slot)
+    {
+        foreach (object mpnum in new System.Collections.ArrayList(slotByMpnum.Keys)) if (RuntimeServices.UnboxInt32(slotByMpnum[mpnum]) == slot)
+        {
+            slotByMpnum.Remove(mpnum);
+            if (teamSizes[playerTeams[slot]] > 0) teamSizes[playerTeams[slot]] = teamSizes[playerTeams[slot]] - 1;
+        }
+        playerSlotIds[slot] = 0;
+        lastSlotIndex = -1;
+    }
+    /// <summary>
+    /// Claims the player's slot (its id entry marks it taken) and stores the value under the
+    /// slot-prefixed key.
+    /// </summary>
+    private static void DF325_8c4c8633430626f69abdf36fcf69e0c591eb1cfa(int mpnum, string key, int value)
+    {
+        int slot = GetPlayerSlot(mpnum, true);
+        if (slot < 0) return;
+        playerSlotIds[slot] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(mpnum);
+        DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ae62c84e027daac730420a5f70e95108806e729(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(slot.ToString(), key), value);
     }
     /// <summary>
     /// Always returns 0, whatever the inner call does.

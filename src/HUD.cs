@@ -95,24 +95,24 @@ public class HUD : MonoBehaviour
 		}
 		DFHUD.UpdateScreenSize();
 		if (DFHUD.isPaused) {
-			DFHUD.DrawMainMenu();
+			DFHUD.GUIOption();
 		}
 		else {
 			if (DFHUD.menuState == 0 && DFHUD.dialogState == 0 && GameSettings.displayMode == 1) {
-				DFHUD.DrawOverlay();
-				DFHUD.DrawMainMenu();
+				DFHUD.DF325_7e493b1116f81ad12f2e79b9944befbb0d9020ff();
+				DFHUD.GUIOption();
 			}
-			else if (DFHUD.mapCamera) {
+			else if (DFHUD.DF325_93294c6ecaa33a35b1b0b9b91c486c9348dfff91) {
 				// Setting a zero rect hides the map camera's view whenever the overlay is not
 				// drawn, so the map cannot stay on screen.
-				DFHUD.mapCamera.camera.pixelRect = new Rect(0, 0, 0, 0);
+				DFHUD.DF325_93294c6ecaa33a35b1b0b9b91c486c9348dfff91.camera.pixelRect = new Rect(0, 0, 0, 0);
 			}
 			DFHUD.DrawMissionPointer();
 			DFHUD.DrawOutpostPointer();
-			DFHUD.DrawChat();
+			DFHUD.drawChat();
 			DFHUD.DrawKillFeed();
 			DFHUD.DrawMessages();
-			DFHUD.DrawPlayerNames();
+			DFHUD.DrawWorldLabels();
 			DFHUD.DrawInventory();
 			DFHUD.DrawStats();
 			DFHUD.DrawScoreboard();

@@ -9,7 +9,7 @@ public class PlayerMarker : MonoBehaviour {
 	// Update is called once per frame
 	public void  Update (){
 		if(!mainPlayer)
-			mainPlayer=PlayerList.players[playerNum];
+			mainPlayer=MatchState.players[playerNum];
 			
 		if(mainPlayer){
 			// Player 0 never gets its script fetched, so it is never tinted.

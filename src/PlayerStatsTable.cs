@@ -1,6 +1,34 @@
 using UnityEngine;
 
 public partial class PlayerStatsTable : MonoBehaviour {
+    static System.Collections.Hashtable statSlots = new System.Collections.Hashtable();
+    static int lastSlotMpnum;
+    static int lastSlotIndex = -1;
+    static int[] encodedStat1 = new int[200];
+    static int[] encodedStat2 = new int[200];
+    static int[] encodedStat3 = new int[200];
+    static int[] encodedStat4 = new int[200];
+    static int[] encodedStat5 = new int[200];
+    static int[] encodedStat6 = new int[200];
+    static int[] encodedStat7 = new int[200];
+    static int[] encodedStat8 = new int[200];
+    static int[] encodedStat9 = new int[200];
+    static int[] encodedStat10 = new int[200];
+    static string[] encodedStat11 = new string[200];
+    static string[] encodedStat12 = new string[200];
+    static string[] encodedStat13 = new string[200];
+    static GameObject[] objectStat14 = new GameObject[200];
+    static int[] rawStat1 = new int[200];
+    static int[] rawStat2 = new int[200];
+    static int[] rawStat3 = new int[200];
+    static int[] rawStat4 = new int[200];
+    static int[] rawStat5 = new int[200];
+    static int[] rawStat6 = new int[200];
+    static int[] rawStat7 = new int[200];
+    static int[] rawStat11 = new int[200];
+    static int[] rawStat12 = new int[200];
+    static int[] rawStat13 = new int[200];
+
     /// <summary>
     /// Encoded integer store: a key outside Key1..Key10 is rejected with -1 and leaves every table
     /// unchanged.
@@ -103,5 +131,28 @@ public partial class PlayerStatsTable : MonoBehaviour {
         if (key == StatKeys.Key6()) return rawStat6[slot];
         if (key == StatKeys.Key7()) return rawStat7[slot];
         return key == StatKeys.Key13() ? rawStat13[slot] : -1;
+    }
+
+    // One-entry cache, then the lookup table; with create, the first free slot is claimed.
+    private static int GetSlot(int mpnum, bool create)
+    {
+        int index = -1;
+        if (lastSlotMpnum == mpnum && lastSlotIndex > -1) index = lastSlotIndex;
+        else if (statSlots[mpnum] != null) index = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(statSlots[mpnum]);
+        else if (create && statSlots.Count < objectStat14.Length - 10)
+        {
+            for (int b = 0; b < objectStat14.Length; b++)
+            {
+                if (!statSlots.ContainsValue(b))
+                {
+                    statSlots[mpnum] = b;
+                    index = b;
+                    break;
+                }
+            }
+        }
+        lastSlotMpnum = mpnum;
+        lastSlotIndex = index;
+        return index;
     }
 }

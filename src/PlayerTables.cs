@@ -3,6 +3,31 @@ using UnityEngine;
 
 public partial class PlayerTables : MonoBehaviour
 {
+    static Hashtable slotsByPlayer = new Hashtable();
+    static int[] slotFlags = new int[200];
+    static int lastSlotMpnum;
+    static int lastSlotIndex = -1;
+    static int[] intTable1 = new int[200];
+    static int[] intTable2 = new int[200];
+    static int[] intTable3 = new int[200];
+    static int[] intTable4 = new int[200];
+    static int[] intTable5 = new int[200];
+    static int[] intTable6 = new int[200];
+    static int[] intTable7 = new int[200];
+    static int[] intTable8 = new int[200];
+    static int[] intTable9 = new int[200];
+    static int[] intTable10 = new int[200];
+    static string[] stringTable1 = new string[200];
+    static string[] stringTable2 = new string[200];
+    static string[] stringTable3 = new string[200];
+    static GameObject[] objectTable = new GameObject[200];
+    static int lastClearMarker;
+    static float loopMarker;
+    static int offsetValue;
+    static int stateMarker;
+    static int shiftValue;
+    static int baseValue;
+
     public static int GetInt(int mpnum, string key) => ReadInt(mpnum, key);
 
     private static int ReadInt(int mpnum, string key)
@@ -92,5 +117,76 @@ public partial class PlayerTables : MonoBehaviour
                 SetInt(mpnum, TableKeys.IntKey10(), 1);
             }
         }
+    }
+
+    // One-entry cache, then the lookup table; with create, the first free slot is claimed.
+    private static int FindSlot(int mpnum, bool create)
+    {
+        int index = -1;
+        if (lastSlotMpnum == mpnum && lastSlotIndex > -1) index = lastSlotIndex;
+        else if (slotsByPlayer[mpnum] != null) index = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(slotsByPlayer[mpnum]);
+        else if (create && slotsByPlayer.Count < slotFlags.Length - 10)
+        {
+            for (int b = 0; b < slotFlags.Length; b++)
+            {
+                if (slotFlags[b] < 1)
+                {
+                    slotsByPlayer[mpnum] = b;
+                    index = b;
+					slotFlags[b] = 1;
+                    break;
+                }
+            }
+        }
+        lastSlotMpnum = mpnum;
+        lastSlotIndex = index;
+        return index;
+    }
+
+    // Gives a player's slot back: every table entry is emptied and the slot is freed.
+    private static void RemoveEntry(object player)
+    {
+        if (slotsByPlayer[player] == null) return;
+        int slot = (int)slotsByPlayer[player];
+        slotsByPlayer.Remove(player);
+        slotFlags[slot] = 0;
+        intTable1[slot] = ValueCodec.Encode(-1);
+        intTable2[slot] = ValueCodec.Encode(-1);
+        intTable3[slot] = ValueCodec.Encode(-1);
+        intTable4[slot] = ValueCodec.Encode(-1);
+        intTable5[slot] = ValueCodec.Encode(-1);
+        intTable6[slot] = ValueCodec.Encode(-1);
+        intTable7[slot] = ValueCodec.Encode(-1);
+        intTable8[slot] = ValueCodec.Encode(-1);
+        intTable9[slot] = ValueCodec.Encode(-1);
+        intTable10[slot] = ValueCodec.Encode(-1);
+        stringTable1[slot] = ValueCodec.Encode((string)null);
+        stringTable2[slot] = ValueCodec.Encode((string)null);
+        stringTable3[slot] = ValueCodec.Encode((string)null);
+        objectTable[slot] = null;
+        ResetSlots();
+    }
+
+    // Drops the cached lookup so a later call cannot return a freed slot.
+    private static void ResetSlots()
+    {
+        lastSlotMpnum = 0;
+        lastSlotIndex = -1;
+    }
+
+    public static void SetInt(int mpnum, string key, int value)
+    {
+        int slot = FindSlot(mpnum, true);
+        if (slot == -1) return;
+        if (key == TableKeys.IntKey1()) intTable1[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey2()) intTable2[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey3()) intTable3[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey4()) intTable4[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey5()) intTable5[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey6()) intTable6[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey7()) intTable7[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey8()) intTable8[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey9()) intTable9[slot] = ValueCodec.Encode(value);
+        else if (key == TableKeys.IntKey10()) intTable10[slot] = ValueCodec.Encode(value);
     }
 }

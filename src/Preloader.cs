@@ -1,3 +1,4 @@
+using ScriptStrings;
 using UnityEngine;
 using System.Collections;
 

@@ -1,5 +1,41 @@
 public partial class ScriptCore : UnityEngine.MonoBehaviour
 {
+	static string[] joinParts = new string[7];
+	int callCount;
+	DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3 routine;
+	static float noise1;
+	static float noise2;
+	static int noise3;
+	static float noise4;
+	static float noise5;
+	static float noise6;
+	static float noise7;
+	static int noise8;
+	static int noise9;
+	static int noise10;
+	static float noise11;
+	static int noise12;
+	static int noise13;
+	static int noise14;
+	static int noise15;
+	static int noise16;
+	static int noise17;
+	static int noise18;
+	static float noise19;
+	static float noise20;
+	static float noise21;
+	static int noise22;
+	static float noise23;
+	static float noise24;
+	static float noise25;
+	static int noise26;
+	static float noise27;
+	static float noise28;
+	static float noise29;
+	static float noise30;
+	static int noise31;
+	static int noise32;
+	static float noise33;
 	/// <summary>
 	/// Writes the seven parts into the shared static joinParts buffer and joins slots 0 to 6 with
 	/// no separator. Calls must not overlap, or one call can join another call's parts. joinParts

@@ -5,7 +5,7 @@ using System.Collections;
 	This shape makes a square and then goes absolutely crazy for a little two-dimensional fractal
 */
 [System.Serializable]
-public class SelfSimilarity{
+public class SelfSimilarity : MonoBehaviour {
 	IEnumerator Start () {
 
 // tn also rises by one further down, so each pass steps tn by two. This gives 27 passes, with tn

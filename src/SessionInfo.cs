@@ -209,7 +209,7 @@ public class SessionInfo
 
     public static void StartGame()
     {
-        ((DF325_2989950853d098bb9bdf6dcb728155915a4b1b0a) UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9c99d9de0994ffeac390bc352bfb3ddc29e2a813f()).GetComponent(typeof(DF325_2989950853d098bb9bdf6dcb728155915a4b1b0a))).StartGame();
+        ((GameController) UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9c99d9de0994ffeac390bc352bfb3ddc29e2a813f()).GetComponent(typeof(GameController))).StartGame();
     }
 
     public static bool TryConnect()

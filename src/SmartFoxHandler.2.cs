@@ -217,7 +217,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// is saved while it is still in place.
 		file90.Push(playerEntries[width]);
 		console20 = (int)pushedValue;
-		ReleasePlayer(width);
+		DF325_fde931e07c2592c6eaf8b1bcc7bf5e8e19109299(width);
 		method90 = 52.75f;
 	}
 	public virtual void HandleConnection(bool success, string error)

@@ -5,7 +5,6 @@ using UnityEngine;
 using SmartFoxClientAPI;
 using SmartFoxClientAPI.Data;
 
-[Serializable]
 public partial class SmartFoxHandler : MonoBehaviour
 {
     // FUNCTIONS START
@@ -75,7 +74,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             ConnectionDetails.isInLobby = flag2;
             int num6 = 0;
             ConnectionDetails.instanceID = num6;
-            ConnectionDetails.JoinArea(Settings.GetValue(GameStrings.ZoneKey()).ToString(), SessionInfo.data);
+            ConnectionDetails.JoinArea(Settings.GetValue(GameStrings.ZoneKey()).ToString(), SessionInfo.session);
         }
         else
         {
@@ -93,7 +92,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             // The instance list is cleared before joining so entries from an earlier room are not
             // mixed with the new ones.
             ConnectionDetails.ClearInstanceList();
-            ConnectionDetails.JoinInstance(Settings.GetValue(GameStrings.ZoneKey()).ToString(), SessionInfo.data);
+            ConnectionDetails.JoinInstance(Settings.GetValue(GameStrings.ZoneKey()).ToString(), SessionInfo.session);
         }
     }
 
@@ -136,7 +135,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (message == ProtectedStrings.Get(8886))
             return;
 
-        HandleObjectMessage(message, user, cbID);
+        HandleMessage(message, user, cbID);
     }
 
     private void HandleUserEnterRoom(int roomId, User user)

@@ -1,4 +1,9 @@
 using UnityEngine;
+using MultiplayerStartup = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
+using GlobalsManager = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
+using MoveNetwork = DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd;
+using NameGenerator = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using GameLayer = DF325_8c321936457db8841c385870969d6960c6e950f8;
 
 public partial class SmartFoxHandler : MonoBehaviour {
 

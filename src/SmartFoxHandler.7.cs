@@ -1,11 +1,10 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class SmartFoxHandler : MonoBehaviour {
 
     public void HandleMessage(string message, SmartFoxClientAPI.Data.User user, int cbID) {
         SmartFoxHandler handler = this;
-        handler.DF325_e8413093219f093a64ffa7935dbb8984217da081(message, user, cbID);
+        handler.ProcessSyncCallback(message, user, cbID);
         // This runs after the forwarded call, so it sees any field changes that call made.
         DF325_d366cd49566e8c4d73f3d8bf2ffaa7a024b7d828 = DF325_40bf67d42c7fa5a90544dc131eec109dec92a918 + DF325_10189bb54868cf719d990598957120e88a94a572;
     }

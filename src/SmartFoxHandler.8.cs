@@ -4,12 +4,13 @@ using SmartFoxClientAPI.Data;
 using SmartFoxClientAPI.Protocol;
 using System;
 using System.Collections;
+using HashCheck = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
 
 public partial class SmartFoxHandler : MonoBehaviour {
 	private void ProcessSyncCallback (String message, User sender, Int32 cbID) {
 		var cae = this;
 		String a = sender.GetName();
-		if (playerPropertyKeys.length < 1) { InitPlayerPropertyKeys(); }
+		if (playerPropertyKeys.length < 1) { InitializeKeys(); }
 		int b;
 		Hashtable c;
 		int e;
@@ -26,11 +27,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			return;
 		}
 		
-		if (HashCheck.IsInvalid(NetworkData.callbackCheckString[cbID], NetworkData.callbackHash[cbID])) {
+		if (HashCheck.HashDiffers(NetworkData.callbackCheckString[cbID], NetworkData.callbackHash[cbID])) {
 			ignoredUsers.Push(a);
 			b = Util.IndexOf(playerNames, a);
 			if (b > 0) {
-				cae.RemovePlayerAt(b, false);
+				cae.ClearPlayer(b, false);
 			}
 			
 			SystemMessage((Keys.IgnoredUserText() + a));

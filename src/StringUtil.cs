@@ -3,6 +3,12 @@ using UnityEngine;
 [System.Serializable]
 public partial class StringUtil : MonoBehaviour
 {
+	static string[] words2 = new string[2];
+	static string[] words3 = new string[3];
+	static string[] words4 = new string[4];
+	static string[] words5 = new string[5];
+	static string[] words6 = new string[6];
+	static string[] words7 = new string[7];
 	public static string Capitalize(string word)
 {
 	// Null and empty come back unchanged, so both Substring calls below always have a first

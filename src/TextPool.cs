@@ -1,6 +1,39 @@
 using UnityEngine;
 
 	public partial class TextPool : MonoBehaviour{
+	static string[] textTable;
+	static string text8101 = string.Empty;
+	static string text8102 = string.Empty;
+	static string text8103 = string.Empty;
+	static string text8104 = string.Empty;
+	static string text8105 = string.Empty;
+	static string text8106 = string.Empty;
+	static string text8107 = string.Empty;
+	static string text8108 = string.Empty;
+	static string text8109 = string.Empty;
+	static string text8110 = string.Empty;
+	static string text8111 = string.Empty;
+	static string text8112 = string.Empty;
+	static string text8113 = string.Empty;
+	static string text8114 = string.Empty;
+	static string text8115 = string.Empty;
+	static string text8116 = string.Empty;
+	static string text8117 = string.Empty;
+	static string text8118 = string.Empty;
+	static string text8119 = string.Empty;
+	static string text8120 = string.Empty;
+	static string text8121 = string.Empty;
+	static string text8122 = string.Empty;
+	static string text8123 = string.Empty;
+	static string text8124 = string.Empty;
+	static string text8125 = string.Empty;
+	static string text8126 = string.Empty;
+	static string text8127 = string.Empty;
+	static string text8128 = string.Empty;
+	static string text8129 = string.Empty;
+	static string text8130 = string.Empty;
+	static string text8131 = string.Empty;
+	static string text8132 = string.Empty;
 	
 		/// <summary>
 		/// Returns the fragment joined from six textTable pieces. It builds the text on the first

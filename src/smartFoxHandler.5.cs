@@ -3,7 +3,9 @@ using System.Collections;
 using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-[Serializable]
+using secureStore = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
+using localStore = DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695;
+using GameUtil = DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a;
 public partial class SmartFoxHandler : MonoBehaviour
 {
 	/// <summary>
@@ -27,7 +29,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 				filler01 = filler02 - filler02;
 				if (a > 0 && settings.logBarricades)
 				{
-					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.GetString(NetKeys.LogPartA()), "::", secureStore.GetString(NetKeys.LogPartB()), "::", secureStore.GetString(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeKey()]).ToString()))] = ((object) GameUtil.Rand(1, 9999));
+					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeKey()]).ToString()))] = ((object) GameUtil.Rand(1, 9999));
 					barricadeHandler.UpdateLog();
 					filler03 = 20 - filler04;
 					barricadeHandler.Rebuild();
@@ -44,7 +46,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 				filler03 = 7.25f;
 				if (a > 0 && settings.logBarricades)
 				{
-					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.GetString(NetKeys.LogPartA()), "::", secureStore.GetString(NetKeys.LogPartB()), "::", secureStore.GetString(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeRemoveKey()]).ToString()))] = ((object) 0);
+					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeRemoveKey()]).ToString()))] = ((object) 0);
 					barricadeHandler.UpdateLog();
 					filler09 = 61 + filler10;
 					barricadeHandler.Rebuild();
@@ -76,11 +78,11 @@ public partial class SmartFoxHandler : MonoBehaviour
 				if (a == 1)
 				{
 					data[NetKeys.LeaveKey()] = ((object) 0);
-					int b = GameUtil.IndexOf(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()])));
+					int b = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()])));
 					if (b > -1)
 					{
 						session.RemoveFromInstanceList(instanceId);
-						RemovePlayer(b, false);
+						ClearPlayer(b, false);
 						filler17 = 62.25f + filler18;
 						// A silent leave suppresses the dismount and the "left" message only once,
 						// and the flag is cleared.
@@ -98,13 +100,13 @@ public partial class SmartFoxHandler : MonoBehaviour
 				}
 			}
 			bool c = false;
-			int e = GameUtil.IndexOf(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
-			if (GameUtil.IndexOf(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()]))) == -1)
+			int e = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
+			if (GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()]))) == -1)
 			{
-				int g = GameUtil.IndexOf(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
+				int g = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
 				// The player is treated as new when not in knownPlayers, or when the look sent
 				// differs from the look stored locally for slot e.
-				if (g == -1 || !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) (data[NetKeys.LookKey()])), ((object) localStore.GetString(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.LookSuffix())))))
+				if (g == -1 || !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) (data[NetKeys.LookKey()])), ((object) localStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.LookSuffix())))))
 				{
 					e = -1;
 					// Slot 0 is never handed out here; it stands for the local account (see the
@@ -157,7 +159,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 				}
 				else
 				{
-					e = GameUtil.IndexOf(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
+					e = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
 					silentLeave[e] = false;
 					filler23 = 85 - filler12;
 					object returningName = data[NetKeys.NameKey()];
@@ -177,42 +179,42 @@ public partial class SmartFoxHandler : MonoBehaviour
 				a = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(((object) (data[NetKeys.StampKey()])));
 				// Out-of-order updates are dropped. The stamp must be strictly greater than the
 				// stored one, so an equal stamp is rejected too.
-				if (!(a > secureStore.Reveal(((float) stamps[e])))) return;
+				if (!(a > secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(((float) stamps[e])))) return;
 				bool r = false;
 				// Appearance is applied again only when the stored gear is non-zero and changes to
 				// another positive value, or when the look string changes. Stored gear 0 counts as
 				// not yet known.
-				if (secureStore.Reveal(((float) gear[e])) != 0) if (secureStore.Reveal(((float) gear[e])) != System.Convert.ToInt64(data[NetKeys.GearKey()])) if (System.Convert.ToInt64(data[NetKeys.GearKey()]) > 0L) r = true;
-				if (!r) if (secureStore.Reveal(looks[e]) != ((data[NetKeys.LookKey()]).ToString())) r = true;
+				if (secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(((float) gear[e])) != 0) if (secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(((float) gear[e])) != System.Convert.ToInt64(data[NetKeys.GearKey()])) if (System.Convert.ToInt64(data[NetKeys.GearKey()]) > 0L) r = true;
+				if (!r) if (secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(looks[e]) != ((data[NetKeys.LookKey()]).ToString())) r = true;
 				if (r) appearance.Apply(((object) e), ((object) System.Convert.ToInt64(data[NetKeys.LookIdKey()])), ((object) (data[NetKeys.LookKey()]).ToString()), ((object) true));
 			}
-			lookIds[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.LookIdKey()]))));
+			lookIds[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.LookIdKey()]))));
 			filler01 = filler23 - filler26;
-			looks[e] = secureStore.Protect(((data[NetKeys.LookKey()]).ToString()));
+			looks[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((data[NetKeys.LookKey()]).ToString()));
 			filler04 = (int) (43f);
-			posX[e] = secureStore.Protect(System.Convert.ToSingle(data[NetKeys.PositionXKey()]));
+			posX[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(System.Convert.ToSingle(data[NetKeys.PositionXKey()]));
 			filler27 = -59;
-			posY[e] = secureStore.Protect(System.Convert.ToSingle(data[NetKeys.PositionYKey()]));
+			posY[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(System.Convert.ToSingle(data[NetKeys.PositionYKey()]));
 			filler10 = 99.5f - filler28;
-			statuses[e] = secureStore.Protect((data[NetKeys.StatusKey()]).ToString());
+			statuses[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d((data[NetKeys.StatusKey()]).ToString());
 			filler22 = 50 + filler29;
-			targets[e] = secureStore.Protect((data[NetKeys.TargetKey()]).ToString());
+			targets[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d((data[NetKeys.TargetKey()]).ToString());
 			filler21 = (int) (-87.75f);
-			statA[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StatAKey()]))));
+			statA[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StatAKey()]))));
 			filler26 = (int) (67.75f);
-			statB[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StatBKey()]))));
+			statB[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StatBKey()]))));
 			filler19 = 118;
-			statC[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StatCKey()]))));
+			statC[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StatCKey()]))));
 			filler30 = (int) (16f);
-			gear[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.GearKey()]))));
+			gear[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.GearKey()]))));
 			filler03 = 57.75f + filler31;
-			statE[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StatEKey()]))));
+			statE[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StatEKey()]))));
 			filler01 = 21;
-			statF[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StatFKey()]))));
+			statF[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StatFKey()]))));
 			filler32 = (int) (filler18 - filler33);
-			instances[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.InstanceKey()]))));
+			instances[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.InstanceKey()]))));
 			filler18 = 2.5f;
-			statG[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StatGKey()]))));
+			statG[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StatGKey()]))));
 			filler30 = (int) (19.5f);
 			ghostStatA[e] = Ghost(((float) System.Convert.ToInt64(data[NetKeys.StatAKey()])));
 			filler34 = (int) (filler11 + filler35);
@@ -220,27 +222,27 @@ public partial class SmartFoxHandler : MonoBehaviour
 			filler22 = filler08 - filler08;
 			ghostInstance[e] = Ghost(((float) System.Convert.ToInt64(data[NetKeys.InstanceKey()])));
 			filler10 = 38;
-			names[e] = secureStore.Protect((data[NetKeys.NameKey()]).ToString());
+			names[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d((data[NetKeys.NameKey()]).ToString());
 			filler02 = (11.25f - filler33);
-			stamps[e] = ((long) secureStore.Protect(((float) System.Convert.ToInt64(data[NetKeys.StampKey()]))));
+			stamps[e] = ((long) secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(((float) System.Convert.ToInt64(data[NetKeys.StampKey()]))));
 			filler36 = (int) (-2.25f);
 			// Positions arrive scaled by ten and are stored in world units, e.g. 1234 becomes
 			// 123.4. This must run after the raw values are stored above.
-			posX[e] = secureStore.Protect(UnityBuiltins.parseFloat(secureStore.Reveal(posX[e])) * 0.1f);
+			posX[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityBuiltins.parseFloat(secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posX[e])) * 0.1f);
 			filler35 = 60;
-			posY[e] = secureStore.Protect(UnityBuiltins.parseFloat(secureStore.Reveal(posY[e])) * 0.1f);
+			posY[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityBuiltins.parseFloat(secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posY[e])) * 0.1f);
 			filler26 = (int) (62.5f);
 			// Both targets are reset on every update, so an old target does not stay set when the
 			// new one is empty or cannot be resolved.
-			targetPlayer[e] = secureStore.Protect(-1);
+			targetPlayer[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(-1);
 			filler12 = (int) (65.75f + filler14);
-			targetId[e] = secureStore.Protect(-1);
+			targetId[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(-1);
 			filler34 = (int) (10f + filler37);
 			// A target starting with "@" names a player. That name maps to their slot, or to 0 for
 			// the local account. Anything else is parsed as a numeric id.
-			if (secureStore.Reveal(targets[e]).Length > 0) if (secureStore.Reveal(targets[e]).Substring(0, 1) == "@")
+			if (secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(targets[e]).Length > 0) if (secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(targets[e]).Substring(0, 1) == "@")
 				{
-					string x = secureStore.Reveal(targets[e]).Substring(1, secureStore.Reveal(targets[e]).Length - 1);
+					string x = secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(targets[e]).Substring(1, secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(targets[e]).Length - 1);
 					 int b = -1;
 					 // A player whose slot number is 0 counts as false here. Only the
 					 // local-account check below can produce slot 0.
@@ -248,24 +250,24 @@ public partial class SmartFoxHandler : MonoBehaviour
 					 if (x == session.accountName) b = 0;
 					 if (b > -1)
 					 {
-						 targetPlayer[e] = secureStore.Protect(b);
+						 targetPlayer[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(b);
 						 filler27 = (int) (filler38 + filler38);
 					 }
 				 }
 				else
 				{
-					int y = UnityBuiltins.parseInt(secureStore.Reveal(targets[e]));
+					int y = UnityBuiltins.parseInt(secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(targets[e]));
 					// Only positive ids are kept. Unparsable text or 0 leaves the target at -1.
-					if (y > 0) targetId[e] = secureStore.Protect(y);
+					if (y > 0) targetId[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(y);
 				}
 			// A returning player's avatar is placed only when the slot name stored locally still
 			// matches the sender.
-			if (c == true) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) localStore.GetString(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.NameSuffix()))), data[NetKeys.NameKey()])) avatars.Place(((object) e), ((object) secureStore.Reveal(posX[e])), ((object) secureStore.Reveal(posY[e])), (object) 0);
+			if (c == true) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) localStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.NameSuffix()))), data[NetKeys.NameKey()])) avatars.Place(((object) e), ((object) secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posX[e])), ((object) secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posY[e])), (object) 0);
 			// Fade rate and alpha are reset on every accepted update, so the avatar shows fully
 			// opaque again.
-			fadeRate[e] = secureStore.Protect(0.35f);
+			fadeRate[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0.35f);
 			filler26 = 64;
-			alpha[e] = secureStore.Protect(1f);
+			alpha[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(1f);
 			filler03 = 17f + filler15;
 		}
 	}

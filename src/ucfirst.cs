@@ -4,6 +4,12 @@ using Boo.Lang.Runtime;
 [Serializable]
 public partial class ucfirst : UnityEngine.MonoBehaviour
 {
+    static string[] joinBuffer2 = new string[2];
+    static string[] joinBuffer3 = new string[3];
+    static string[] joinBuffer4 = new string[4];
+    static string[] joinBuffer5 = new string[5];
+    static string[] joinBuffer6 = new string[6];
+    static string[] joinBuffer7 = new string[7];
     /// <summary>
     /// Upper-cases only the first character and leaves the rest as given, e.g. "hELLO" becomes
     /// "HELLO". Null and "" are returned unchanged.

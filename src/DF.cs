@@ -1,0 +1,6 @@
+// The HUD's hidden-string holder for its encoded texts: declared with no content and no decoder (PLAN decision 1).
+public static class DF
+{
+	static string text;
+	public static string String(string encoded) { return text; }
+}

@@ -1,0 +1,8 @@
+// A spawner whose cached enemy the HUD names in its colour (DFHUD.6).
+using UnityEngine;
+
+public class DFEnemySpawner : MonoBehaviour
+{
+	public bool cachedMobileEnemy;
+	public int mobileType;
+}

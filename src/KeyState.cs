@@ -1,0 +1,8 @@
+// Keys the HUD's menus have already handled, so one press acts once (DFHUD.9, DFHUD.15).
+public static class KeyState
+{
+	public static bool hasPressed;
+	public static bool hasPressedEscape;
+	public static bool hasPressedF2;
+	public static bool resetKeyHeld;
+}

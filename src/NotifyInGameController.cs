@@ -1,0 +1,6 @@
+// Whether the instructions were already opened in game, and the selected text (DFHUD.10).
+public static class NotifyInGameController
+{
+	public static bool instructionsAlreadyPressed;
+	public static int selectText;
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// Hidden-string holder for the chat-log entry keys that SmartFoxHandler fills. Each field stays empty:
+/// the strings are hidden and none is written here (PLAN decision 1).
+/// </summary>
+public static class Param
+{
+    public static string Sender;
+    public static string Msg;
+    public static string Color;
+    public static string Admin;
+}

@@ -1,0 +1,6 @@
+// The image host and cache version of HUD's image downloads: hidden strings, declared with no content (PLAN decision 1).
+public static class ServerConfig
+{
+	public static string imageHost;
+	public static string cacheVersion;
+}

@@ -1,0 +1,8 @@
+// The parts of the image download address around its name: hidden strings, declared with no content (PLAN decision 1).
+public static class UrlBuilder
+{
+	static string imagePrefix;
+	public static string ImagePrefix() { return imagePrefix; }
+	static string imageSuffix;
+	public static string ImageSuffix() { return imageSuffix; }
+}

@@ -1,0 +1,68 @@
+using UnityEngine;
+using Xunit;
+
+public class BehaviourTests
+{
+	[Fact]
+	public void FadeAlphaPulsesBetweenItsLimits()
+	{
+		Engine.Reset();
+		GameObject quad = new GameObject("Quad", typeof(MeshRenderer));
+		quad.AddComponent<_FadeAlpha>();
+		Engine.Run(10);
+		Assert.Equal(10 * Time.deltaTime, quad.renderer.material.color.a, 3);
+		// Up to fadeMax after 50 frames, then back down.
+		Engine.Run(60);
+		Assert.InRange(quad.renderer.material.color.a, 0.55f, 0.65f);
+	}
+
+	[Fact]
+	public void TimedDeactivationHidesItselfAndItsQuadWhenTimeRunsOut()
+	{
+		Engine.Reset();
+		GameObject quad = new GameObject("Quad");
+		GameObject owner = new GameObject("Timed");
+		owner.AddComponent<TimedDeactivation>().quad = quad;
+		owner.SendMessage("Spawn");
+		Engine.Run(450);
+		Assert.True(owner.activeSelf);
+		Engine.Run(100);
+		Assert.False(owner.activeSelf);
+		Assert.False(quad.activeSelf);
+	}
+
+	[Fact]
+	public void UpdateCounterCountsFixedUpdates()
+	{
+		Engine.Reset();
+		UpdateCounter counter = new GameObject("Counter").AddComponent<UpdateCounter>();
+		Engine.Run(3);
+		Assert.Equal(3, counter.fixedUpdateCount);
+	}
+
+	[Fact]
+	public void CannonTurnsToItsAimPoint()
+	{
+		Engine.Reset();
+		GameObject cannon = new GameObject("Cannon");
+		cannon.transform.position = new Vector3(0, 2, 0);
+		CannonTest aim = cannon.AddComponent<CannonTest>();
+		aim.aimX = 10;
+		aim.aimZ = 0;
+		Engine.Run(1);
+		Assert.Equal(1f, cannon.transform.forward.x, 3);
+		Assert.Equal(0f, cannon.transform.forward.y, 3);
+	}
+
+	[Fact]
+	public void SelfSimilarityBuildsItsFirstMeshesThenStopsAtTheMissingAnimation()
+	{
+		Engine.Reset();
+		new GameObject("Fractal").AddComponent<SelfSimilarity>();
+		Engine.Run(1);
+		GameObject[] pieces = System.Array.FindAll(Engine.Objects.ToArray(), g => g.name == "GO");
+		Assert.Equal(2, pieces.Length);
+		Assert.Equal(156, pieces[0].GetComponent<MeshFilter>().mesh.vertices.Length);
+		Assert.Contains(Engine.Log, l => l.StartsWith("Exception in SelfSimilarity.Start") && l.Contains("NullReferenceException"));
+	}
+}
