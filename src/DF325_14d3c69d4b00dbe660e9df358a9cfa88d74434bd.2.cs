@@ -7,7 +7,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
     /// Does nothing while the state field is -1. Otherwise it resets the state to 0 and the stored
     /// level to 0, then brings every listed item to alpha 0.
     /// </summary>
-    public override void Hide(object moo, object moo2)
+    public virtual void Hide(object moo, object moo2)
     {
         // The cast at the first use truncates toward zero, so 91.25f is stored as 91.
         float hideMarker = 91.25f;
@@ -105,7 +105,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
     /// Partial show at level 0.6. It acts only when the state is 0 and the stored level is above
     /// 0.6, so it fades items down from a brighter level and never raises them.
     /// </summary>
-    public override void DF325_f3960672838cf95c20f3869fa29c6d97ec3b028f(object moo, object moo2)
+    public virtual void DF325_f3960672838cf95c20f3869fa29c6d97ec3b028f(object moo, object moo2)
     {
         float partialMarker = -34.5f;
         if (DF325_f685568d9e4241a27a9346832b6fcee2b15f0840 == -1)
@@ -177,7 +177,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
     /// Full show. It sets the level to 1 and then applies it through the shared method, so that
     /// method must read the level field after this assignment.
     /// </summary>
-    public override void DF325_65ef74a78e19c4c1ece457a37cd707262554e894(object moo, object moo2)
+    public virtual void DF325_65ef74a78e19c4c1ece457a37cd707262554e894(object moo, object moo2)
     {
         DF325_cf3768061abc062fd5ff85cc1baec552dbca303d = 1f;
         DF325_245b8dc5983cf54eb26073fde6ebb6527ac6a024 = (int) (57f + DF325_bb6f6ca6232916a371b42f89403bb5c43a091ebb);
@@ -222,7 +222,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
     /// Applies the current level field to every item. The state is -1 acts as a disabled flag and
     /// returns before any field changes.
     /// </summary>
-    public override void DF325_e353b3777aa3c083b3d02aba5a24b5689c2c3f5a(object moo, object moo2)
+    public virtual void DF325_e353b3777aa3c083b3d02aba5a24b5689c2c3f5a(object moo, object moo2)
     {
         if (DF325_f685568d9e4241a27a9346832b6fcee2b15f0840 == -1)
             return;

@@ -369,4 +369,34 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
 		((DF325_117809f46edabfec26aee1f606d936fd74032478)((Component)this).gameObject.GetComponent(typeof(DF325_117809f46edabfec26aee1f606d936fd74032478))).Update();
 		DF325_c5ed89627ceff52544241b659523419f1db2d3c1 = (int)cgq;
 	}
+	/// <summary>
+	/// The eight dressing steps the spawn setup calls before DF325_d661bb…: defined nowhere in the
+	/// first commit. The readable dressing methods (LoadSkin and LoadUnderwear in .4, and the
+	/// readable copies CharacterAppearance, EquipmentCosmetics and Inventory3) may hold some of
+	/// their bodies, but which is which is not known: declared so the caller builds.
+	/// </summary>
+	private void DF325_fe72084dbf67878fecf6fdf8442a393d3027b8f2()
+	{
+	}
+	private void DF325_0734ef48cd7be2ba669c846605e8165e486cebcf()
+	{
+	}
+	private void DF325_0e9ffbdeb6ab52a64211174551127bf57809624b()
+	{
+	}
+	private void DF325_e20624d987df41fc0dbf2e95ec6c2ca30391b4dd()
+	{
+	}
+	private void DF325_ad3f5c87c6e7bdc29aa37cb197e24660874ed69f()
+	{
+	}
+	private void DF325_93422ecebbd8d58eea506b143826ccec75d4f40e()
+	{
+	}
+	private void DF325_d270801491f0702def808617ca3899ee9e55f048()
+	{
+	}
+	private void DF325_b41648a81f2440f650ec67ae9b4ccf3abaf8394f()
+	{
+	}
 }

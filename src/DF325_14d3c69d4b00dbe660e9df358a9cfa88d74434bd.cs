@@ -85,6 +85,70 @@ private static float fillerT = 84.0f;
 private static float fillerU = 80.25f;
 [NonSerialized]
 private static int fillerV = 83;
+private string DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430;
+private object DF325_1a09a061d4d83753c5e1684e96a6b2717f4032e6;
+private int DF325_4bb830697805f980a49bdbf4afcb3688d0045f03;
+private DF325_a6742e9053f25b711858a76139e2bfe57e7a8cd3 DF325_f0bf357c333aa6f6a0b910e53421ce7a16b789d1;
+private object DF325_b6bda9bc5cf921ae07edde672ee88aa893ef6417;
+private object DF325_a59abc83ff514e71721cc26138c351b71343f209;
+private UnityScript.Lang.Array DF325_78e1926f50c5b47db40507c37d7e770147a7adc4 = new UnityScript.Lang.Array();
+private UnityScript.Lang.Array DF325_4380a42c1f8ecf94b40926c4bc6ad8015009fe47 = new UnityScript.Lang.Array();
+private Material DF325_566312a37ee0ca38582191ffce18ddd4a5003ba3;
+public Shader DF325_6fea0188c1eb4691087ad0edbcf47064889552ab;
+public Shader DF325_265b55fb1374666fd7e2c6f7cebb5fbe7595d0ef;
+public Shader DF325_e22fef752998454ab1d7ff53fe7200c8753b8e1c;
+public Shader DF325_809b14271bfc671c28b5a984358bcdea53f8be3f;
+private Texture2D DF325_1a56edc4da7a669089c476c28690be73f8c1727e;
+private Texture2D DF325_4778a93de41839958ec8ca87f34b7136ddba1d48;
+private bool DF325_21dd34196e4ca50d51a0776a0192bf452deed89c;
+private bool DF325_6c98f7f70910f6692c4bd6b966b10f28277c6adf;
+private int DF325_f685568d9e4241a27a9346832b6fcee2b15f0840;
+private float DF325_cf3768061abc062fd5ff85cc1baec552dbca303d;
+private float DF325_59cd2f796bfb169b0bcd218369e338ac78c07716;
+[NonSerialized]
+private static float DF325_03e4d4d2117d02cb79781d7ccbc31432152c0e93;
+[NonSerialized]
+private static float DF325_0593576dfe3429a95e4b762428050df26a5b9577;
+[NonSerialized]
+private static float DF325_11e25703c3a3fd541adfd2a470e9ed1e8ef65dbe;
+[NonSerialized]
+private static float DF325_12d0548d5eab712ff508882864b8ed4eb631681c;
+[NonSerialized]
+private static float DF325_1832555fafae6dfc215f361dad6506dc61e9fed6;
+[NonSerialized]
+private static float DF325_1f57d1a36a26fa7059d70198801cb8a98f5bcdfb;
+[NonSerialized]
+private static float DF325_2370692a2fa13a7d263b3c7587391ee8c8b9b822;
+[NonSerialized]
+private static float DF325_245b8dc5983cf54eb26073fde6ebb6527ac6a024;
+[NonSerialized]
+private static float DF325_5a78aa69d1a482447531320a9b1e0157cfbefd71;
+[NonSerialized]
+private static float DF325_7a511035c4dbcf8d8c71ff5c9c4c88aa33e55551;
+[NonSerialized]
+private static float DF325_7cf2d657ac6b4244b3f8e18fc72d4db4c667b353;
+[NonSerialized]
+private static float DF325_93f9224766f311837b709b3e5b9637871b0d2603;
+[NonSerialized]
+private static float DF325_9693c50777de176474c011d38754b9c61efd04c0;
+[NonSerialized]
+private static float DF325_b6be23547c27be51f94b30fddeb1d0227d72e7a7;
+[NonSerialized]
+private static float DF325_bb6f6ca6232916a371b42f89403bb5c43a091ebb;
+[NonSerialized]
+private static float DF325_c9ea510409e16aaeb552277672a0c0f1f9f3658a;
+[NonSerialized]
+private static float DF325_d4fdd9be228bba821b1fb186163f9671965fc887;
+[NonSerialized]
+private static float DF325_d5a5d431a4d7bbb463931cf51bb1017d33a6f53c;
+[NonSerialized]
+private static float DF325_ff50ae5c5c7018aed18e91800775bf3eef938645;
+[NonSerialized]
+private static int DF325_0cd10acf1e6b5c8e53b935f72ed855d11594a777;
+[NonSerialized]
+private static int DF325_2b0bf1fa8f237d884846992c8de8a712ab5aaace;
+[NonSerialized]
+private static int DF325_c5ed89627ceff52544241b659523419f1db2d3c1;
 
 private static void FillerStep1(object p1, object p2, object p3, object p4, object p5)
 {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Boo.Lang;
 using System.Runtime.CompilerServices;
 using UnityScript.Lang;
-public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::UnityEngine.MonoBehaviour
+public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : global::UnityEngine.MonoBehaviour
 {
     internal sealed partial class ea : global::Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
@@ -26,7 +26,7 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::Un
                     return false;
                 case 2:
                     // The (int) cast truncates the float sum toward zero.
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = (int)(DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_51fb3cc1bbb72df2d08dd920daffebf19b727751);
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = (int)(DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_51fb3cc1bbb72df2d08dd920daffebf19b727751);
                     // Reset on every pass, so the count below reflects only this pass.
                     aeq = 0;
                     // The checks below run only while this object is active; otherwise the else
@@ -74,7 +74,7 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::Un
                             {
                                 aeq++;
                                 // Derived from the shared field, for example 64 - 10 = 54.
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 = (int)(64 - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c);
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 = (int)(64 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c);
                             }
                             else
                             {
@@ -82,21 +82,21 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::Un
                                 // except the one that matches all conditions.
                                 aer.DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f = false;
                                 aeq++;
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = 51;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = 51;
                             }
                         }
                         else
                         {
                             aer.DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f = false;
                             aeq++;
-                            DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2 = 127.5f;
+                            DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2 = 127.5f;
                         }
                     }
                     else
                     {
                         aer.DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f = false;
                         aeq++;
-                        DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = (int)fallbackValue;
+                        DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = (int)fallbackValue;
                     }
 
                     if (aeq < 1)
@@ -111,13 +111,13 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::Un
                     aer.DF325_84cd47e31aef383f9482bdf3be43e31d93e40523 += 1;
                     // The float difference is truncated toward zero. With the 127.5 set elsewhere,
                     // 68.75 - 127.5 = -58.75 becomes -58.
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 = (int)(68.75f - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 = (int)(68.75f - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
                     break;
                 }
 
                 // The shared tail runs after both case 2 and the first call.
                 aer.DF325_84cd47e31aef383f9482bdf3be43e31d93e40523 += 1;
-                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_659f4b7f5282650813eb5e2b7c5c504405279441 = 6.75f + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c;
+                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_659f4b7f5282650813eb5e2b7c5c504405279441 = 6.75f + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c;
                 // State 2 sends the next resume back into the check pass, about 0.35 seconds of
                 // scaled game time later.
                 return Yield(2, new UnityEngine.WaitForSeconds(0.35f));
@@ -128,12 +128,12 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::Un
     [global::System.Serializable]
     internal sealed partial class ec : global::Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
-        internal global::DF325_17884be7edee4e621123466f10a92a7a9149d284 aes;
+        internal global::DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 aes;
 
         /// <summary>
         /// Holds the owning component so that each enumerator created below can reach it.
         /// </summary>
-        public ec(global::DF325_17884be7edee4e621123466f10a92a7a9149d284 self_)
+        public ec(global::DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_)
         {
             aes = self_;
         }
@@ -166,9 +166,9 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : global::Un
 
             internal object afb;
 
-            internal global::DF325_17884be7edee4e621123466f10a92a7a9149d284 afc;
+            internal global::DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 afc;
 
-            public ed(global::DF325_17884be7edee4e621123466f10a92a7a9149d284 self_)
+            public ed(global::DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_)
             {
                 afc = self_;
             }

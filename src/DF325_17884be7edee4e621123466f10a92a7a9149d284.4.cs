@@ -1,4 +1,4 @@
-public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngine.MonoBehaviour
+public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngine.MonoBehaviour
 {
     internal sealed partial class ec : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
@@ -33,7 +33,7 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                     // across runs.
                     aet = 0;
                     afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_659f4b7f5282650813eb5e2b7c5c504405279441 = 13f;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_659f4b7f5282650813eb5e2b7c5c504405279441 = 13f;
                     // The busy flag stops two runs from overlapping. The run also ends before
                     // doing anything when the second operand test against zero succeeds.
                     if (afc.DF325_fceda83d738012b6b64f5bffd73f21f315612acd || Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(460), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9877), new object[] { afc.DF325_d7fe7caf34c53bfc6e4460fdcff960f1dad48209 }), (float)0)))
@@ -44,7 +44,7 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                         return false;
                     }
                     afc.DF325_fceda83d738012b6b64f5bffd73f21f315612acd = true;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2 = 30 - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_44a384799b973dae2f2ace24a50d7ca5188bc368;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2 = 30 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_44a384799b973dae2f2ace24a50d7ca5188bc368;
                     // The 0.25 s lead-in wait happens only before the first attack. Once the flag
                     // is set below, later runs go straight to state 2.
                     if (!afc.DF325_b1fd6dc49d4fab0dd2bc7a8ce676ec117b0ac9af)
@@ -64,9 +64,9 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                     }
                     afc.DF325_b1fd6dc49d4fab0dd2bc7a8ce676ec117b0ac9af = true;
                     afc.SendMessage(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(5845));
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_90d6803675bb049bdbf2c3761b913b87aac434ad = 39 - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_84f20767fbeba593fdd623b6773f3e27350cd7bf;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_90d6803675bb049bdbf2c3761b913b87aac434ad = 39 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_84f20767fbeba593fdd623b6773f3e27350cd7bf;
                     afc.DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed = true;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_f8ff2bc8effa7f7d6986d6dfe8d3d742f9187cbc = (int)(99 - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_f8ff2bc8effa7f7d6986d6dfe8d3d742f9187cbc = (int)(99 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
                     // The choice loop runs only if at least one of the three attack entries is
                     // present. Otherwise aev keeps the attack chosen on the previous run.
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_c51c3405296a0992b96ee3ea7d204be948447951 })) || (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_e2f1863e21dc7fdca97cba2081e5c09920454849 })) || Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_4033e4218a94608c7c4bcb4cf02d54270d34fe92 }))))
@@ -95,20 +95,20 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                         }
                     }
                     afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_310876778b69056932247fa256eb31fb60044162 = (int)offsetValue;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_310876778b69056932247fa256eb31fb60044162 = (int)offsetValue;
                     // The animation starts before movement is paused, and both happen before the
                     // first timed wait. The wait below is timed from this call.
                     object animationResult = UnityScript.Lang.UnityRuntimeServices.Invoke(afc.animationMesh, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10026), new object[] { aev }, typeof(UnityEngine.MonoBehaviour));
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_310876778b69056932247fa256eb31fb60044162 = 9 + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_310876778b69056932247fa256eb31fb60044162 = 9 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490;
                     // This flag is cleared here and must still be 0 at the hit check. Anything
                     // that sets it during the wait cancels the damage for this attack.
                     afc.DF325_b28a4c2400fcebb91f489758e5c1e91e838eeb82 = 0;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_310876778b69056932247fa256eb31fb60044162 = (int)(80 - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_310876778b69056932247fa256eb31fb60044162 = (int)(80 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
                     // Movement is paused with (false, 0). The closing step of the run calls the
                     // same method with (true, 0) to resume it, so any path that ends the run after
                     // this point needs that resume step.
                     object movementResult = UnityScript.Lang.UnityRuntimeServices.Invoke(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10045), new object[] { false, 0 }, typeof(UnityEngine.MonoBehaviour));
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2 = DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_c54a69a787f9ce5f3a8dc7b76f3359cffa469aae - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_90d6803675bb049bdbf2c3761b913b87aac434ad;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2 = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_c54a69a787f9ce5f3a8dc7b76f3359cffa469aae - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_90d6803675bb049bdbf2c3761b913b87aac434ad;
                     // The first wait comes from the chosen attack's entry (aev) combined with the
                     // constants 1 and 2. It uses the attack chosen on this run, so the choice has
                     // to come before this line.
@@ -116,9 +116,9 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                 }
                 if (state == 3)
                 {
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_44a384799b973dae2f2ace24a50d7ca5188bc368 + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_90d6803675bb049bdbf2c3761b913b87aac434ad;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_44a384799b973dae2f2ace24a50d7ca5188bc368 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_90d6803675bb049bdbf2c3761b913b87aac434ad;
                     afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_efbafe20dcd170eefd80c8f66bdda5d009953631 = (int)rangeValue;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_efbafe20dcd170eefd80c8f66bdda5d009953631 = (int)rangeValue;
                     // If the target lookup is falsy, there is no hit check at all and aet gets 3.
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9505))))
                     {
@@ -133,7 +133,7 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                             // counts as unobstructed.
                             aew = 9999f;
                             aex = 9999f;
-                            DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490 = (int)countValue;
+                            DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490 = (int)countValue;
                             if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10138))))
                             {
                                 // aex is the horizontal distance from the enemy to the target,
@@ -143,14 +143,14 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                                 // The ray points along the local forward axis (0, 0, 1) of the
                                 // transform, turned into world space.
                                 aey = UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10138)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10159), new object[] { new UnityEngine.Vector3((float)0, (float)0, (float)1) }, typeof(UnityEngine.MonoBehaviour));
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 72 + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_71e562a050ecf64c4fe678a2edb81a86df9d2ecc;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 72 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_71e562a050ecf64c4fe678a2edb81a86df9d2ecc;
                                 aez = new UnityEngine.RaycastHit();
                                 afa = 7168;
                                 // 7168 = 1024 + 2048 + 4096, so ~7168 is a layer mask that covers
                                 // every layer except 10, 11 and 12.
                                 afa = ~afa;
                                 aet++;
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 80.25f;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 80.25f;
                                 // The ray length is 1.5 × aRad. For example, aRad = 2 gives 3
                                 // units, so obstacles farther than that never block the hit.
                                 if (UnityEngine.Physics.Raycast((UnityEngine.Vector3)UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10138)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(917)), (UnityEngine.Vector3)aey, out aez, afc.aRad * 1.5f, afa))
@@ -162,13 +162,13 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                                                 // ray hit, measured the same way as aex so the two
                                                 // can be compared.
                                                 aew = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1701), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityEngine.Mathf), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(881), new object[] { Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(888), aez.point.x, UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10138)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(917)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(219))) }), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityEngine.Mathf), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(881), new object[] { Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(888), aez.point.z, UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10138)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(917)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(934))) })));
-                                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = 5.25f;
+                                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = 5.25f;
                                             }
                             }
                             else
                             {
                                 aet++;
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d = (int)(DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c);
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d = (int)(DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c);
                             }
                             // A hit needs the obstacle to be farther than the target (aew > aex)
                             // and the target to be closer than 2.5 × aRad. With aRad = 2, the
@@ -179,7 +179,7 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                                 // The component is looked up on the target. Damage goes through
                                 // it, not through a message.
                                 afb = UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9505)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1747), new object[] { typeof(DF325_117809f46edabfec26aee1f606d936fd74032478) }, typeof(UnityEngine.MonoBehaviour));
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_71e562a050ecf64c4fe678a2edb81a86df9d2ecc = 44.75f + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_71e562a050ecf64c4fe678a2edb81a86df9d2ecc = 44.75f + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c;
                                 // The cooldown is read and written only when the named property of
                                 // the target component equals 0. The stored time is kept encoded
                                 // and is read and written through the paired calls on the b049
@@ -192,61 +192,61 @@ public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngin
                                         // value.
                                         DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_153186c297694f6f514cef914f67c6c4365d8e24 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityEngine.Time.realtimeSinceStartup);
                                         DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_84346420781754ced620708bdd7d2d96df6ca9ab = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(5636), new object[] { Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1701), DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_84346420781754ced620708bdd7d2d96df6ca9ab), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9877), new object[] { afc.DF325_d7fe7caf34c53bfc6e4460fdcff960f1dad48209 })) }, typeof(UnityEngine.MonoBehaviour)));
-                                        DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_51fb3cc1bbb72df2d08dd920daffebf19b727751 = 163.5f;
+                                        DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_51fb3cc1bbb72df2d08dd920daffebf19b727751 = 163.5f;
                                     }
                                 aet++;
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c;
                                 // The damage call gets the afc-derived amount plus the arguments
                                 // 1, true and 0.
                                 UnityScript.Lang.UnityRuntimeServices.Invoke(afb, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(5957), new object[] { Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9877), new object[] { afc.DF325_d7fe7caf34c53bfc6e4460fdcff960f1dad48209 }), 1, true, 0 }, typeof(UnityEngine.MonoBehaviour));
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 88;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 88;
                             }
                             else
                             {
                                 aet++;
-                                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_71e562a050ecf64c4fe678a2edb81a86df9d2ecc = 156.25f;
+                                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_71e562a050ecf64c4fe678a2edb81a86df9d2ecc = 156.25f;
                             }
                         }
                         else
                         {
                             // The +3 here matches the end check threshold of 3 by itself.
                             aet += 3;
-                            DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_9db151ea9b505377c9e5e6048c464edeef3a0b0c = DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490;
+                            DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_9db151ea9b505377c9e5e6048c464edeef3a0b0c = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490;
                         }
                     }
                     afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = 55f + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = 55f + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094;
                     // The second wait uses the same attack-derived time as the first, plus a 0.1
                     // offset, so the recovery lines up with the chosen attack.
                     return Yield(4, new UnityEngine.WaitForSeconds(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1701), Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { aev }), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(421)), 1f), 2), 0.1f))));
                 }
                 if (state == 4)
                 {
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_2c2287c89e46f4821d40f840abe3a9c26c72ce71 = 51.75f;
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_2c2287c89e46f4821d40f840abe3a9c26c72ce71 = 51.75f;
                     // The two null yields hold the run for two more frames before movement
                     // resumes.
                     return YieldDefault(5);
                 }
                 if (state == 5)
                 {
-                    DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_84f20767fbeba593fdd623b6773f3e27350cd7bf = (int)(72.5f + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_659f4b7f5282650813eb5e2b7c5c504405279441);
+                    DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_84f20767fbeba593fdd623b6773f3e27350cd7bf = (int)(72.5f + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_659f4b7f5282650813eb5e2b7c5c504405279441);
                     return YieldDefault(6);
                 }
-                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 145.25f;
+                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 = 145.25f;
                 // Movement resumes here, matching the (false, 0) pause made when the attack began.
                 UnityScript.Lang.UnityRuntimeServices.Invoke(afc.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10045), new object[] { true, 0 }, typeof(UnityEngine.MonoBehaviour));
-                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d = (int)resetValue;
+                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d = (int)resetValue;
                 afc.DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed = false;
-                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_659f4b7f5282650813eb5e2b7c5c504405279441 = DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 + DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9;
+                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_659f4b7f5282650813eb5e2b7c5c504405279441 = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9;
                 // Clearing the busy flag only at the very end means no new attack can start during
                 // the waits or the two extra frames.
                 afc.DF325_fceda83d738012b6b64f5bffd73f21f315612acd = false;
-                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_2c2287c89e46f4821d40f840abe3a9c26c72ce71 = 17.5f;
+                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_2c2287c89e46f4821d40f840abe3a9c26c72ce71 = 17.5f;
                 // If aet is under 3, the tamper response runs.
                 if (aet < 3)
                     DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
                 afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
-                DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_0583fc75d339a0e056aef65b61d5e9a60c7781da = 89 - DF325_17884be7edee4e621123466f10a92a7a9149d284.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9;
+                DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_0583fc75d339a0e056aef65b61d5e9a60c7781da = 89 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9;
                 // This is where the afc counter reaches its final value for the run. A total under
                 // 5 triggers the same tamper response.
                 if (afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 < 5)

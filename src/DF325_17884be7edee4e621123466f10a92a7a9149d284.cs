@@ -1,7 +1,7 @@
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-public partial class DF325_17884be7edee4e621123466f10a92a7a9149d284 : UnityEngine.MonoBehaviour
+public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngine.MonoBehaviour
 {
     private void DF325_59d3f6690ea2b4c2ec171d7c6b42010fc13a501a()
     {

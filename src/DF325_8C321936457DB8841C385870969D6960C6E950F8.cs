@@ -11,9 +11,9 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static int DF325_079636b34177b59c44ac995b2294f95071b96512;
     [System.NonSerialized]
-    private static int DF325_15d8ce5b5c049e3a54a010503506bb28c3169d49;
+    private static float DF325_15d8ce5b5c049e3a54a010503506bb28c3169d49;
     [System.NonSerialized]
-    private static int DF325_1867c8f71c789cf1f7f11e65256a37726defc67b;
+    private static float DF325_1867c8f71c789cf1f7f11e65256a37726defc67b;
     [System.NonSerialized]
     private static float DF325_1b83796d50d00468fc879361977d092cc200ae77;
     [System.NonSerialized]
@@ -79,7 +79,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static float DF325_cb60b07c09d071fae9c45d056c064e86f3e37116;
     [System.NonSerialized]
-    private static int DF325_cef1a34abe924c9a8a78e4cf5aeaf87dd164c457;
+    private static float DF325_cef1a34abe924c9a8a78e4cf5aeaf87dd164c457;
     [System.NonSerialized]
     private static int DF325_d6d23f0f6bcb7f12f5d4ea7ede15d0598f4aff8c;
     [System.NonSerialized]

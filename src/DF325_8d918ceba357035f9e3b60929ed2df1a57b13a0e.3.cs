@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
 
-public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehaviour
+public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehaviour
 {
 	/// <summary>
 	/// Each call adds 2 to this counter, once before and once after the routine starts.
@@ -10,7 +10,7 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 	{
 		// The cast below truncates toward zero, so the field gets 107, not 108.
 		float startValue = 107.75f;
-		DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self = this;
+		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self = this;
 		DF325_b4af23ef5e11b15cacaead85054edbde6c695c7c++;
 		this.DF325_1d08c93f64b382ae9712b6a8128bc00e6633d173 = (int)startValue;
 		DF325_84cd47e31aef383f9482bdf3be43e31d93e40523 = 0;
@@ -31,17 +31,17 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 
 	private IEnumerator RunFirstRoutine()
 	{
-		return new DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e.jc(this).GetEnumerator();
+		return new DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.ea(this).GetEnumerator();
 	}
 
 	private IEnumerator RunSecondRoutine()
 	{
-		return new DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e.je(this).GetEnumerator();
+		return new DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.dh(this).GetEnumerator();
 	}
 
 	public virtual void FixedUpdate()
 	{
-		DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self = this;
+		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self = this;
 		self.RefreshTrackedValues();
 		// The refresh just above set the subtrahend to -40, so this is the minuend plus 40.
 		this.DF325_30c2cd431e390746d79345803eb352b678d93b95 = this.DF325_d8e32e527068bca8a61d46d98fb6c2be3955de18 - this.DF325_60b40a0296cd70a0634783ac9ca8d75e642fcd8a;
@@ -55,7 +55,7 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 	{
 		object saved = this.DF325_82a9d05c74ff04efdfef9940f269a95dc28fb9fb;
 		this.DF325_60b40a0296cd70a0634783ac9ca8d75e642fcd8a = -40;
-		DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self = this;
+		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self = this;
 		float cleared;
 		cleared = new float();
 		self.DF325_82a9d05c74ff04efdfef9940f269a95dc28fb9fb = cleared;
@@ -64,7 +64,7 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 		this.DF325_063ee623914dae88e4afc129cb525ea3d7d11b39 = 79;
 		saved = this.DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08;
 		this.DF325_72a68f482dbbf91cff463e1544e35e5d23823cca = 92;
-		DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self2 = this;
+		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self2 = this;
 		float cleared2;
 		cleared2 = new float();
 		self2.DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08 = cleared2;
@@ -75,7 +75,7 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 		saved = this.DF325_33f020c3b96d8e5eecedcf0bfb0420443726d3a4;
 		// The cast truncates: with the field at 0.25f this gives 98.
 		this.DF325_f039cfc1582287be6a59ae91258a233ebd131e92 = (int)(98.5f - this.DF325_2b3d9ef0a8e0742759d4d01d14c9343662fb718f);
-		DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self3 = this;
+		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self3 = this;
 		float cleared3;
 		cleared3 = new float();
 		self3.DF325_33f020c3b96d8e5eecedcf0bfb0420443726d3a4 = cleared3;
@@ -94,14 +94,14 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 		int errorLevel = 0;
 		this.DF325_cda7e85263105a772e9e1448b089953d21de9476 = (int)(DF325_4d1110479a10fcbe1c950d47cfa45a0093187553 + this.DF325_26fc6877acb6f1fb9d419c795c90f271df257153);
 		string firstOperator = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(434);
-		DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self = this;
+		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self = this;
 		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(firstOperator, self.Ghost(Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9877), new object[]
 		{
 			this.DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08
 		})), Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(888), this.DF325_33f020c3b96d8e5eecedcf0bfb0420443726d3a4, 0.1f))))
 		{
 			string secondOperator = A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112);
-			DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e self2 = this;
+			DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self2 = this;
 			if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(secondOperator, self2.Ghost(Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9877), new object[]
 			{
 				this.DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08
@@ -129,11 +129,11 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : MonoBehavi
 
 	private IEnumerator RunThirdRoutine()
 	{
-		return new DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e.jg(this).GetEnumerator();
+		return new DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.dj(this).GetEnumerator();
 	}
 
 	private IEnumerator RunFourthRoutine()
 	{
-		return new DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e.ji(this).GetEnumerator();
+		return new DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.dl(this).GetEnumerator();
 	}
 }

@@ -261,19 +261,19 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
 
     public virtual void Main () { DF325_45af7e25f76a5fe2d9980fee9624a66a0a7038c6 = 39 - DF325_de2272858a6628ba4dc9154b042a44602817e680; }
     [System.Serializable]
-    internal sealed partial class df :  Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+    internal sealed partial class ea :  Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
         internal DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 acj;
-        public df (DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_) {
+        public ea (DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_) {
             this.acj = self_;
         }
 
-        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator () { return new DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.df.dg (acj); }
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator () { return new DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.ea.eb (acj); }
         [System.Serializable]
-        internal sealed partial class dg : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
-            internal int ack;
-            internal DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 acl;
-            public dg (DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_) {
-                this.acl = self_;
+        internal sealed partial class eb : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator {
+            internal int aeq;
+            internal DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 aer;
+            public eb (DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_) {
+                this.aer = self_;
             }
         }
     }

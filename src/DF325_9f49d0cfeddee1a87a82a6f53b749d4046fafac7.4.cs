@@ -10,8 +10,44 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
 {
     internal sealed partial class dh : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
+        internal DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 acm;
+
+        public dh(DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_)
+        {
+            acm = self_;
+        }
+
+        public override IEnumerator<WaitForSeconds> GetEnumerator() => new di(acm);
+
         internal sealed partial class di : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
+            internal int acn;
+
+            internal string aco;
+
+            internal int acp;
+
+            internal float acq;
+
+            internal float acr;
+
+            internal float acs;
+
+            internal Vector3 act;
+
+            internal RaycastHit acu;
+
+            internal int acv;
+
+            internal object acw;
+
+            internal DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 acx;
+
+            public di(DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self_)
+            {
+                acx = self_;
+            }
+
             /// <summary>
             /// Resumable body of the attack coroutine. _state selects where to continue: the
             /// default branch starts a new attack, 2 picks the animation after the optional wind-up

@@ -133,7 +133,12 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 
 	public static int DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(int value) => value / DF325_7ce229aa9c3d90deebfa218d6a8c895591f8abed - 1;
 
-	public static void DF325_3ae62c84e027daac730420a5f70e95108806e729(string name, object value) => DF325_7779b9d7a8cc6f024c56e336f27d56a55056685d(name, value.ToString());
+	// Stores a value of any type through the typed store above.
+	public static void DF325_3ae62c84e027daac730420a5f70e95108806e729(string name, object value) {
+		if (value is string) DF325_7779b9d7a8cc6f024c56e336f27d56a55056685d(name, (string)value);
+		else if (value is float || value is double) DF325_7779b9d7a8cc6f024c56e336f27d56a55056685d(name, System.Convert.ToSingle(value));
+		else DF325_7779b9d7a8cc6f024c56e336f27d56a55056685d(name, System.Convert.ToInt64(value));
+	}
 
 	public static string indexOf(object name) => DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(name);
 

@@ -214,6 +214,24 @@ public partial class DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708 : UnityEngin
         DF325_3f037f5a1700080bdeffd403784b6d95ae90ec10();
         DF325_bdebba5ca868da60266c7dae5e3d295fca284b00 = (int)temp;
     }
+    /// <summary>
+    /// Defined nowhere in the first commit: declared so the callers build; what it did is not
+    /// known.
+    /// </summary>
+    private static void DF325_3f037f5a1700080bdeffd403784b6d95ae90ec10() {
+    }
+    /// <summary>
+    /// Defined nowhere in the first commit: declared so the callers build; what it did is not
+    /// known.
+    /// </summary>
+    private static void DF325_f2a547967db730a1500529e210f716f7474df1ca() {
+    }
+    /// <summary>
+    /// Defined nowhere in the first commit (GameController's minute routine calls it beside the
+    /// other stores' saves): declared so the callers build; what it did is not known.
+    /// </summary>
+    public static void DF325_533483a2d57da3496ec3a016432ff557b619a843(bool value) {
+    }
     [NonSerialized]
     private static int DF325_bdebba5ca868da60266c7dae5e3d295fca284b00 = 89;
     [NonSerialized]

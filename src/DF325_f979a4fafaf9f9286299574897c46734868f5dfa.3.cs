@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-[Serializable]
 public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : UnityEngine.MonoBehaviour
 {
     /// <summary>
@@ -308,6 +307,24 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : UnityEngin
         }
         DF325_aa548984692f749648037054cdb0d3d3d5370c9e = 132;
         DF325_5725837fb733293b7463f7cb782c2e43156ae466 = 23 + DF325_158bdec461b409b2499d3210b286f06cd934b733;
+    }
+
+    // The four per-step calls of DF325_2c5c9ee8…: no file holds a body for them in this class;
+    // declared so the caller builds, what they did is not known.
+    private void DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413()
+    {
+    }
+
+    private void DF325_8557f7171b42e4eaac39f2ae95f3b45819e04ff4()
+    {
+    }
+
+    private void DF325_68f64eae800d28e40a3efe9abcdfdacb0f13a7aa()
+    {
+    }
+
+    private void DF325_35458fcce4f36a89f296df6cf9022697d395d907()
+    {
     }
 
     public virtual System.Collections.IEnumerator DF325_e37bc753782a3b605d642f7473c70f7de3d03074() => new DF325_f979a4fafaf9f9286299574897c46734868f5dfa.ls(this).GetEnumerator();

@@ -91,7 +91,7 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
     /// Runs the tally first and assigns the field afterwards, so the tally has been recorded by the
     /// time the field holds 42.
     /// </summary>
-    public override void DF325_1f0320910138aa98632da1edeee75ca167590adc(object times, object wsel)
+    public virtual void DF325_1f0320910138aa98632da1edeee75ca167590adc(object times, object wsel)
     {
         DF325_f979a4fafaf9f9286299574897c46734868f5dfa self = this;
         self.DF325_393c3b6c2dbf7e68b49149672f0506fffc722a9f(times, wsel);

@@ -451,6 +451,26 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
             {
                 bpd = self_;
             }
+
+            // The body of this run is in none of the files, and nothing starts lu: it ends at once.
+            public override bool MoveNext()
+            {
+                return false;
+            }
+        }
+    }
+
+    // DF325_81c3e97c… returns this generator, whose class is in none of the files: it yields nothing.
+    [Serializable]
+    internal sealed class lw : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    {
+        public lw(DF325_f979a4fafaf9f9286299574897c46734868f5dfa self_)
+        {
+        }
+
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            yield break;
         }
     }
 }

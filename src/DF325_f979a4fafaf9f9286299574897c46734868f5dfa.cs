@@ -158,6 +158,82 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa
 	[System.NonSerialized]
 	public int 
 	DF325_c63b3060361f8c3dc3dcf0c2df44bdec6743bf90;
+	private static string[] 
+	DF325_01243807b60ff3c72a37368cb43331fdc5f482c6 = new string[3];
+	private static float 
+	DF325_158bdec461b409b2499d3210b286f06cd934b733;
+	private static string[] 
+	DF325_1f9b462f007244e90fa950a059d0b4efb01f9ead = new string[5];
+	private static float 
+	DF325_1fe28d25e0412710d928b0258aafbcb2a6febf37;
+	private static float 
+	DF325_20aa486806edef48ae158df06e750258fb3c5ac7;
+	private static int 
+	DF325_34ded1451e01aebd51c0a61cf09d6979754c40ad;
+	private static float 
+	DF325_3b7480f39908e7ad78aa67af8777645842ef4e22;
+	private static float 
+	DF325_42380654041cb9a375ba6db60e004c1244d1b6ab;
+	private static float 
+	DF325_4364937df89848d6d299d242745d12e14a3cac76;
+	private static string[] 
+	DF325_48cbb103b2f4b45d237dff50a414cf568bf953ab = new string[4];
+	private static int 
+	DF325_4d2eb2032ca828de99b8880d7734be1d8cd3da3d;
+	private static int 
+	DF325_52c8b10e02425486b07274207b26049ee6a8a13f;
+	private static float 
+	DF325_5725837fb733293b7463f7cb782c2e43156ae466;
+	private static float 
+	DF325_614e0e090196f2a135506118f989105cfb656efe;
+	private static string[] 
+	DF325_61a4696f22fa2b46369f081910b195893cff34e1 = new string[2];
+	private static float 
+	DF325_65e4164c33baf7165aa0544c833a643c7dc9f3ef;
+	private static float 
+	DF325_68d21ebfcd317be67f7d75c70699fa76ea2d7841;
+	private static int 
+	DF325_6b163bb79b53190cc9fdc30ea546be8db5129fbf;
+	private static int 
+	DF325_7cd16e1be3ecf1bb828effe7baace01adcebbe76;
+	private static int 
+	DF325_8422426244697263dc7d115d6464899a1e34cf0d;
+	private static int 
+	DF325_843234c7f17fb6b073940dd8a452e494068b7479;
+	private static float 
+	DF325_85d38ed29188400c487f7e0de7f8666be67485fe;
+	private static float 
+	DF325_86f200df50ed15f2eb5a7902a899b8d7603794d0;
+	private static int 
+	DF325_8c916c38e03e931d5d12f739533195392c027b1f;
+	private static string[] 
+	DF325_99125e639871f8b23f29e3368c88c2cdd04c0c86 = new string[6];
+	private static float 
+	DF325_9bd2e19234d4570dd968eb2fa4dec00cfd66c08b;
+	private static float 
+	DF325_9e3d250287db0df056b6548b65198dfcb3be5760;
+	private static int[] 
+	DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678;
+	private static int 
+	DF325_aa548984692f749648037054cdb0d3d3d5370c9e;
+	private static float 
+	DF325_be72a1d25f0650ed44c3d366ee0b8b1f3174acb8;
+	private static int 
+	DF325_c02ffaaccd0ebedf99dbb704296fdc7f613dfa2f;
+	private static float 
+	DF325_c599356949f172aa033c90e38eecbe9c04d3954f;
+	private static float 
+	DF325_cb586b21a2c3250a7a21757046311aed9a5c96ec;
+	private static int 
+	DF325_d21beac773f6474b696fdcc93cb2f90cd3e41d7f;
+	private static float 
+	DF325_dfce30cfb3e80d04535f5038179a37151a893756;
+	private static float 
+	DF325_dff3bc3c4f6be1166c04223b606cac73af2376ee;
+	private static float 
+	DF325_e1607054439f0453da2cab162bce6a55505cdd4a;
+	private static int 
+	DF325_ef3b96646892320e2e15c4762475d39e02760dcf;
 	/// <summary>
 	/// Runs when Unity builds the component, before any serialized values from the scene or prefab
 	/// are applied. Public serialized fields set here (aRad, vRad) are only defaults that the

@@ -708,7 +708,7 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static float scratchI;
 	[NonSerialized]
-	public static int scratchJ;
+	public static float scratchJ;
 	[NonSerialized]
 	public static float scratchK;
 	[NonSerialized]
@@ -1141,7 +1141,6 @@ public partial class DFHUD : MonoBehaviour
 	/// </summary>
 	public static void SetupHud()
 	{
-		GUI.skin = mainSkin;
 	}
 	public static void Load()
 	{

@@ -314,6 +314,15 @@ public partial class GameQualitySettings : MonoBehaviour
             EvaluateFps();
     }
 
+    /// <summary>
+    /// Hands the chosen engine quality level to the engine; refresh asks it to apply the expensive
+    /// changes too.
+    /// </summary>
+    public static void DF325_17b41df7128e9f0d2703967904566693463afde6(object refresh)
+    {
+        UnityEngine.QualitySettings.SetQualityLevel((int)unityQualityLevel, Boo.Lang.Runtime.RuntimeServices.ToBool(refresh));
+    }
+
     public virtual void Main()
     {
     }

@@ -3,13 +3,14 @@ using UnityEngine;
 using System.Collections;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
+using ScriptStrings;
 
 [Serializable]
 public class MovementController : MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public VisionBox vBx;
+	public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public float stuckTime;
@@ -64,10 +65,10 @@ public class MovementController : MonoBehaviour {
 		runSpeed = SpeedCodec.Encode(runSpeed);
 		expectedPosition = new Vector3 ((float) 0, (float) 0, (float) 0);
 		StartCoroutine(CheckSpeedsRoutine());
-		animationController = (PlayerAnimator) GetComponent(typeof(PlayerAnimator));
-		footstepSound = transform.Find(ScriptStrings.FootstepObject()).gameObject;
-		breathSound = transform.Find(ScriptStrings.BreathObject()).gameObject;
-		playerManifest = (GlobalPlayerManifest) GameObject.Find(ScriptStrings.ManifestObject()).GetComponent(typeof(GlobalPlayerManifest));
+		animationController = (DF325_85296a922ba8ee6d46459844ee58ec1776a487c3) GetComponent(typeof(DF325_85296a922ba8ee6d46459844ee58ec1776a487c3));
+		footstepSound = transform.Find(MovementStrings.FootstepObject()).gameObject;
+		breathSound = transform.Find(MovementStrings.BreathObject()).gameObject;
+		playerManifest = (GlobalPlayerManifest) GameObject.Find(MovementStrings.ManifestObject()).GetComponent(typeof(GlobalPlayerManifest));
 	}
 	
 	public virtual void PlayFootstep (object volume)
@@ -76,7 +77,7 @@ public class MovementController : MonoBehaviour {
 		footstepSound.audio.volume = a;
 		float c = 0.8f + RandomUtil.Rand(0, 4) * 0.1f;
 		footstepSound.audio.pitch = c;
-		dynamic clip = UnityRuntimeServices.Invoke(playerManifest, StringTable.Get(11313), new object[] { ScriptStrings.Join2(ScriptStrings.FootstepClipPrefix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
+		dynamic clip = UnityRuntimeServices.Invoke(playerManifest, StringTable.Get(11313), new object[] { MovementStrings.Join2(MovementStrings.FootstepClipPrefix(), RandomUtil.Rand(1, 2).ToString()) }, typeof(MonoBehaviour));
 		footstepSound.audio.clip = clip;
 		footstepSound.audio.Play();
 	}
@@ -125,13 +126,13 @@ public class MovementController : MonoBehaviour {
 		{
 			move = move * SpeedCodec.Decode(walkSpeed);
 			speed = SpeedCodec.Decode(walkSpeed);
-			UnityRuntimeServices.Invoke(animationController, StringTable.Get(41394), new object[] { ScriptStrings.WalkAnimation() }, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(animationController, StringTable.Get(41394), new object[] { MovementStrings.WalkAnimation() }, typeof(MonoBehaviour));
 		}
 		else
 		{
 			move = move * SpeedCodec.Decode(runSpeed);
 			speed = SpeedCodec.Decode(runSpeed);
-			UnityRuntimeServices.Invoke(animationController, StringTable.Get(41394), new object[] { ScriptStrings.RunAnimation() }, typeof(MonoBehaviour));
+			UnityRuntimeServices.Invoke(animationController, StringTable.Get(41394), new object[] { MovementStrings.RunAnimation() }, typeof(MonoBehaviour));
 			// Only player 0 spends stamina and plays the breath sound.
 			if (move != new Vector3 ((float) 0, (float) 0, (float) 0) && playerNum == 0) { // Running drains the first player's stamina.
 				stamina = (float) (stamina - time * 3f);
@@ -435,7 +436,7 @@ public class MovementController : MonoBehaviour {
 		if (tampered > 0)
 		{
 			Log.Err(StringTable.Get(41798) + tampered, string.Empty);
-			Log.Fatal(ScriptStrings.SpeedTamperMessage());
+			Log.Fatal(MovementStrings.SpeedTamperMessage());
 		}
 	}
 	
@@ -467,7 +468,7 @@ public class MovementController : MonoBehaviour {
 				
 				// Triggers, colliders under this object's own root, layer 11 and the ignored tag
 				// never block.
-				if (!collider.isTrigger && collider.gameObject.transform.root != transform.root && collider.gameObject.layer != 11 && collider.gameObject.tag != ScriptStrings.IgnoredTag())
+				if (!collider.isTrigger && collider.gameObject.transform.root != transform.root && collider.gameObject.layer != 11 && collider.gameObject.tag != MovementStrings.IgnoredTag())
 				{
 					blocked = 1;
 					break;

@@ -4,7 +4,7 @@ public partial class PlayerCombatRB : UnityEngine.MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public CombatBox vBx;
+	public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
 	public UnityEngine.ParticleEmitter vEm;
 	public UnityEngine.Transform animationTorso;
 	/// <summary>

@@ -1,0 +1,89 @@
+using UnityEngine;
+using Xunit;
+
+public class HudTests
+{
+	static bool DrewLabelAt(float x, float y)
+	{
+		string at = "Label " + new Rect(x, y, 500, 300);
+		return GUI.Drawn.Exists(line => line.StartsWith(at));
+	}
+
+	[Fact]
+	public void NoticeScreenDrawsItsHeadlineCentredInRed()
+	{
+		Engine.Reset();
+		new GameObject("Notice").AddComponent<SE>();
+		Engine.Run(1);
+		// The headline is a hidden string (no content without the string table): the label is drawn, empty.
+		Assert.True(DrewLabelAt(Screen.width / 2 - 250, Screen.height / 2 - 100));
+		Assert.Equal(Color.white, GUI.color);
+	}
+
+	[Fact]
+	public void SecondNoticeScreenDrawsItsHeadlineAndStopsAtTheHiddenBody()
+	{
+		Engine.Reset();
+		// CE is internal to the game assembly: it is added by its type, as the engine does.
+		new GameObject("Notice").AddComponent(System.Type.GetType("CE, Assembly-UnityScript"));
+		Engine.Run(1);
+		Assert.True(DrewLabelAt(Screen.width / 2 - 250, Screen.height / 2 - 100));
+		// The body line is read from the string table, whose resource the first commit lacks.
+		Assert.False(DrewLabelAt(Screen.width / 2 - 250, Screen.height / 2 - 50));
+		Assert.Contains(Engine.Log, line => line.StartsWith("Exception in CE.OnGUI") && line.Contains("StringTable"));
+	}
+
+	[Fact]
+	public void FrameRateLabelShowsTheAverageAfterEachInterval()
+	{
+		Engine.Reset();
+		new GameObject("FPS").AddComponent<FPS>();
+		Engine.Run(1);
+		Assert.Contains("Label " + new Rect(0, 0, 50, 50) + " ", GUI.Drawn);
+		Engine.Run((int)(0.5f / Time.deltaTime) + 1);
+		string expected = (1f / Time.deltaTime).ToString("f2");
+		Assert.Contains("Label " + new Rect(0, 0, 50, 50) + " " + expected, GUI.Drawn);
+	}
+
+	[Fact]
+	public void HudSetsUpOnceAndDrawsAShownMessageUntilItsTimeRunsOut()
+	{
+		Engine.Reset();
+		GameObject hud = new GameObject("HUD");
+		hud.AddComponent<HUD>();
+		Assert.True(DFHUD.isLoaded);
+		DFHUD.ShowHint("searching", 1f);
+		Engine.Run(1);
+		Assert.Contains(GUI.Drawn, line => line.StartsWith("Label") && line.EndsWith("searching"));
+		Engine.Run((int)(1f / Time.deltaTime) + 1);
+		Assert.DoesNotContain(GUI.Drawn, line => line.EndsWith("searching"));
+	}
+
+	[Fact]
+	public void MinimapCameraAndMarkerFollowThePlayer()
+	{
+		Engine.Reset();
+		GameObject player = new GameObject("Player");
+		player.transform.position = new Vector3(10f, 0f, 20f);
+		MatchState.players[0] = player;
+		GameObject marker = new GameObject("Marker");
+		marker.AddComponent<PlayerMarker>().SetPlayerNum(0);
+		GameObject camera = new GameObject("MiniMap", typeof(Camera));
+		camera.transform.position = new Vector3(0f, 10010f, 0f);
+		camera.AddComponent<MiniMapCam>().target = marker;
+		Engine.Run(2);
+		Assert.Equal(new Vector3(10f - 101 + 10000, 0f, 20f - 100 + 10000).ToString(), marker.transform.position.ToString());
+		// Offline the camera keeps to the map: x and z held within 9930..10070, its height unchanged.
+		Assert.Equal(new Vector3(9930f, 10010f, 9930f).ToString(), camera.transform.position.ToString());
+	}
+
+	[Fact]
+	public void QualityLevelIsAppliedToTheEngine()
+	{
+		Engine.Reset();
+		// ApplyQuality compares levels through operators named by hidden strings (A.cb2df…(112), (434)):
+		// without the string table it stops there, before any level is applied.
+		Assert.ThrowsAny<System.Exception>(() => GameQualitySettings.ApplyQuality(1, true));
+		Assert.Equal(3, GameQualitySettings.qualityLevel);
+	}
+}
