@@ -4,6 +4,83 @@ using UnityEngine;
 [Serializable]
 public partial class AntiHack : UnityEngine.MonoBehaviour
 {
+	static GameObject mainPlayer;
+	static float lastPlayerX;
+	static float lastPlayerZ;
+	static float lastMoveTime;
+	static int EncryptionShift;
+	static int OneitemWeight;
+	static float StartSpamTime;
+	static float curMouseX;
+	static float curMouseY;
+	static float prevMouseX;
+	static float prevMouseY;
+	static float diffMouseY;
+	static float diffX;
+	static float hitODInSecond;
+	static float mouseXMoveTime;
+	static float beginZ;
+	static int BorderDamageDelta;
+	static int CoreDamage;
+	static int DamageCoreMaxHealth;
+	static int DamageRandomLowerBound;
+	static int DamageThreshold;
+	static float DeltaHack;
+	static int DeltaHackValue;
+	static float DistanceThreshold;
+	static int DistanceThresholdForNewerMaxDistanceThresold;
+	static float EncryptionBase;
+	static float EncryptionTarget;
+	static float EncryptionValue;
+	static int EncryptionValueOld;
+	static int MaxDistanceThreshold;
+	static float MaxHealthRandomHigherBound;
+	static float MaxHealthRandomUpperBound;
+	static float MinDistanceThreshold;
+	static float MinimumDamageLowerBound;
+	static float PulseMaxTimes;
+	static int RandomUpperBoundDamageLeft;
+	static float TargetFPS;
+	static int ValueCheck;
+	static int damageLeftRange;
+	static float delta;
+	static int detectionValue;
+	static float diffMag;
+	static float disBeween;
+	static int distance;
+	static float distortion;
+	static float gyroV;
+	static int healthBase;
+	static int healthOffset;
+	static int idleOffset;
+	static int maxY;
+	static int meterfrommenspeed;
+	static int minDistance;
+	static float moveAmount;
+	static float movementSpeed;
+	static float peerId;
+	static float startTime;
+	static float storedTicks;
+	static int timeBonus;
+	static int timeStampsMouseY;
+	static int timeToAdd;
+	static int toB;
+	static float yGrowth;
+	static int yStamp;
+	/// <summary>
+	/// The speed check's protected time and counter values are written through
+	/// DelayedEncryptionValue and read back through EncryptionValueThreeDaysAgo. Neither is defined
+	/// in the first commit and how they protect a value is not known: declared so the callers
+	/// build; a value is kept and read back as it stands.
+	/// </summary>
+	private static float DelayedEncryptionValue(float value)
+	{
+		return value;
+	}
+	private static float EncryptionValueThreeDaysAgo(float value)
+	{
+		return value;
+	}
 	/// <summary>
 	/// Shifts every character but the first by EncryptionShift; the first is kept as is. Example:
 	/// with a shift of 3, "abc" becomes "aef".

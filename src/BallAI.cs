@@ -5,7 +5,7 @@ using UnityEngine;
 using Boo.Lang;
 using UnityScript.Lang;
 
-public partial class BallAI : MonoBehaviour
+public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : MonoBehaviour
 {
 	public static string Join7(string part1, string part2, string part3, string part4, string part5, string part6, string part7)
 	{
@@ -39,9 +39,9 @@ public partial class BallAI : MonoBehaviour
 	[Serializable]
 	internal sealed class cd : GenericGenerator<WaitForSeconds>
 	{
-		internal BallAI owner;
+		internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-		public cd(BallAI self_)
+		public cd(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 		{
 			owner = self_;
 		}
@@ -65,9 +65,9 @@ public partial class BallAI : MonoBehaviour
 			internal Transform nozzle;
 			internal Collider hitCollider;
 			internal int playerIndex;
-			internal BallAI owner;
+			internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-			public ce(BallAI self_)
+			public ce(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 			{
 				owner = self_;
 			}
@@ -118,7 +118,7 @@ public partial class BallAI : MonoBehaviour
 								owner.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53 = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[index];
 								DF325_9963c8ccd1eb2114ab48d8e5431b77994bf7b67b = (int)num2;
 								owner.DF325_70ea41a39d7438dba63dfe190f11882cc332f808 = index;
-								BallAI.DF325_33f011ed544393f56db18a8a46d744ed5e39eca6 = 138;
+								DF325_03c6e4dad98256b8da98db2679d8958221cda4a9.DF325_33f011ed544393f56db18a8a46d744ed5e39eca6 = 138;
 								owner.target = owner.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53;
 								DF325_529b5d3cc462ccc0b25dedb07e940a87f0064f54 = (int)num3;
 								owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c = owner.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53.transform;
@@ -163,7 +163,7 @@ public partial class BallAI : MonoBehaviour
 									owner.state = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_488cc5676443a410a2895fdf4a1097f94da499aff();
 									DF325_afae3c143c0beeb5a0ad5645423d05ad7f794af4 = (int)num6;
 									owner.DF325_45568a65d52da0584b100993f42e2cf7083bdc0c.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904 = false;
-									BallAI.DF325_921f1f5d0bc4b871773f0cf6b3cd00d109c3c406 = 126;
+									DF325_03c6e4dad98256b8da98db2679d8958221cda4a9.DF325_921f1f5d0bc4b871773f0cf6b3cd00d109c3c406 = 126;
 									owner.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53 = hit.collider.gameObject;
 									DF325_7a9fa0b294c7ae92eda190afa803d13c2bcf0ded = 63 + DF325_529b5d3cc462ccc0b25dedb07e940a87f0064f54;
 									owner.DF325_70ea41a39d7438dba63dfe190f11882cc332f808 = playerIndex;
@@ -200,9 +200,9 @@ public partial class BallAI : MonoBehaviour
 	[Serializable]
 	internal sealed class cf : GenericGenerator<WaitForSeconds>
 	{
-		internal BallAI owner;
+		internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-		public cf(BallAI self_)
+		public cf(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 		{
 			owner = self_;
 		}
@@ -216,9 +216,9 @@ public partial class BallAI : MonoBehaviour
 		internal sealed class cg : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			internal int offsetSide;
-			internal BallAI owner;
+			internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-			public cg(BallAI self_)
+			public cg(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 			{
 				owner = self_;
 			}
@@ -349,9 +349,9 @@ public partial class BallAI : MonoBehaviour
 	[Serializable]
 	internal sealed class ch : GenericGenerator<WaitForSeconds>
 	{
-		internal BallAI owner;
+		internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-		public ch(BallAI self_)
+		public ch(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 		{
 			owner = self_;
 		}
@@ -364,9 +364,9 @@ public partial class BallAI : MonoBehaviour
 		[Serializable]
 		internal sealed class ci : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal BallAI owner;
+			internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-			public ci(BallAI self_)
+			public ci(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 			{
 				owner = self_;
 			}
@@ -395,9 +395,9 @@ public partial class BallAI : MonoBehaviour
 	[Serializable]
 	internal sealed class cj : GenericGenerator<WaitForSeconds>
 	{
-		internal BallAI owner;
+		internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-		public cj(BallAI self_)
+		public cj(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 		{
 			owner = self_;
 		}
@@ -410,9 +410,9 @@ public partial class BallAI : MonoBehaviour
 		[Serializable]
 		internal sealed class ck : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal BallAI owner;
+			internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 owner;
 
-			public ck(BallAI self_)
+			public ck(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 			{
 				owner = self_;
 			}
@@ -439,9 +439,9 @@ public partial class BallAI : MonoBehaviour
 	[Serializable]
 	internal sealed partial class cl : GenericGenerator<WaitForSeconds>
 	{
-		internal BallAI yl;
+		internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 yl;
 
-		public cl(BallAI self_)
+		public cl(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 		{
 			yl = self_;
 		}
@@ -461,9 +461,9 @@ public partial class BallAI : MonoBehaviour
 			internal GameObject yq;
 			internal GameObject yr;
 			internal float ys;
-			internal BallAI yt;
+			internal DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 yt;
 
-			public cm(BallAI self_)
+			public cm(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 self_)
 			{
 				yt = self_;
 			}

@@ -396,7 +396,7 @@ public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : UnityEngin
     /// This runs after every Update and clears the flag each frame, so the flag is true only if it
     /// is set again before the next LateUpdate.
     /// </summary>
-    public override void LateUpdate() {
+    public virtual void LateUpdate() {
         float value = 131.75f;
         DF325_6c98f7f70910f6692c4bd6b966b10f28277c6adf = false;
         DF325_50b3dc584f2823f36a7475da0d8ecd3a08e2c8a4 = (int)value;
@@ -421,5 +421,5 @@ public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : UnityEngin
         DF325_102a947848b3a46a386d4a9a1768aad9f267d7f6 = DF325_1336f786c1cc232886f808d9ad9cfc9097143ffa-DF325_494e8ea65357a655b9fbce12868637e547bd2d82;
         DF325_1ebc2e1b759c7ff96d22660197454a99c1ba4053 = 27+DF325_1336f786c1cc232886f808d9ad9cfc9097143ffa;
     }
-    public override bool DF325_ab04fb7523c40ea93e10d097e99e8ec2d2b893bb() => DF325_a819a89e67b16e9510f418e45f043567a3bb0040();
+    public virtual bool DF325_ab04fb7523c40ea93e10d097e99e8ec2d2b893bb() => DF325_a819a89e67b16e9510f418e45f043567a3bb0040();
 }

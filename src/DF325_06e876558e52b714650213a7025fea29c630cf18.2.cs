@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehaviour
+public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehaviour
 {
   public static bool IsNum(string @string) {
     bool result;

@@ -3,7 +3,7 @@ using UnityScript.Lang;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 
-public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehaviour
+public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehaviour
 {
 	/// <summary>
 	/// Hits the closest live entry within range, then deactivates this object. Only x and z offsets
@@ -25,20 +25,20 @@ public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehavi
 			if (RuntimeServices.ToBool((object)DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[index]))
 			{
 				object distance = RuntimeServices.InvokeBinaryOperator(
-					" + ", 
+					"op_Addition", 
 					RuntimeServices.Invoke(
 						typeof(UnityEngine.Mathf), 
-						"Pow", 
-						new object[]{RuntimeServices.InvokeBinaryOperator(" - ", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[index], "transform"), "position"), "x"), this.gameObject.transform.root.position.x)}
+						"Abs", 
+						new object[]{RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[index], "transform"), "position"), "x"), this.gameObject.transform.root.position.x)}
 					), 
 					RuntimeServices.Invoke(
 						typeof(UnityEngine.Mathf), 
-						"Pow", 
-						new object[]{RuntimeServices.InvokeBinaryOperator(" - ", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[index], "transform"), "position"), "z"), this.gameObject.transform.root.position.z)}
+						"Abs", 
+						new object[]{RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[index], "transform"), "position"), "z"), this.gameObject.transform.root.position.z)}
 					)
 				);
 				// Strict less-than means that on a tie the entry with the lower index wins.
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(" < ", distance, nearestDistance)))
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", distance, nearestDistance)))
 				{
 					nearestDistance = RuntimeServices.UnboxSingle(distance);
 					nearestIndex = index;
@@ -92,7 +92,7 @@ public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehavi
 				}
 			}
 			// Entries flagged true in the parallel array take the component-damage path; all
-			// others are checked for isPlayer.
+			// others are checked for being active.
 			if (RuntimeServices.EqualityOperator((object)DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe[nearestIndex], (object)true))
 			{
 				object target = UnityRuntimeServices.Invoke(
@@ -124,7 +124,7 @@ public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehavi
 				{
 					object damageResult = UnityRuntimeServices.Invoke(
 						target, 
-						"RecieveDamage", 
+						"DF325_9d155019a633f97eb7090d299ee196bf60537636", 
 						new object[]{UnityBuiltins.parseFloat(DF325_37a2b677fe6f06134ab0da52c466fd5a8475ceb6 * damageScale), DF325_b5376ac0f6789a875b0d8d04f7a8a84c01308d25, DF325_4c7652ec30319db8fc22b021e47a1b1224e58af4, DF325_d38c398ccf3d3958250312976c4afe771818d150}, 
 						typeof(UnityEngine.MonoBehaviour)
 					);
@@ -133,7 +133,7 @@ public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehavi
 				{
 					object damageResult = UnityRuntimeServices.Invoke(
 						target, 
-						"RecieveDamage", 
+						"DF325_9d155019a633f97eb7090d299ee196bf60537636", 
 						new object[]{UnityBuiltins.parseFloat(DF325_37a2b677fe6f06134ab0da52c466fd5a8475ceb6 * damageScale), DF325_b5376ac0f6789a875b0d8d04f7a8a84c01308d25, DF325_4c7652ec30319db8fc22b021e47a1b1224e58af4, DF325_d38c398ccf3d3958250312976c4afe771818d150}, 
 						typeof(UnityEngine.MonoBehaviour)
 					);
@@ -150,7 +150,7 @@ public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehavi
 					DF325_2965090510a271abeb2f159a3be1518383d0e52a.DF325_1f0320910138aa98632da1edeee75ca167590adc((object)1, (object)(DF325_155c29a6217c986d0e57acf5b9844424791c1b3e));
 				}
 			}
-			else if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[nearestIndex], "isPlayer")))
+			else if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[nearestIndex], "active")))
 			{
 				// Counted only when the source value is 1 and this is player 0.
 				if (DF325_b5376ac0f6789a875b0d8d04f7a8a84c01308d25 == 1 && 
@@ -166,19 +166,19 @@ public partial class DF325_06e876558e52b714650213a7025fea29c630cf18 : MonoBehavi
 						"GetComponent", 
 						new object[]{typeof(DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3)}
 					)), 
-					"RecieveDamage", 
+					"DF325_9d155019a633f97eb7090d299ee196bf60537636", 
 					new object[]{DF325_37a2b677fe6f06134ab0da52c466fd5a8475ceb6, DF325_2d7c3d83f49a0b93205ad08b8074206875e015f2, DF325_1d1019f8788c4d7318cbd30771c638eaf81f33e4, DF325_b5376ac0f6789a875b0d8d04f7a8a84c01308d25, DF325_4c7652ec30319db8fc22b021e47a1b1224e58af4, 1, DF325_073c8d36cc4356ac47bb0f40f292b43050074e22, true}, 
 					typeof(UnityEngine.MonoBehaviour)
 				);
 				DF325_f2ec83c0f33b7e7e1264a507507aa57624a03b83 = (int)offsetB;
-				// Reports the player's hp as it stands after the damage call above.
+				// Reports the enemy's number (MPNum), as the shot does after a hit.
 				if (playerNum == 0)
 				{
 					DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_1ab960e8c1d09d9827ff1c827b0843c440936859((object)(UnityRuntimeServices.GetProperty((object)(RuntimeServices.Invoke(
 						DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[nearestIndex], 
 						"GetComponent", 
 						new object[]{typeof(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9)}
-					)), "hp")));
+					)), "MPNum")));
 				}
 				if ((bool)DF325_2965090510a271abeb2f159a3be1518383d0e52a)
 				{

@@ -104,7 +104,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : MonoBehavi
     }
     public virtual IEnumerator DF325_dd7d01949bd8fd00f99d608ba00e72d4c0246e21()
     {
-        return new DF325_117809f46edabfec26aee1f606d936fd74032478.ku().GetEnumerator();
+        return new DF325_117809f46edabfec26aee1f606d936fd74032478.PollRoutine().GetEnumerator();
     }
     /// <summary>
     /// The first argument must unbox to an int player number; any other type fails in UnboxInt32.

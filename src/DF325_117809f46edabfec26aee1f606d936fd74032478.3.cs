@@ -126,7 +126,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : MonoBehavi
     /// <summary>
     /// Runs the base setup step first, then refreshes the summed field.
     /// </summary>
-    public override void DF325_361da1eb83b28cef24721bb81ec8c8bb74b05cea()
+    public virtual void DF325_361da1eb83b28cef24721bb81ec8c8bb74b05cea()
     {
         var self = this;
         self.DF325_afa9afcccc44f287f1ef32a17556c4d028494d19();

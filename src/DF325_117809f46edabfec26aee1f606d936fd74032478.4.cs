@@ -43,7 +43,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : UnityEngin
         }
     }
 
-    public override void DF325_700f3313eb9cdedef3c224af91ba8a7c998c5f11(object pass)
+    public virtual void DF325_700f3313eb9cdedef3c224af91ba8a7c998c5f11(object pass)
     {
         DF325_117809f46edabfec26aee1f606d936fd74032478 self = this;
         // Unity runs the coroutine up to its first yield before StartCoroutine_Auto returns. The
@@ -75,7 +75,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : UnityEngin
     /// <summary>
     /// Each call builds a new enumerator, so every started coroutine has its own state.
     /// </summary>
-    private System.Collections.IEnumerator DF325_7292c48c2f6bf1078763345dd230e5d50741eb4d(object pass) => new kw(pass, this).GetEnumerator();
+    private System.Collections.IEnumerator DF325_7292c48c2f6bf1078763345dd230e5d50741eb4d(object pass) => new DeathRoutine(pass, this).GetEnumerator();
 
     private static void DF325_3c5d7d4481c79a727788ffd7fb23ef9507748279(object first, object second, object third, object fourth, object fifth)
     {
@@ -255,7 +255,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : UnityEngin
         DF325_ca95b5ac54085cc67ae42fb46326d05cb81c5a66 = ((int)(highValue));
     }
 
-    public override void DF325_9d155019a633f97eb7090d299ee196bf60537636(object first, object second, object third, object id)
+    public virtual void DF325_9d155019a633f97eb7090d299ee196bf60537636(object first, object second, object third, object id)
     {
         DF325_117809f46edabfec26aee1f606d936fd74032478 self = this;
         // Passes all four arguments on unchanged before updating the field below.
@@ -281,7 +281,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : UnityEngin
         ;
     }
 
-    public override void DF325_eb5d9e58df5eb1786eaefe7abbc7732e4432ee31(object first, object second, object third, object id)
+    public virtual void DF325_eb5d9e58df5eb1786eaefe7abbc7732e4432ee31(object first, object second, object third, object id)
     {
         float value = -53.25f;
         DF325_117809f46edabfec26aee1f606d936fd74032478 self = this;

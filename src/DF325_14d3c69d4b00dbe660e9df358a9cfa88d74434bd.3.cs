@@ -399,4 +399,13 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
 	private void DF325_b41648a81f2440f650ec67ae9b4ccf3abaf8394f()
 	{
 	}
+	/// <summary>
+	/// Takes the key prefix the avatar sets up with its player number (DF325_117809….2 passes its
+	/// own). No piece under this name holds it; its body is the readable copy's
+	/// (CharacterAppearance.SetSettingsPrefix): only the prefix is stored.
+	/// </summary>
+	public virtual void DF325_6e85bba921433b59030de8a217c652a731327b81(string prefix, object temp)
+	{
+		DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430 = prefix;
+	}
 }

@@ -161,7 +161,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
                 UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[] { new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(fallbackRenderer, @"material", fallbackMaterial), new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(fallbackTarget, @"renderer", fallbackRenderer)});
             }
             else {
-                opaqueShader = (Shader)DF325_809b14271bfc671c28b5a984358bcdea53f8be3f;
+                opaqueShader = (Shader)DF325_e22fef752998454ab1d7ff53fe7200c8753b8e1c;
                 opaqueTarget = (object)UnityScript.Lang.UnityRuntimeServices.Invoke(DF325_f0bf357c333aa6f6a0b910e53421ce7a16b789d1, (string)"SpawnPrefab", new object[] {prefabName}, typeof(UnityEngine.MonoBehaviour));
                 opaqueRenderer = UnityScript.Lang.UnityRuntimeServices.GetProperty(opaqueTarget, (string)"renderer");
                 opaqueMaterial = UnityScript.Lang.UnityRuntimeServices.GetProperty(opaqueRenderer, (string)"material");

@@ -36,9 +36,9 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : global::Un
                         aer.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904 = false;
                         if (aer.cCall)
                         {
-                            // The counter is zeroed just before the test, so the handler runs
-                            // whenever cCall is set.
+                            // The counter is zeroed, then the charge check raises it twice.
                             aer.DF325_1162d54e708f3bdeea4c3d4764d6dc642b1003ad = 0;
+                            aer.DF325_2b52fb0c230d49ca3449ec156c31aea9d0b6f317();
                             if (aer.DF325_1162d54e708f3bdeea4c3d4764d6dc642b1003ad < 2)
                             {
                                 DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
@@ -49,9 +49,9 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : global::Un
                         // and called late-bound, so a changed entry surfaces only at run time.
                         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9877), new object[] { aer.DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08 }), (float)0)))
                         {
-                            // As above, the zero assignment makes the following test pass whenever
-                            // this branch is reached.
+                            // As above: zeroed, then the spray check raises it twice.
                             aer.DF325_bdd94be769bcc3f8c77b51f2c976b084512ef475 = 0;
+                            aer.DF325_160a8ae82051dabbf1a5d59c19788b4a08e71ae5();
                             if (aer.DF325_bdd94be769bcc3f8c77b51f2c976b084512ef475 < 2)
                             {
                                 DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();

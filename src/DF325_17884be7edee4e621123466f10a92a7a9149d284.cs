@@ -25,10 +25,10 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                                         if (!DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_17b0b54f31dbdeed9bdb374bed57c60410cd6ac8[RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9598)))])
                                             if (!DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_61f8e85d6b016e1697056c6b79385a35052398ea[RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9598)))] && !DF325_b65e2279482b6b1c72e38567acef84e4ccb71b03)
                                             {
-                                                // This counter is reset just before the controller
-                                                // call, so a later read sees 0 after the call has
-                                                // been made.
+                                                // The counter is reset, then the attack routine
+                                                // raises it before its first wait.
                                                 DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = 0;
+                                                StartCoroutine_Auto(RunSecondRoutine());
                                                 if (DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 < 1)
                                                     DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
                                             }
@@ -92,6 +92,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                                         if (!DF325_b65e2279482b6b1c72e38567acef84e4ccb71b03)
                                         {
                                             DF325_1101dc625372119cb410e318e50990b397834ebe = 0;
+                                            StartCoroutine_Auto(RunFourthRoutine());
                                             if (DF325_1101dc625372119cb410e318e50990b397834ebe < 1)
                                                 DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
                                         }
@@ -165,6 +166,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                                                 if (!DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_17b0b54f31dbdeed9bdb374bed57c60410cd6ac8[RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9598)))] && !DF325_b65e2279482b6b1c72e38567acef84e4ccb71b03)
                                                 {
                                                     DF325_087031ce8adaa5c34696f1f3c579927139bc51a0 = 0;
+                                                    StartCoroutine_Auto(RunThirdRoutine());
                                                     if (DF325_087031ce8adaa5c34696f1f3c579927139bc51a0 < 1)
                                                         DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
                                                 }

@@ -97,13 +97,13 @@ public partial class DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1 : MonoBehavi
 
     public static void DF325_2d3f87b2737b4249f4fb65300cd625a079c10621(object playerNum) {
         float value = 124.25f;
-        DF325_24acaf9aad509ffa512923d6643de9616a5190a6(playerNum, false);
+        CheckStationaryPlayer(playerNum, false);
         // The cast truncates 124.25 to 124.
         DF325_11a5af98952ccaf102ad3121eb074548149dfdb6 = (int) value;
     }
 
     public static void DF325_2d3f87b2737b4249f4fb65300cd625a079c10621(object playerNum, object wDbg) {
-        DF325_24acaf9aad509ffa512923d6643de9616a5190a6(playerNum, wDbg);
+        CheckStationaryPlayer(playerNum, wDbg);
         DF325_5aad640c401c8181bf720149b00591845882840f = DF325_67d941d82d7a77064bae1a9895525481e20c7262 + DF325_ec65b45d8fd8d0dcf6d02586defd0993c3b180fc;
     }
 }

@@ -111,6 +111,68 @@ public partial class DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1 : UnityEngin
 	[NonSerialized]
 	public static bool[] DF325_f6cdfd61f40dfc0731de0841ca0108b8520e6ece = new bool[99];
 	[NonSerialized]
+	private static float DF325_11a5af98952ccaf102ad3121eb074548149dfdb6;
+	[NonSerialized]
+	private static float DF325_13b4c994178df97570856ac93663ba7e8d55a559;
+	[NonSerialized]
+	private static float DF325_28922f213d9e6ab3f70fe5e730755fc531fe4496;
+	[NonSerialized]
+	private static float DF325_38edccfd0c2e19f9ff6cba55b2bdba3a43546290;
+	[NonSerialized]
+	private static float DF325_4b293016de3adcba18a44b4c00ac670f31696ee3;
+	[NonSerialized]
+	private static float DF325_4c28573d13981458b82a38790af860e9cb5b6543;
+	[NonSerialized]
+	private static float DF325_5aad640c401c8181bf720149b00591845882840f;
+	[NonSerialized]
+	private static float DF325_67d941d82d7a77064bae1a9895525481e20c7262;
+	[NonSerialized]
+	private static float DF325_70c5a9f0cbda3fa9a84b59c66c58c8dee0c8fd8f;
+	[NonSerialized]
+	private static float DF325_753c3cc8c9bc0b7127808086727cc66426394045;
+	[NonSerialized]
+	private static float DF325_814e672576aa55bfca51d2297a710bc730aa76da;
+	[NonSerialized]
+	private static float DF325_85eabbef6675379683f23ee61254c68922489c9e;
+	[NonSerialized]
+	private static float DF325_ada4f57402c0fe3e4ee75cd18e53a21350837332;
+	[NonSerialized]
+	private static float DF325_b319031f21377714156b0a4d0a0fb1dec26f3c0f;
+	[NonSerialized]
+	private static float DF325_b68d026ff78635a7efd9df8286ed0cc4fbf45269;
+	[NonSerialized]
+	private static float DF325_b7f2d1b3c8ab67815953cb7e98c14be25299f9d5;
+	[NonSerialized]
+	private static float DF325_bba76164878fe5d6aa72b79459c3e71732e666b1;
+	[NonSerialized]
+	private static float DF325_cbafbec4c190c62777e9a9f00e3761b1f3e1fa03;
+	[NonSerialized]
+	private static float DF325_d7e9361634b3fce920302325f0ebb7b13dd54b48;
+	[NonSerialized]
+	private static float DF325_df5ce0bebdadf73723b09d7ba788a68b084e24d8;
+	[NonSerialized]
+	private static float DF325_e0e1de417a325c7a8af389401e9217d7c49f4b4f;
+	[NonSerialized]
+	private static float DF325_e50a866fcbc527352306caff40f0b1d553a7cfe9;
+	[NonSerialized]
+	private static float DF325_e9aeb66667ca1bd502d7f7b66cce283c946d0949;
+	[NonSerialized]
+	private static float DF325_eb3ee68d959d94603e2677554d3e6988555cf990;
+	[NonSerialized]
+	private static float DF325_f03f304f92d7b7449408fa2ccb6fce3888471c0a;
+	[NonSerialized]
+	private static float DF325_f329c09f7ad49ed04021affae457f1fe405e96fb;
+	[NonSerialized]
+	private static float DF325_f3a94b9cbdacd2552dff96777b4d6317c1ca3815;
+	[NonSerialized]
+	private static float DF325_f9635bee5bcfa1a4eead7af3c51acff1db13a788;
+	[NonSerialized]
+	private static int DF325_5c7177dc433a2726bf6b2e8f85deaba5f897950b;
+	[NonSerialized]
+	private static int DF325_6af287b8e06c77ed117ff1b4bea3fb2e41d4ffbf;
+	[NonSerialized]
+	private static int DF325_ec65b45d8fd8d0dcf6d02586defd0993c3b180fc;
+	[NonSerialized]
 	public static object MPScript;                  //MULTIPLAYER SCRIPT
 
 	public DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1()
@@ -264,5 +326,24 @@ public partial class DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1 : UnityEngin
 	{
 		DF325_613e2f3fa7aa96571f81995c190675cdd84c2bbc(spawnObject, x, z, angle, NPCType, NPCID, NPCNewName, extraData, option);
 		gDist = 78 + gDist;
+	}
+
+	/// <summary>
+	/// Public entry point for the per-slot store refresh, as the game manager's twin of this
+	/// class hands on to it.
+	/// </summary>
+	public static void DF325_68f64eae800d28e40a3efe9abcdfdacb0f13a7aa()
+	{
+		DF325_f1abd12d5a26ee8a9a1f52712c5d857a66a50dd6();
+	}
+
+	// Called (on a defeat, with slot 0, and after a spawn) and held by no file of the first commit;
+	// nothing tells what they did.
+	public static void DF325_9a08534542ed0b4f0abc82c02d191670ae339dcf(object slot)
+	{
+	}
+
+	static void DF325_38798968f522e1372be106bb44912a9d9a579513(object value, object flag)
+	{
 	}
 }

@@ -42,4 +42,9 @@ public partial class DF325_4891a3445ab85fad9f275f3aa95846af2e0522bc : MonoBehavi
     [NonSerialized]
     UnityScript.Lang.Array DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 = new UnityScript.Lang.Array();
     UnityScript.Lang.Array DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe = new UnityScript.Lang.Array();
+    static int DF325_2050623da1542c5090a5024eab0fb99d9a1539aa;
+    static float DF325_790ebc27863c607ab70c3e9e56f66a46898cb07e;
+    static int DF325_b59344e1f3706526f173e705fe799bb2e853ea0d;
+    static int DF325_8c916c38e03e931d5d12f739533195392c027b1f;
+    static int[] DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678;
 }

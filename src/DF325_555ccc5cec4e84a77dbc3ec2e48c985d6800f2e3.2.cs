@@ -34,7 +34,7 @@ public partial class DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 : MonoBehavi
     /// Moves the zone to layer 10 and caches two components from the parent. It needs a parent
     /// object that has both of them.
     /// </summary>
-    public override void Awake()
+    public virtual void Awake()
     {
         float filler = 149.25f;
         this.gameObject.layer = 10;
@@ -49,7 +49,7 @@ public partial class DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 : MonoBehavi
     /// Resets the zone to switched off and forgets every character it counted, so the next
     /// activation starts empty.
     /// </summary>
-    public override void DF325_9cf57d6b32f71b02a7d455059e64bcff00853f1e()
+    public virtual void DF325_9cf57d6b32f71b02a7d455059e64bcff00853f1e()
     {
         float filler = 165.5f;
         DF325_bfa14897938b91892f4554cae9fb508acc7b27fc = 0;
@@ -61,7 +61,7 @@ public partial class DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 : MonoBehavi
         DF325_e9befeeba51349c77b6a7a59f4ae67d9435a7ccf = 155;
     }
 
-    public override void DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(object amount, object temp)
+    public virtual void DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(object amount, object temp)
     {
         float filler = 48.75f;
         DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 self = this;
@@ -91,13 +91,13 @@ public partial class DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 : MonoBehavi
     /// Switches the zone off. The counted characters stay recorded until the next activation clears
     /// them.
     /// </summary>
-    public override void DF325_afa254a4419c76e1af1a31de77648e4e8f524300(object temp1, object temp2)
+    public virtual void DF325_afa254a4419c76e1af1a31de77648e4e8f524300(object temp1, object temp2)
     {
         DF325_1ec6a701be902ff5189f03ecdf47b7f2a857f961 = false;
         DF325_5e4bc81d82ce9a725138d74ebef6d79423a4e68e = 84;
     }
 
-    public override void OnTriggerStay(Collider other)
+    public virtual void OnTriggerStay(Collider other)
     {
         DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 self = this;
         self.HandleTouch(other);

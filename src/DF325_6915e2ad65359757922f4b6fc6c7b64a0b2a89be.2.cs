@@ -49,7 +49,7 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : UnityEngin
 			if (!(@string is string)) c = Boo.Lang.Runtime.RuntimeServices.Coerce(c,typeof(string));
 			return double.TryParse ( (string) c, out a) ;
 		}
-		public override void Main()
+		public virtual void Main()
 		{
 			DF325_d790fabddefa24b239fd31da125668a93af0b7bd = (int) ( DF325_3c506535712a89ef9daeede09c50b7a699bf9422 - DF325_392ac4dac2bc75675aa816e32dead7f020377e0a);
 		}

@@ -63,15 +63,6 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 		}
 	}
 
-	/// <summary>
-	/// Runs the fullscreen and string step first, and only then sets beerf.
-	/// </summary>
-	public static void DF325_557e28502f27a95c98ca7a3adb5a974d461f92d9()
-	{
-		DF325_405dd8c6de7b74534d7f67489637c220e9b9d95c();
-		beerf = bo + Doini;
-	}
-
 	private static void DF325_90ad9072484e1d416ac4ea3e9b71087aa2a815b2(object DF325_e877df4e0abe6e3a3eaa0cfb3c55aa0df7cc7260, object DF325_b717e6c456472d2f5cdda8fffef03052356906f8, object DF325_91ad91b9d127c6e5ae60cb570ca6f8cc2f4a05cc, object DF325_163820b237151e789336cb96ec2cd0f15954a65e, object DF325_a4a236ccc9680c54267147012e5751fa14d03eb5)
 	{
 		float _zero = 120.75f;
@@ -104,27 +95,6 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
 		// The float result is truncated. With Daniel at 133, 75.75 - 133 = -57.25 becomes -57.
 		Do = (int)(75.75F - Daniel);
 		Doinff = Divine + Isamut;
-	}
-
-	private static void DF325_405dd8c6de7b74534d7f67489637c220e9b9d95c()
-	{
-		// Does nothing unless this flag is true.
-		if (!DF325_adb095edfc7c02d911ef00fe0cfea5c2985404e5)
-			return;
-
-		// Leaves fullscreen before the rest runs.
-		Screen.fullScreen = false;
-		Dde = 160.25F;
-		DF325_57f1d8ac25ed2e9c41ba6fdf1fa1121e23fe35f0 = 1;
-		Doini = bo - bo;
-		string _zero = Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (string.Empty, DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_af783c252037f038d8bae6f4852f9c6a3a429becf())), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_99aafeb81044c805d1c5850d432ecf9528c74504f());
-		Doinff = (int)(66.5F + beer);
-		_zero = DF325_a9913cd8d72a2c83cdea4ecbe96f0c30267b4053.DF325_3a9a513a388ac49efbcb0f91a64047c935f501e4(_zero);
-		rodo = (int)(97.0F - beerf);
-		string _uni = DF325_a9913cd8d72a2c83cdea4ecbe96f0c30267b4053.DF325_3a9a513a388ac49efbcb0f91a64047c935f501e4(Boo.Lang.Runtime.RuntimeServices.op_Addition(DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_5fc17c910c4765ddc389fa83683e144f0b6a0732, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_be31b8cbe7d457ee0d4258601ce0464475720970f()));
-		Dth = (int)(yolo - Dmut);
-		string _uu = Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1148a2101fe9484e3d58e4af029e8e86355b688f(), DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_89c9953bb4e035894c0b6354d6ad0635ec5f4447), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ea30043cd5ec4f5915f1d1ca572b68d4ea80cbdcf()), _zero), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5bbde70d45cd2ccb7646c34bce81f4a4c8220541f()), (object)DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_d838f3ea6dc3f59a2026b7b340b9d38fbb9bcac9);
-		Isa = (int)(26.5F + Doinff);
 	}
 
 	private static void DF325_919bb25c15d7ff8caa675c96debf8c399f6718e3(object DF325_31191b0d61d1387da5b337878a1b1ce25fde0f3d, object DF325_aa34ffb533b3c5fcaeb019e062a64ae13e38cff8, object DF325_213db64465cfacb6bdcf26c62f4d30729ce2d79a, object DF325_d3dc7b78a76a96c2bac0a7de33c02aaa4656b906, object DF325_32740fa40e86c56f4faa2c2ba699fb7bb61a41e8)

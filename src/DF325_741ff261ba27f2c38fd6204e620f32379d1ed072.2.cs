@@ -347,4 +347,34 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
         DF325_01d8d46b1dc2e2c195754a01edc1c492c27a644d = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
         DF325_3712ef5ccbecac3f7dd329f439b510662d673be7 = 80f - DF325_952fb04b06ed129403f648342768095d0c678b01;
     }
+
+    private static void DF325_405dd8c6de7b74534d7f67489637c220e9b9d95c()
+    {
+        // Does nothing unless this flag is true.
+        if (!DF325_adb095edfc7c02d911ef00fe0cfea5c2985404e5)
+            return;
+
+        // Leaves fullscreen before the rest runs.
+        Screen.fullScreen = false;
+        Dde = 160.25F;
+        DF325_57f1d8ac25ed2e9c41ba6fdf1fa1121e23fe35f0 = 1;
+        Doini = bo - bo;
+        string _zero = Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (string.Empty, DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_af783c252037f038d8bae6f4852f9c6a3a429becf())), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_99aafeb81044c805d1c5850d432ecf9528c74504f());
+        Doinff = (int)(66.5F + beer);
+        _zero = DF325_a9913cd8d72a2c83cdea4ecbe96f0c30267b4053.DF325_3a9a513a388ac49efbcb0f91a64047c935f501e4(_zero);
+        rodo = (int)(97.0F - beerf);
+        string _uni = DF325_a9913cd8d72a2c83cdea4ecbe96f0c30267b4053.DF325_3a9a513a388ac49efbcb0f91a64047c935f501e4(Boo.Lang.Runtime.RuntimeServices.op_Addition(DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_5fc17c910c4765ddc389fa83683e144f0b6a0732, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_be31b8cbe7d457ee0d4258601ce0464475720970f()));
+        Dth = (int)(yolo - Dmut);
+        string _uu = Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (Boo.Lang.Runtime.RuntimeServices.op_Addition (DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1148a2101fe9484e3d58e4af029e8e86355b688f(), DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_89c9953bb4e035894c0b6354d6ad0635ec5f4447), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ea30043cd5ec4f5915f1d1ca572b68d4ea80cbdcf()), _zero), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5bbde70d45cd2ccb7646c34bce81f4a4c8220541f()), (object)DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_d838f3ea6dc3f59a2026b7b340b9d38fbb9bcac9);
+        Isa = (int)(26.5F + Doinff);
+    }
+
+    /// <summary>
+    /// Runs the fullscreen and string step first, and only then sets beerf.
+    /// </summary>
+    public static void DF325_557e28502f27a95c98ca7a3adb5a974d461f92d9()
+    {
+        DF325_405dd8c6de7b74534d7f67489637c220e9b9d95c();
+        beerf = bo + Doini;
+    }
 }

@@ -401,4 +401,14 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : MonoBehavi
     private static void DF325_b220f78e7d89bdb1e9c2c142038f650e475d23f0()
     {
     }
+
+    // Called by VolksPlayer when its third countdown ends and by the level loader after a position
+    // restore; no file holds a body for these either.
+    public static void DF325_9f99470df5628d01814e9a8a464840f33b2b9836()
+    {
+    }
+
+    public static void PRON()
+    {
+    }
 }

@@ -1,9 +1,3 @@
-using Strings = global::A.cb2df378b0eaf796a3395924e8108e8e6;
-
-using Keys = global::DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
-
-using Settings = global::DF325_368f441e903f6820eca5c6383dca2fe250b53831;
-
 public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
 
     /// <summary>
@@ -11,7 +5,7 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
     /// then checks the saved data against a checksum and records a sync status and time.
     /// </summary>
     private static void DF325_3122a298670fcc6f31d37d1e4d253930400c6b6a (object keys, object values) {
-        System.String prefix = Keys.DF325_b128bea97ec18a72b95f47941f27ee7c8e5027baf();
+        System.String prefix = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b128bea97ec18a72b95f47941f27ee7c8e5027baf();
         DF325_45751aff5c4705f115bd4d7712bd2b21312474b1 = (System.Int32)((float)(DF325_8f8f2c684d1103c5e518daf4e820d7c4bc6bb066 - DF325_00b38c8427b6f5c604ecc077b4749249682190dc));
         System.Int32 firstId = 0;
         DF325_ff7366bc5adb42b86b378f082997a3348f030526 = 1 + 68 + DF325_b4e8ee104e790f0e3347f55ebddf9b517daae438;
@@ -19,26 +13,26 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
         DF325_7d072ec3f38329f28ec3b7764702fd3414ad0242 = (System.Single)(DF325_ff7366bc5adb42b86b378f082997a3348f030526 - DF325_b4e8ee104e790f0e3347f55ebddf9b517daae438);
         // The loop bound is read from a property of keys, while values is indexed with the same
         // index, so values must hold at least as many entries as keys.
-        for ( System.Int32 index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(Strings.c5cdafc002c16394a7d479349750ca303(434), index, UnityScript.Lang.UnityRuntimeServices.GetProperty(keys, Strings.c5cdafc002c16394a7d479349750ca303(421)))); ++index ) {
+        for ( System.Int32 index = 0; Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(434), index, UnityScript.Lang.UnityRuntimeServices.GetProperty(keys, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(421)))); ++index ) {
             object key = Boo.Lang.Runtime.RuntimeServices.GetSlice(keys, System.String.Empty, new object[] {index});
             object value = Boo.Lang.Runtime.RuntimeServices.GetSlice(values, System.String.Empty, new object[] {index});
             // The first special key only sets firstId when its value is truthy and its converted
             // form passes the comparison with 0. Otherwise firstId stays 0 and its label is not
             // refreshed after the loop.
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(key, Keys.DF325_b5ab77ef6c7bd3927e0b0db430a2f0adccad99ccf())) if (Boo.Lang.Runtime.RuntimeServices.ToBool(value)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(Strings.c5cdafc002c16394a7d479349750ca303(112), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), Strings.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}), 0))) firstId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), Strings.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}, typeof(UnityEngine.MonoBehaviour)));
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(key, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b5ab77ef6c7bd3927e0b0db430a2f0adccad99ccf())) if (Boo.Lang.Runtime.RuntimeServices.ToBool(value)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}), 0))) firstId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}, typeof(UnityEngine.MonoBehaviour)));
             // This matches the second special key with the same value gates as the first. A
             // duplicate of either key later in the arrays overwrites the earlier id, so the last
             // matching entry wins.
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(key, Keys.DF325_0b46e7a85e91973151bd2338a65910ea0b8855c8f())) if (Boo.Lang.Runtime.RuntimeServices.ToBool(value)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(Strings.c5cdafc002c16394a7d479349750ca303(112), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), Strings.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}), 0))) {
-                secondId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), Strings.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}, typeof(UnityEngine.MonoBehaviour)));
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(key, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_0b46e7a85e91973151bd2338a65910ea0b8855c8f())) if (Boo.Lang.Runtime.RuntimeServices.ToBool(value)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}), 0))) {
+                secondId = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}, typeof(UnityEngine.MonoBehaviour)));
                 // This label update runs inside the loop, once for every matching entry, unlike
                 // the refreshes after the loop, which run once with the final id.
-                DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), Strings.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}), Strings.c5cdafc002c16394a7d479349750ca303(45352));
+                DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(8223), new object[] {value}), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(45352));
                 DF325_45751aff5c4705f115bd4d7712bd2b21312474b1 = (System.Int32)(DF325_b4e8ee104e790f0e3347f55ebddf9b517daae438 + DF325_d353d5d83780eefcde4a95c937acbbe3884df717);
             }
             // Every pair is saved, special or not, under the prefix combined with its key. Empty
             // keys still produce an entry named by the prefix alone.
-            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695), Strings.c5cdafc002c16394a7d479349750ca303(1049), new object[] {Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(Strings.c5cdafc002c16394a7d479349750ca303(1701), prefix, key), value, 0}, typeof(UnityEngine.MonoBehaviour));
+            UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1049), new object[] {Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1701), prefix, key), value, 0}, typeof(UnityEngine.MonoBehaviour));
             DF325_2b8e564ee2d9313aefab026325c5fc5620c413e9 = (System.Int32)(0 + 130);
         }
         // This runs once after all pairs are written, not once per pair, so the loop must finish
@@ -47,17 +41,17 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
         DF325_00b38c8427b6f5c604ecc077b4749249682190dc = (System.Single)(DF325_1a317682a587a763b6bf4673bda3a9f83ea978f9 + DF325_b8a52123bf0a5c04fb9e582c0a0480ef257eb169);
         // Ids of 0 or below mean the key was absent or its value failed the checks, so the label
         // is left unchanged.
-        if (firstId>0) DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(firstId, Keys.DF325_2e736684b1d854ffb81992c0f4c55dc58de303ddf());
-        if (secondId>0) DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(secondId, Keys.DF325_8218fcff08afe79ebbba4ead662a715b7be814c8f());
+        if (firstId>0) DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(firstId, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2e736684b1d854ffb81992c0f4c55dc58de303ddf());
+        if (secondId>0) DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(secondId, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_8218fcff08afe79ebbba4ead662a715b7be814c8f());
         // The shared refresh runs at most once, even when both ids are set.
         if (firstId>0 || secondId>0) DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708.DF325_1f5567e1d6ff208722030015f0d6e8ce82e8063c();
         // The arrays are coerced to UnityScript Array when they arrive as other types. This call
         // uses a different key argument from the checksum check below, so the two results are
         // independent.
-        object[] checksumArgs = new object[] { DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.DF325_e01886828ab58d9892bbce6c1395709522f8999f((keys as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(keys, typeof(UnityScript.Lang.Array)), (values as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(values, typeof(UnityScript.Lang.Array)), Keys.DF325_5a4c9272a749c1c8b5e669a79b36e9fbeb3ad73df()) };
+        object[] checksumArgs = new object[] { DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.DF325_e01886828ab58d9892bbce6c1395709522f8999f((keys as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(keys, typeof(UnityScript.Lang.Array)), (values as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(values, typeof(UnityScript.Lang.Array)), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5a4c9272a749c1c8b5e669a79b36e9fbeb3ad73df()) };
         // The result is unboxed to Int32, so the combined value must come out as a boxed int or
         // the unbox throws.
-        DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_0d83e5c50cdab6ee8f5c349b56a4b5fc19380391 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(Strings.c5cdafc002c16394a7d479349750ca303(1701), UnityEngine.Time.realtimeSinceStartup, Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), Strings.c5cdafc002c16394a7d479349750ca303(8223), checksumArgs)));
+        DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_0d83e5c50cdab6ee8f5c349b56a4b5fc19380391 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1701), UnityEngine.Time.realtimeSinceStartup, Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(8223), checksumArgs)));
         DF325_b4e8ee104e790f0e3347f55ebddf9b517daae438 = 30;
         // The sync time is taken after the checksum value above, so both come from the same pass.
         DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_89f4a82a7b1cc16825ce926e493a5e79fcbdd45b = UnityEngine.Time.realtimeSinceStartup;
@@ -65,12 +59,12 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
         bool accepted = false;
         // The check only runs when a value is already stored under the prefix plus this key. An
         // empty stored string skips straight to the failure status.
-        if (DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(prefix + Keys.DF325_bb7e0cebfd5f4edd7e04aeb4884745686c66b20af()).Length > 0) {
+        if (DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(prefix + DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_bb7e0cebfd5f4edd7e04aeb4884745686c66b20af()).Length > 0) {
             // The data is accepted only when the checksum call returns -1 and the status is
             // currently 1. Any other status, even with a matching checksum, falls through to
             // status 3.
-            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.DF325_e01886828ab58d9892bbce6c1395709522f8999f((keys as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(keys, typeof(UnityScript.Lang.Array)), (values as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(values, typeof(UnityScript.Lang.Array)), Keys.DF325_dc3e956719e1e47444b5efe22bc3324a33774fdcf()), -1) && DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d == 1) {
-                DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.DF325_139126adf191dc3582af5dcfa6de11bfcd737bdd(Keys.DF325_4b8e7dcd2bf9bfbd02b44f75758e0c6a9bfc47dcf(),DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(prefix + Keys.DF325_cbbcd9c3424327c2b0a3988b99c0103bcbc0da22f()),true);
+            if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.DF325_e01886828ab58d9892bbce6c1395709522f8999f((keys as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(keys, typeof(UnityScript.Lang.Array)), (values as UnityScript.Lang.Array) ?? (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(values, typeof(UnityScript.Lang.Array)), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_dc3e956719e1e47444b5efe22bc3324a33774fdcf()), -1) && DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d == 1) {
+                DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.DF325_139126adf191dc3582af5dcfa6de11bfcd737bdd(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_4b8e7dcd2bf9bfbd02b44f75758e0c6a9bfc47dcf(),DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(prefix + DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_cbbcd9c3424327c2b0a3988b99c0103bcbc0da22f()),true);
                 // Status 2 marks acceptance. Since it requires status 1 beforehand, a second call
                 // in the same state cannot repeat this branch.
                 DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_d86dc4804ab681c081807a9bdb8fb76dda52cb4d = (System.Int32)(0 + 2);
@@ -127,9 +121,9 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
         DF325_42d30fe37851ae7748e30ce3aa4468d359c93fee();
         DF325_73fa1b64c59a278ba3c4ae22875839cec753bdc3 = (System.Int32)(seed);
         // The request is joined from three parts in this fixed order.
-        System.String request = Keys.DF325_a1148a2101fe9484e3d58e4af029e8e86355b688f() + Settings.DF325_89c9953bb4e035894c0b6354d6ad0635ec5f4447 + Keys.DF325_645f313825f463ceedb2d1054588dddee006a60df();
+        System.String request = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1148a2101fe9484e3d58e4af029e8e86355b688f() + DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_89c9953bb4e035894c0b6354d6ad0635ec5f4447 + DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_645f313825f463ceedb2d1054588dddee006a60df();
         DF325_8f8f2c684d1103c5e518daf4e820d7c4bc6bb066 = (System.Int32)(45 + DF325_b4e8ee104e790f0e3347f55ebddf9b517daae438);
-        System.String title = Keys.DF325_4f916c7e22ef709f5e66217787a9af500981c726f();
+        System.String title = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_4f916c7e22ef709f5e66217787a9af500981c726f();
         DF325_00b38c8427b6f5c604ecc077b4749249682190dc = (System.Int32)(0 - 35);
         System.Int32 kind = 0 + 5;
         DF325_01d5166337a065a54af4fae495c485df04425346 = (System.Single)(77.75f);
@@ -140,33 +134,33 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
         // and reordering one list without the other breaks the pairing.
         UnityScript.Lang.Array numbers = new UnityScript.Lang.Array();
         UnityScript.Lang.Array texts = new UnityScript.Lang.Array();
-        numbers.Push(Keys.DF325_a5f88b95aa69fa247444b6e66f197bf7947c2a1ff());
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a5f88b95aa69fa247444b6e66f197bf7947c2a1ff());
         DF325_99007b7620aa2ed413f8ad1b5f8f92cc37579990 = (System.Single)(89.5f + DF325_e05737cf8e35cd15b216585219cd8310d929cbd9);
-        texts.Push(Settings.DF325_d838f3ea6dc3f59a2026b7b340b9d38fbb9bcac9.ToString());
-        numbers.Push(Keys.DF325_77fdcc44b73d2ce61cfd3cf966afddd4742fda10f());
+        texts.Push(DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_d838f3ea6dc3f59a2026b7b340b9d38fbb9bcac9.ToString());
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_77fdcc44b73d2ce61cfd3cf966afddd4742fda10f());
         DF325_270b23511629a1bfc0e614b2057548f822c23f36 = (System.Single)(126f);
-        texts.Push(Settings.DF325_5fc17c910c4765ddc389fa83683e144f0b6a0732.ToString());
-        numbers.Push(Keys.DF325_769168bf4c02bf60f4442513929b92606d77a606f());
+        texts.Push(DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_5fc17c910c4765ddc389fa83683e144f0b6a0732.ToString());
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_769168bf4c02bf60f4442513929b92606d77a606f());
         DF325_ff7366bc5adb42b86b378f082997a3348f030526 = 44;
-        texts.Push(Settings.DF325_7f7464d6ec44792ad2130ae4eb49799d1ee39ff2.ToString());
-        numbers.Push(Keys.DF325_3e93b4874c6783153d2756d6e3ea1245afb8be53f());
+        texts.Push(DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_7f7464d6ec44792ad2130ae4eb49799d1ee39ff2.ToString());
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_3e93b4874c6783153d2756d6e3ea1245afb8be53f());
         DF325_f04b753590c2c7982a895bff54eb1c3a96a009c1 = (System.Single)(88.5f + DF325_59598596ab48de9eba6814751bfc691d4ee2a519);
         // These two texts are read from stored values at send time, so they reflect whatever was
         // saved last, including an empty result.
-        texts.Push(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(Keys.DF325_af783c252037f038d8bae6f4852f9c6a3a429becf()));
-        numbers.Push(Keys.DF325_cc855786052b5e38f0dd1d45a2f3ad4defabb41ef());
+        texts.Push(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_af783c252037f038d8bae6f4852f9c6a3a429becf()));
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_cc855786052b5e38f0dd1d45a2f3ad4defabb41ef());
         DF325_01bf6944a8c6da77cd3fd66be4d85e038205686b = (System.Single)(122.5f);
-        texts.Push(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(Keys.DF325_0b7127a34b5a53344fdd79ed6f5f5caaa5c3dc8ff()));
-        numbers.Push(Keys.DF325_14f7ea44f746db164a103edc436e2010f750a503f());
+        texts.Push(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_0b7127a34b5a53344fdd79ed6f5f5caaa5c3dc8ff()));
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_14f7ea44f746db164a103edc436e2010f750a503f());
         DF325_45751aff5c4705f115bd4d7712bd2b21312474b1 = (System.Int32)(factor);
-        texts.Push(Keys.DF325_da3f85a857290d51776a6b3252ea867efa46919cf());
-        numbers.Push(Keys.DF325_df541d4a740670415f608ee2480a1d53b6a7e3ecf());
+        texts.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_da3f85a857290d51776a6b3252ea867efa46919cf());
+        numbers.Push(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_df541d4a740670415f608ee2480a1d53b6a7e3ecf());
         DF325_00b38c8427b6f5c604ecc077b4749249682190dc = (System.Single)(0 + 62 + DF325_46fe44d02384b6ce71613676b1e39bd26105b412);
         // The caller's entry is always the last text, paired with the last number.
         texts.Push(entry);
         // The send is invoked by name on the target object, with the trailing 0 passed as a final
         // argument. The arrays must be complete before this point.
-        UnityScript.Lang.UnityRuntimeServices.Invoke(DF325_630e99dd43640e7620440404b8075efd23c27979,Strings.c5cdafc002c16394a7d479349750ca303(44951),new object[] {request,title,kind,flags,numbers,texts,0},typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(DF325_630e99dd43640e7620440404b8075efd23c27979,A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(44951),new object[] {request,title,kind,flags,numbers,texts,0},typeof(UnityEngine.MonoBehaviour));
         DF325_2b8e564ee2d9313aefab026325c5fc5620c413e9 = (System.Int32)(0 + 70 + DF325_45751aff5c4705f115bd4d7712bd2b21312474b1);
     }
     

@@ -373,4 +373,19 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
         DF325_46fe44d02384b6ce71613676b1e39bd26105b412 = ((int)((16f + DF325_2b8e564ee2d9313aefab026325c5fc5620c413e9)));
     }
     public static WWWForm DF325_f8a4d99aa825b54d9980376106d4a26611fe2577(string url, object fields, object values) => DF325_6b1293d643128ed5c6074eca58dc864dc3bc07ac(url, fields, values);
+
+    // Called by the dispatcher and the reply path, and by other classes, and held by no file of
+    // the first commit. Their callers give only the arguments; the requests they send and the
+    // replies they handle are not recoverable, so nothing is done.
+    private static void DF325_57043d46f9f2e66df44d18d25a6ce3f2f0163482(object keys, object values) { }
+    private static void DF325_c754f84b2bfe0dbfc5fd5fb82439c8ad667d68df(object keys, object values, object page) { }
+    private static void DF325_bcbce89bf407afdbd3483936b68da8547fc0a2fd(object keys, object values) { }
+    private static void DF325_276a4d73a4b0e5d3c5f4698c291467431b63d34c(object keys, object values, object context) { }
+    private static void DF325_0983d76add96a707c43e87095f1cae1d6096adb0(object keys, object values) { }
+    private static void DF325_055979bcffdc71aef753c3712bc71cfb1979416a() { }
+    public static void DF325_599f64470dc4bc82430de38be54aca4494b0f045() { }
+    public static void DF325_599f64470dc4bc82430de38be54aca4494b0f045(object key, object count) { }
+    public static void DF325_7ca0153cc94afa3fc5163b8bf3a3ed4b048ebd2b() { }
+    public static void DF325_b8a74e7a21db31534c038d23a1d51a719d8293a0(bool full) { }
+    public static void displayText(bool show) { }
 }

@@ -3,6 +3,7 @@ using Boo.Lang;
 using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
+using System.Collections;
 
 public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehaviour
 {
@@ -27,7 +28,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static int DF325_38e8018dd091d675c89f5a1fa147885cf42ff8a8;
     [System.NonSerialized]
-    private static int DF325_44bed8dcc9f5ae6ad6c36fa4ee3c4af341485c19;
+    private static float DF325_44bed8dcc9f5ae6ad6c36fa4ee3c4af341485c19;
     [System.NonSerialized]
     private static int DF325_4baa04a7e7a9c311dad18e409f7468ccb9d37dde;
     [System.NonSerialized]
@@ -37,7 +38,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static int DF325_4e4dc9fbad01b48e4c73d1a6f267cdc7029cee20;
     [System.NonSerialized]
-    private static int DF325_4e517cbcfd8906b55e531c4fe7788adefa357c73;
+    private static float DF325_4e517cbcfd8906b55e531c4fe7788adefa357c73;
     [System.NonSerialized]
     private static int DF325_6881855134cb123201c89d5300c6df18d3758cf1;
     [System.NonSerialized]
@@ -59,7 +60,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static int DF325_a40ce77bc665ed66d36179345a651e082d0510cc;
     [System.NonSerialized]
-    private static int DF325_a60727c60f1915cd779dbb3046ea6893d9ae38e7;
+    private static float DF325_a60727c60f1915cd779dbb3046ea6893d9ae38e7;
     [System.NonSerialized]
     private static float DF325_abd574476109493c51874ff775bee2050e379816;
     [System.NonSerialized]
@@ -67,7 +68,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static int DF325_b08ee1a96ad31442d004873236055732e8309cf1;
     [System.NonSerialized]
-    private static int DF325_b78b238c23eddac2c13803dd9794cf89f426bdde;
+    private static string[] DF325_b78b238c23eddac2c13803dd9794cf89f426bdde;
     [System.NonSerialized]
     private static float DF325_b81416ba6454a0211f453b8261422e0ccd742bb4;
     [System.NonSerialized]
@@ -81,7 +82,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static float DF325_cef1a34abe924c9a8a78e4cf5aeaf87dd164c457;
     [System.NonSerialized]
-    private static int DF325_d6d23f0f6bcb7f12f5d4ea7ede15d0598f4aff8c;
+    private static float DF325_d6d23f0f6bcb7f12f5d4ea7ede15d0598f4aff8c;
     [System.NonSerialized]
     private static float DF325_d7356ac55d8236876b814d82a4c6213941c817f1;
     [System.NonSerialized]
@@ -95,7 +96,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     [System.NonSerialized]
     private static int DF325_ef26bcf3da2c8f9d13d1b9376714c3a0ce6d15ba;
     [System.NonSerialized]
-    private static int DF325_f2e5b77a3e830559b305223a733e142eaf59429a;
+    private static float DF325_f2e5b77a3e830559b305223a733e142eaf59429a;
     [System.NonSerialized]
     private static float DF325_f3a3eb8e93e362a5d123742a5e971066ec5a892a;
     [System.NonSerialized]
@@ -110,6 +111,63 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     private static float DF325_ff5131ed54cd461fe29aa3bd49c46294a6d75f18;
     [System.NonSerialized]
     private static int DF325_ff8b131cca6bd50c690f13ffd07cfa0590ee3b81;
+    // Pools, per-player tables and counters that the pieces and the callers use; no piece
+    // declared them. Sizes come from the loops that walk them (100 slots, rings of 50 and 100).
+    public static int rushSize;
+    public static int DF325_cf2a45e04272b0a1650ad2d0b7c8c0f1c4787f0a;
+    public static int DF325_03e66803f8efa885f32a2e3aeba1908c4f7f7748;
+    // A side factor of 1 or -1: GameController flips its sign, BallAI scales a sideways offset by it.
+    public static int DF325_d3a50063c9517216187130e7a789588f23c3a0ed = 1;
+    public static int DF325_15042d16cbdc57c3912af0b69d60b1d4395994f9;
+    public static Hashtable DF325_233096222107844bc67de6f8b04595fcfdd8b18f = new Hashtable();
+    public static DF325_8c09d274d2ebdde429638807d2cc785f6cf6a410 DF325_f0bf357c333aa6f6a0b910e53421ce7a16b789d1;
+    // Animation clip names (hidden strings).
+    public static string DF325_d555bd8502c9b25ff184c7f0f1dbc4b3f3b2e762;
+    public static string DF325_f7c880ab5ab7a4decfa76e805df2a2dd582bcbe9;
+    public static string DF325_e2f1863e21dc7fdca97cba2081e5c09920454849;
+    public static string DF325_c51c3405296a0992b96ee3ea7d204be948447951;
+    public static string DF325_4033e4218a94608c7c4bcb4cf02d54270d34fe92;
+    // Zombie pools by type index, body-part pools by part key.
+    private static Hashtable DF325_c78b6a6212d39c7e5b249aeef494e79a9af4be96 = new Hashtable();
+    private static Hashtable DF325_ccfed4323e64825abd73e177d9495882b81b1788 = new Hashtable();
+    private static Hashtable DF325_d0e33d7e94633cea7db94d59d60576162c7b189b = new Hashtable();
+    private static Hashtable DF325_128f57b6f4c9319af923f71ad6a0a7694825cdc0 = new Hashtable();
+    private static Hashtable DF325_b8dd43e773da55421f6e037b53b44cc1c4642155 = new Hashtable();
+    private static Hashtable DF325_53aab93e803e2c6af950f15c1b1ba56eeb9888c9 = new Hashtable();
+    // The copy last handed out by the zombie pool, with its cached components.
+    private static GameObject DF325_98263d8a140d676c67739f50b9147f8b503ba61d;
+    private static DF325_8d3b9db2dd6143de9801141d289933b69162b82d DF325_18df2ac88666382f31f5251fdd20e522d54a9b5b;
+    private static DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 DF325_885b08bf1f5500e33646e38fd71030e4d846a56b;
+    private static DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3 DF325_6f0672256bf1f7bb91cec24d6984d1fc5240ec2a;
+    // Placeholder objects ("blips") with their owner number and held flag.
+    public static GameObject[] DF325_1f632de4a456a617e74e7af64ab7500cbb71a51a = new GameObject[100];
+    public static int[] DF325_c5481e533e1de44fc10109e1c3bcd74ede56c275 = new int[100];
+    public static bool[] DF325_75404321d358b627d19676acb06fddc1ae207d86 = new bool[100];
+    // Enemies in play with their movers, recorded flag, velocity and encoded x and z.
+    private static GameObject[] DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192 = new GameObject[100];
+    private static DF325_03c6e4dad98256b8da98db2679d8958221cda4a9[] DF325_03beaf670be894f3881879d640fbf9704348a2d2 = new DF325_03c6e4dad98256b8da98db2679d8958221cda4a9[100];
+    private static bool[] DF325_b6a334eccc37a75e678abff5dee74eba2b8aee75 = new bool[100];
+    private static Vector3[] DF325_d3d203017ae24824cbe118b2bd4508ce1f6319a1 = new Vector3[100];
+    private static float[] DF325_eae6d7fd6f5edeff74c89e5ab81b21d13a3fd9f7 = new float[100];
+    private static float[] DF325_d2b968b98874b087046f5ea72cb7da0e1a12a6e2 = new float[100];
+    // Per-player tables: local values, values received for other players, and the Ghost copies
+    // the value-table check compares them with.
+    public static Hashtable DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8 = new Hashtable();
+    private static Hashtable DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e = new Hashtable();
+    private static Hashtable localGhosts = new Hashtable();
+    private static Hashtable remoteGhosts = new Hashtable();
+    // Rings of recent player numbers.
+    private static int[] DF325_660a590af9d91bd9bfbe5d15a7639cb7d3a97694 = new int[50];
+    private static int[] DF325_b4737895a5e996b6adf202251f7248d3f9cb06e5 = new int[100];
+    // Slot store (_cs.cs).
+    private static int DF325_3b310edad08c4572c78dddef06dfba51c8816b25;
+    private static int[] DF325_b67528b42850c9daa107336efb745884cb2b01d4 = new int[100];
+    private static int[] DF325_560fdf4b97ca78babdfda78b46912bac854c402e = new int[100];
+    private static int[] DF325_80ee8528daf90b31b71528f911315bbd3d71bf17 = new int[100];
+    private static int[] DF325_c4c01e98f189c824e8d56e8977db1a3bf77a23a5 = new int[100];
+    private static int[] DF325_dbc8450d1ae944e77445ddf1c44c79476e88f2c0 = new int[100];
+    private static bool[] DF325_1c16539654b9664e8baebc7d32ed1637c8cf3fc1 = new bool[100];
+    private static bool[] DF325_110db3fccc6ae69edd32d3e5c1f67e8f08b22b1e = new bool[100];
     /// <summary>
     /// Hands out the first free zombie of the given type and returns true, or returns false when
     /// all 20 copies of that type are in use. eType must be a boxed int type index that was filled
@@ -447,5 +505,176 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
         {
             DF325_4e4dc9fbad01b48e4c73d1a6f267cdc7029cee20 = (int)(27F + DF325_a40ce77bc665ed66d36179345a651e082d0510cc);
         }
+    }
+
+    // Door-like states of the pooled enemies that Aggro moves along (hidden strings).
+    public class states
+    {
+        public static string opened;
+        public static string opening;
+        public static string closed;
+    }
+
+    public static void Aggro(GameObject player, float radius, int pnum)
+    {
+        DF325_6f33b042df973011f1f345dbf6326e9621f2b037(player, radius, pnum);
+    }
+
+    /// <summary>
+    /// Spawns a pooled enemy of the given type at the given place: takes a free copy from the
+    /// pool, places it, hands the type, player number, network flag and state to its mover, lists
+    /// it among the enemies in play and counts it alive. Returns without spawning when every copy
+    /// of that type is in use. The three arguments after the network flag are not used here.
+    /// </summary>
+    public static void DF325_6f5348dae1a55f721de9cb2907670f269dbaf32d(int eType, Vector3 position, Quaternion rotation, object state, int mpnum, bool networked, int respawnCount, bool first, bool second, int item)
+    {
+        if (!DF325_8af2be8ebc8e318424ac92c73655be472c85ec6b(eType))
+            return;
+        DF325_98263d8a140d676c67739f50b9147f8b503ba61d.transform.position = position;
+        DF325_98263d8a140d676c67739f50b9147f8b503ba61d.transform.rotation = rotation;
+        DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 mover = DF325_885b08bf1f5500e33646e38fd71030e4d846a56b;
+        if (mover)
+        {
+            mover.SetNumber(eType, null);
+            mover.SetMP(mpnum, networked);
+            if (!(state is string)) state = RuntimeServices.Coerce(state, typeof(string));
+            mover.state = (string)state;
+            // The first slot that is empty or holds an inactive enemy is taken.
+            for (int slot = 0; slot < DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192.Length; slot++)
+                if (!DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot] || !DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot].active)
+                {
+                    DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot] = DF325_98263d8a140d676c67739f50b9147f8b503ba61d;
+                    DF325_03beaf670be894f3881879d640fbf9704348a2d2[slot] = mover;
+                    DF325_b6a334eccc37a75e678abff5dee74eba2b8aee75[slot] = false;
+                    mover.DF325_0eaad6446b8d7248de072fc189235c6c3462b07e = slot;
+                    break;
+                }
+        }
+        DF325_cf2a45e04272b0a1650ad2d0b7c8c0f1c4787f0a++;
+    }
+
+    public static void DF325_cde69a17d94fdb60ba68269b413d0e91360c444b(int eType, Vector3 position, Quaternion rotation, object state, int mpnum, bool networked)
+    {
+        DF325_6f5348dae1a55f721de9cb2907670f269dbaf32d(eType, position, rotation, state, mpnum, networked, 0, false, false, 0);
+    }
+
+    /// <summary>
+    /// Puts an enemy back in the pool: it leaves the list of enemies in play and is deactivated,
+    /// which is what marks its pool slot free. The caller counts it out.
+    /// </summary>
+    public static void DF325_00d1d422eca1c5a14f89be65fdd49fe6ab06c285(DF325_8d3b9db2dd6143de9801141d289933b69162b82d agent)
+    {
+        for (int slot = 0; slot < DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192.Length; slot++)
+            if (DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot] == agent.gameObject)
+            {
+                DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot] = null;
+                DF325_03beaf670be894f3881879d640fbf9704348a2d2[slot] = null;
+                DF325_b6a334eccc37a75e678abff5dee74eba2b8aee75[slot] = false;
+            }
+        agent.gameObject.SetActiveRecursively(false);
+    }
+
+    /// <summary>
+    /// Records the enemy in this slot as its twin in DF325_3af90faf does for players: encoded x
+    /// and z, velocity, then the recorded flag.
+    /// </summary>
+    static void DF325_dc9ea02de95423eaab4431f3a70d579440c26bf4(object index)
+    {
+        int slot = RuntimeServices.UnboxInt32(index);
+        DF325_eae6d7fd6f5edeff74c89e5ab81b21d13a3fd9f7[slot] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot].rigidbody.position.x);
+        DF325_d2b968b98874b087046f5ea72cb7da0e1a12a6e2[slot] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot].rigidbody.position.z);
+        DF325_d3d203017ae24824cbe118b2bd4508ce1f6319a1[slot] = DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192[slot].rigidbody.velocity;
+        DF325_b6a334eccc37a75e678abff5dee74eba2b8aee75[slot] = true;
+    }
+
+    // Per-player tables. Each maps a player number to that player's values by key; a missing
+    // number reads -1, a missing object or text reads null. ab577829/0a17f540 write the local and
+    // the received table, 2b6b5b0b the Ghost copy of a local value.
+    static object PlayerValue(Hashtable table, int mpnum, string key)
+    {
+        Hashtable values = table[mpnum] as Hashtable;
+        return values == null ? null : values[key];
+    }
+
+    static void SetPlayerValue(Hashtable table, int mpnum, string key, object value)
+    {
+        if (!(table[mpnum] is Hashtable)) table[mpnum] = new Hashtable();
+        ((Hashtable)table[mpnum])[key] = value;
+    }
+
+    static int PlayerNumber(Hashtable table, int mpnum, string key)
+    {
+        object value = PlayerValue(table, mpnum, key);
+        return value == null ? -1 : System.Convert.ToInt32(value);
+    }
+
+    public static int DF325_ab57782917de7cc23a348ae2a6055588ec75a1ba(int mpnum, string key, object value)
+    {
+        SetPlayerValue(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key, value);
+        return 1;
+    }
+
+    public static void DF325_2b6b5b0b80e2f130227fb10523367697e376dcd3(int mpnum, string key, object ghost)
+    {
+        SetPlayerValue(localGhosts, mpnum, key, ghost);
+    }
+
+    public static void DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(int mpnum, string key, object value)
+    {
+        SetPlayerValue(DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e, mpnum, key, value);
+    }
+
+    public static int DF325_10407bf05a499c2c84c1a90bebf933643677e49f(int mpnum, string key) => PlayerNumber(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key);
+    public static object DF325_51afa3c6f1d852cf6948d6486be7ee836e92859b(int mpnum, string key) => PlayerValue(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key);
+    public static GameObject DF325_0e4c4932f28f6232b16e671d6e74b72bb659844f(int mpnum, string key) => PlayerValue(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key) as GameObject;
+    static int DF325_3672a97876cddd9009fd48457f22750a49af188b(int mpnum, string key) => PlayerNumber(localGhosts, mpnum, key);
+    public static int DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(int mpnum, string key) => PlayerNumber(DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e, mpnum, key);
+    public static string DF325_431464f181f845fa3803ff5ad872b75f407bd73a(int mpnum, string key) => PlayerValue(DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e, mpnum, key) as string;
+    public static GameObject DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(int mpnum, string key) => PlayerValue(DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e, mpnum, key) as GameObject;
+    static int DF325_9387f6df5d2373a46a0ef34abd42838b60633bde(int mpnum, string key) => PlayerNumber(remoteGhosts, mpnum, key);
+
+    // Called by the callers below; no file holds a body for these.
+    public static void DF325_0db465770423d23282fbb9e024ba3de89f119819(int rush)
+    {
+    }
+
+    public static void DF325_c5b85b7b5a33535a6879b7320281e6840d3f8457()
+    {
+    }
+
+    public static void nuke(bool all)
+    {
+    }
+
+    public static void DF325_27c2e52ad91299e211b9e67342ef320c08ca7020()
+    {
+    }
+
+    public static void DF325_9e9d08047ea1413d8fd61dbf04325778f8018f4e()
+    {
+    }
+
+    public static void DF325_fe5a589be6b66e791363a3f4bf3bab20999a083c()
+    {
+    }
+
+    public static void DF325_34230d6eba5020c73d8dfce59b3af15bc8b20062()
+    {
+    }
+
+    static void DF325_cf5a1383ba3339795b73f3311bad86d9b2aee3b0(object mpnum)
+    {
+    }
+
+    static void DF325_c2595b17881a7fd7e8e20b9f9e5ebdeea6d84d3e(object mpnum)
+    {
+    }
+
+    static void DF325_5d11a6792ca561a40f34891f25b64c012e12f89b()
+    {
+    }
+
+    static void DF325_36dbc8a68e6e58aca86dca88b48d008bdacf233d(int id)
+    {
     }
 }

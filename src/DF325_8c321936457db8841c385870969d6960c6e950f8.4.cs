@@ -284,9 +284,9 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
         }
     }
     /// <summary>
-    /// This overload only forwards the int to the shared method of the same name.
+    /// This overload only forwards the int to ToScaledOffset (_cs.cs).
     /// </summary>
-    public static int Ghost(int value) => DF325_bea75efa1d8ae2041070a07821b21678acab338a(value);
+    public static int Ghost(int value) => ToScaledOffset(value);
     /// <summary>
     /// 53.5, 83.75 and 57.5 truncate to 53, 83 and 57 when cast to int.
     /// </summary>
@@ -315,9 +315,9 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
         DF325_9e2d532c8ba10e2afd0c5e55fe8194720140ce5d = (int)((35.25f - DF325_22b56469fd20633be3c1380bf4bf129a6c3a8a07));
     }
     /// <summary>
-    /// This overload only forwards the float to the shared method of the same name.
+    /// This overload only forwards the float to ToScaledOffset (_cs.cs).
     /// </summary>
-    public static float Ghost(float value) => DF325_bea75efa1d8ae2041070a07821b21678acab338a(value);
+    public static float Ghost(float value) => ToScaledOffset(value);
     /// <summary>
     /// The comparison with 6.75 against an int-cast field is true whenever that field holds any
     /// whole number.

@@ -9,7 +9,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
 	/// This uses the same pattern as CheckIdle: it calls the helper first, then stores a derived
 	/// sum.
 	/// </summary>
-	public static void Step(object index)
+	public static void DF325_34c5bd8cfb9f3bb00e8f35e97db0bb4601832cbb(object index)
 	{
 		DF325_dc9ea02de95423eaab4431f3a70d579440c26bf4(index);
 		// The float sum is truncated toward zero by the int cast; for example, 3.9 becomes 3 and

@@ -23,7 +23,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
 		// first yield.
 		if (DF325_84cd47e31aef383f9482bdf3be43e31d93e40523 < 2)
 		{
-			this.DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
 		}
 		DF325_b4af23ef5e11b15cacaead85054edbde6c695c7c++;
 		this.DF325_26fc6877acb6f1fb9d419c795c90f271df257153 = this.DF325_f039cfc1582287be6a59ae91258a233ebd131e92 - this.DF325_fb4d0cc9e99458b66c36485e9744a2a7d84459ea;
@@ -53,7 +53,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
 	/// </summary>
 	private void RefreshTrackedValues()
 	{
-		object saved = this.DF325_82a9d05c74ff04efdfef9940f269a95dc28fb9fb;
+		float saved = this.DF325_82a9d05c74ff04efdfef9940f269a95dc28fb9fb;
 		this.DF325_60b40a0296cd70a0634783ac9ca8d75e642fcd8a = -40;
 		DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 self = this;
 		float cleared;
@@ -119,10 +119,10 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
 			// With the field at -4f from the start method, 54.75f - 4 = 50.75, which truncates to
 			// 50.
 			this.DF325_c506b271cfa3556c28eb5a2ef8897833b4165ced = (int)(54.75f + this.DF325_6cf66d792a0278d130e3ceda13b0d04feb2fd570);
-			this.DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(5729), (object)errorLevel), string.Empty);
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(5729), (object)errorLevel), string.Empty);
 			// 110.5f truncates to 110.
 			this.DF325_063ee623914dae88e4afc129cb525ea3d7d11b39 = (int)resetValue;
-			this.DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
 			this.DF325_a69db009a29fd7c28658642488352912c9e211af = 144.75f;
 		}
 	}

@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using UnityEngine.UI;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
 using Boo.Lang.Runtime;
 public partial class DF325_924e93deb876d5927f699fe8107ffbf531a9dba4 : MonoBehaviour
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using A = DF325_2cff31d2a5f35125ed292cd03afb56d1c0cf9330;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;

@@ -102,7 +102,8 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 
 	public static string DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(string value) => EncodeValue(value);
 
-	public static int DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bool value) => EncodeValue(value ? 1 : 0);
+	// A flag is kept as it is: its callers store the result in a bool field and read it back as one.
+	public static bool DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bool value) => value;
 
 	private static string EncodeValue(string value) {
 		string result;
@@ -133,6 +134,17 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 
 	public static int DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(int value) => value / DF325_7ce229aa9c3d90deebfa218d6a8c895591f8abed - 1;
 
+	public static bool DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bool value) => value;
+
+	// Reverses the string encoder: the first character is kept, every later one is shifted back up
+	// by the second key.
+	public static string DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(string value) {
+		if (value == null) return null;
+		char[] chars = new char[value.Length];
+		for (int i = 0; i < value.Length; i++) if (i > 0) chars[i] = System.Convert.ToChar(System.Convert.ToInt32(value[i]) + DF325_e2b7d9d610da67ec8c8cd63d9d7ba452dbdf2efc); else chars[i] = value[i];
+		return new string(chars);
+	}
+
 	// Stores a value of any type through the typed store above.
 	public static void DF325_3ae62c84e027daac730420a5f70e95108806e729(string name, object value) {
 		if (value is string) DF325_7779b9d7a8cc6f024c56e336f27d56a55056685d(name, (string)value);
@@ -144,15 +156,35 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 
 	public static int init(int value) => DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(value);
 
-	// Commits the written entries to the table the reader looks names up in.
+	// Commits the written entries to the table the reader looks names up in (SaveWerte of DF_SaveKit,
+	// this store's readable twin). An empty hash means nothing was committed yet: the first commit
+	// only sets the baseline. From then on the committed table must still give the hash kept at the
+	// last commit, or the change is reported to the tamper handler.
 	public static void DF325_dd9f2ff116b33ca41fd655cea6725d2e0d716c42() {
+		if (DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067 != string.Empty && HashDiffers(JoinCommitted(), DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067)) {
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(tamperError, string.Empty);
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
+		}
+		DF325_a6dd4378d75cf2a3b007ac6db42fafb4b3bba86c = System.DateTime.Now.ToString();
 		foreach (System.Collections.DictionaryEntry entry in DF325_383cafa72af7db486d738e2fb7e4a6b96c7b54d6) DF325_0caabc52cfb43e11eb78d2adfa0767b53ffe72cd[entry.Key] = entry.Value;
+		DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067 = ComputeHash(JoinCommitted());
+		DF325_383cafa72af7db486d738e2fb7e4a6b96c7b54d6 = new System.Collections.SortedList();
+	}
+
+	// The committed values joined in key order (SortedList keeps its keys sorted), so the hash stays
+	// the same from one commit to the next while nothing changes.
+	private static string JoinCommitted() {
+		DF325_0caabc52cfb43e11eb78d2adfa0767b53ffe72cd.Values.CopyTo(DF325_afc61f48822339fbb9e2daf0bb16fb430b4771a8, 0);
+		return string.Join(string.Empty, DF325_afc61f48822339fbb9e2daf0bb16fb430b4771a8, 0, DF325_0caabc52cfb43e11eb78d2adfa0767b53ffe72cd.Count);
+	}
+
+	// Drops the entries written since the last commit (ClearPending of DF_SaveKit): callers clear
+	// before they write and commit.
+	public static void DF325_7635eaab00938ed0936a50b04909c459a6c1ee70() {
+		DF325_383cafa72af7db486d738e2fb7e4a6b96c7b54d6.Clear();
 	}
 
 	// Called by other classes; their bodies are not in the first commit and nothing tells what they did.
-
-	public static void DF325_7635eaab00938ed0936a50b04909c459a6c1ee70() {
-	}
 
 	public static void DF325_1d08e0deac1e320ea0c9f53145163e2f3d945c6d() {
 	}

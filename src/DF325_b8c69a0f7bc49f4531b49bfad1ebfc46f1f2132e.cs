@@ -1,15 +1,15 @@
 using System;
 
-public partial class DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e : UnityEngine.MonoBehaviour
+public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : UnityEngine.MonoBehaviour
 {
 	public virtual void DF325_e7d9d7c2621cc62a45b2bd9a17b0ac74d6928723(object temp,object temp2)
 	{
-		DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e self = this;
+		DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be self = this;
 		UnityEngine.Coroutine routine = StartCoroutine_Auto(self.ActionRoutine(temp,temp2));
 		DF325_185985d1431ff97100c0ee554f100e6f66a2026f = DF325_feba1c5470bc6fbb1628d42252d38e22d53a5627 - DF325_a1d7560f0a9cc1d310ef35eb0b505f29daa8d4ee;
 	}
 
-	private System.Collections.IEnumerator ActionRoutine(object temp,object temp2) => new DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e.jo(temp,this).GetEnumerator();
+	private System.Collections.IEnumerator ActionRoutine(object temp,object temp2) => new DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be.ResetRoutine(temp,this).GetEnumerator();
 
 	public virtual void Update()
 	{
@@ -17,7 +17,7 @@ public partial class DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e : UnityEngin
 
 	public virtual void OnTriggerStay(UnityEngine.Collider other)
 	{
-		DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e self = this;
+		DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be self = this;
 		self.RegisterContact(other);
 		DF325_c47f209538571705cab12a9c1fdc47e9fcb359d2 = 62 + DF325_7eb86917f753e2ad9de33c71b34bdb91704af0a4;
 	}
@@ -75,7 +75,7 @@ public partial class DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e : UnityEngin
 
 	public virtual void DF325_2c5c9ee8039fa7fe5353904b9af16372224a217c()
 	{
-		DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e self = this;
+		DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be self = this;
 		if (DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423 > 0)
 		{
 			DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423--;
@@ -89,7 +89,7 @@ public partial class DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e : UnityEngin
 		}
 	}
 
-	private System.Collections.IEnumerator FinishRoutine() => new DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e.jq(this).GetEnumerator();
+	private System.Collections.IEnumerator FinishRoutine() => new DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be.la(this).GetEnumerator();
 
 	public virtual void Awake()
 	{

@@ -89,7 +89,7 @@ public partial class DF325_e07344c11797c5c5294ec87300dad375e1b9eecf : MonoBehavi
   public static bool IsNum(string @string)
   {
     // Text containing this marker is rejected before parsing.
-    if ((int) @string.IndexOf(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(3963U)) > -1)
+    if ((int) @string.IndexOf(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(3963)) > -1)
       return false;
     double result;
     return double.TryParse(@string, out result);

@@ -58,13 +58,13 @@ public class DF325_e0d2089011a1df5cd6eb6b8340676638bc20ad2d : MonoBehaviour
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(mode, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_d2f8a959cb423911f7c37f9b1a397bbd4b3c5dfef())) {
             DF325_ad5dd75b4f69fb44f071e8f86fc18b3d8c6de7f7 = true;
         }
-        DF325_2b282cef9021d39a71009ff8d327e4f9e040fc98[] items = (DF325_2b282cef9021d39a71009ff8d327e4f9e040fc98[]) FindObjectsOfType(typeof(DF325_2b282cef9021d39a71009ff8d327e4f9e040fc98));
+        TimOffice[] items = (TimOffice[]) FindObjectsOfType(typeof(TimOffice));
         Light[] lights;
         object clip;
         int itemIndex = 0;
-        DF325_2b282cef9021d39a71009ff8d327e4f9e040fc98[] itemList = items;
+        TimOffice[] itemList = items;
         for (int itemCount = itemList.Length; itemIndex < itemCount; itemIndex++) {
-            itemList[itemIndex].DF325_8224b3bf29bf802760374a04c0f5fb5366e0e711();
+            itemList[itemIndex].EnableLights();
         }
         // When this flag is set, every mode except the one tested on the next line is folded into
         // a single fallback mode. The refresh calls above have already run by this point, and the

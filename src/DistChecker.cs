@@ -90,7 +90,7 @@ public class DistChecker : MonoBehaviour
 		}
 	}
 	
-	public virtual IEnumerator DF325_55634754393996bcd02142f481240aaf9980ebe4 (GameObject obj, object isBig)
+	public virtual IEnumerator CheckDistance (GameObject obj, object isBig)
     {
 		if (obj) {
 			while (true) {
@@ -138,7 +138,7 @@ public class DistChecker : MonoBehaviour
 		StartCoroutine_Auto (DF325_bf4e0002100420dea13886359ef622006946f4e1());
 	}
 	
-	public virtual void DF325_4dcc2bd984c5bca2652f41516633a3c42451f8c7 ()
+	public virtual void ClearTracked ()
     {
 		int i = 0;
 		for (; i <= smallCount - 1; i++)

@@ -29,7 +29,7 @@ public class Electrocute : MonoBehaviour
 				if (!col.transform.CompareTag(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_6a6edef33bb4155764a222504a393e8f27314d05f()))
 					return;
 			
-			if (col.transform.root.GetComponent <DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b>().isDead == false)
+			if (col.transform.root.GetComponent <DF325_117809f46edabfec26aee1f606d936fd74032478>().DF325_22c3682cfa62549c491f17eea5ef96695b19f7f5 == false)
 			{
 				if (GetComponent <AudioSource>())
 				{

@@ -970,11 +970,11 @@ public static  void  LoadTile ( int x ,  int y  )
 					}
 			}
 		else
-			if( WorldVariables.Get(ExteriorNames.CustomTileKey()).Length > 0 )
+			if( DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(ExteriorNames.CustomTileKey()).Length > 0 )
 				{
 					isCustomTile = true;
-					customName = WorldVariables.Get(ExteriorNames.CustomTileKey());
-					customRotation = UnityScript.Lang.UnityBuiltins.parseInt(WorldVariables.Get(ExteriorNames.CustomTileRotationKey()));
+					customName = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(ExteriorNames.CustomTileKey());
+					customRotation = UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(ExteriorNames.CustomTileRotationKey()));
 				}
 		// Maps world coordinates to the grid: world (1000,1000) becomes cell (1,20), the walk
 		// start. Only the upper ends are clamped, so a world x below 1000 gives a cell index below
@@ -989,7 +989,7 @@ public static  void  LoadTile ( int x ,  int y  )
 		tempY = y;
 		// The seed mixes the grid cell with the world seed, so each tile gives the same props on
 		// every load in a world. Cell (1,20) gives (0*49+20)*350 = 7000 plus the world seed.
-		SeededRandom.SetSeed(((x-1)*49+y)*350+UnityScript.Lang.UnityBuiltins.parseInt(WorldVariables.Get(ExteriorNames.WorldSeedKey())));
+		SeededRandom.SetSeed(((x-1)*49+y)*350+UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(ExteriorNames.WorldSeedKey())));
 		if( !isCustomTile )
 			{
 				int up =  0;
@@ -1102,11 +1102,11 @@ public static  void  LoadTile ( int x ,  int y  )
 						tileName = ExteriorNames.LandmarkTileName();
 						rotation = 270;
 					}
-				((TileLoader)(GameObject.Find(ExteriorNames.TileLoaderObjectName()).GetComponent(typeof(TileLoader)))).LoadTile(x, y, tileName, rotation);
+				((DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018)(GameObject.Find(ExteriorNames.TileLoaderObjectName()).GetComponent(typeof(DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018)))).DF325_c3d6e0a9aa257cf9681ba20efce7dba1f2093492(x, y, tileName, rotation);
 			}
 		else
 			{
-				((TileLoader)(GameObject.Find(ExteriorNames.TileLoaderObjectName()).GetComponent(typeof(TileLoader)))).LoadCustomTile(x, y, customName, customRotation);
+				((DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018)(GameObject.Find(ExteriorNames.TileLoaderObjectName()).GetComponent(typeof(DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018)))).DF325_490c4acdf687393a9a09fb1ecd2af424ce2d0fef(x, y, customName, customRotation);
 			}
 	}
 public static  GameObject  SpawnObject ( GameObject obj ,  object spawnMode ,  object isPlacementObject  )
@@ -1152,7 +1152,7 @@ private static  GameObject  SpawnObjectInternal ( GameObject obj ,  object spawn
 			}
 		GameObject spawned = (GameObject)UnityEngine.Object.Instantiate(obj, new Vector3(posX, 0.027f, posZ), Quaternion.AngleAxis(SeededRandom.Range(1, 360), Vector3.up));
 		spawnedObjectCount++;
-		AtSpawnSettings settings = (AtSpawnSettings)spawned.GetComponentInChildren(typeof(AtSpawnSettings));
+		PlacementOverlapTrigger settings = (PlacementOverlapTrigger)spawned.GetComponentInChildren(typeof(PlacementOverlapTrigger));
 		// The placement flag is set on the spawn settings and counted only when that component
 		// exists; the no-block flag is set whether or not it does.
 		if( (bool)(settings) )
@@ -1163,7 +1163,7 @@ private static  GameObject  SpawnObjectInternal ( GameObject obj ,  object spawn
 				}
 		if( Boo.Lang.Runtime.RuntimeServices.ToBool(isPlacementObject) )
 			{
-				WH_NoBlockMod noBlock = (WH_NoBlockMod)spawned.GetComponentInChildren(typeof(WH_NoBlockMod));
+				DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb noBlock = (DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb)spawned.GetComponentInChildren(typeof(DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb));
 				if( (bool)(noBlock) )
 					noBlock.wasPlaced = true;
 			}
@@ -1211,7 +1211,7 @@ private static  GameObject  SpawnNpcInternal ( int id ,  string type ,  string c
 			}
 			while ( (posX < 34 && posZ < 34) || (posX < 34 && posZ > 165) || (posX > 165 && posZ > 165) || (posX > 165 && posZ < 34) );
 		GameObject spawned = (GameObject)UnityEngine.Object.Instantiate(marker, new Vector3(posX, 0.027f, posZ), Quaternion.AngleAxis((float)(SeededRandom.Range(1, 360)), Vector3.up));
-		NPCMarker npc = (NPCMarker)spawned.GetComponent(typeof(NPCMarker));
+		DF325_eb0d70c04848695c60da0c1aa42ce39251aafe54 npc = (DF325_eb0d70c04848695c60da0c1aa42ce39251aafe54)spawned.GetComponent(typeof(DF325_eb0d70c04848695c60da0c1aa42ce39251aafe54));
 		if( (bool)(npc) )
 			{
 				npc.NPCID = id;
@@ -1223,8 +1223,8 @@ private static  GameObject  SpawnNpcInternal ( int id ,  string type ,  string c
 				npc.NPCEventID = eventId;
 				npc.NPCNewName = name;
 				npc.isEventNPC = true;
-				// Start is called directly so the NPC fields set above take effect at once.
-				npc.Start();
+				// Awake is called directly so the NPC fields set above take effect at once.
+				npc.Awake();
 			}
 		return spawned;
 	}

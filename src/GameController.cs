@@ -7,6 +7,11 @@ public class GameController : UnityEngine.MonoBehaviour {
     public object MPScript;
     public UnityEngine.TextAsset licenseFile;
     public float mpSpeed = -1f;
+    // Read by the hit-flash effect (DF325.cs) and the main camera; nothing declared them.
+    public static int resumeHit;
+    public static bool enemySparks;
+    public static bool Paused;
+    public static bool GameOver;
     public void Awake() {
         // Fixes the thread culture before anything parses saved numbers. Without this, parseInt,
         // parseFloat and Convert could read decimal separators differently on different machines.

@@ -1,8 +1,10 @@
 using UnityEngine;
 using UnityScript.Lang;
+using rnd = RandomUtil;
+using BarricadeCheck = exitTrigger;
 public partial class GameManager : MonoBehaviour
 {
-    private static void SpawnRush(int rsize)
+    public static void SpawnRush(int rsize)
     {
         bool num = true;
         // Looks up the player once if needed. With no player there is nothing to measure distance
@@ -201,7 +203,7 @@ public partial class GameManager : MonoBehaviour
             }
             // Assumes every entrance carries a BarricadeCheck component. GetComponent returns null
             // otherwise, and reading isBarricaded would then throw.
-            if (RuntimeHelper.ToInt(gameObject.GetComponent<BarricadeCheck>().isBarricaded) == 1)
+            if (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(gameObject.GetComponent<BarricadeCheck>().isBarricaded) == 1)
             {
                 continue;
             }
@@ -340,7 +342,7 @@ public partial class GameManager : MonoBehaviour
     }
     public static void Aggro(GameObject player, float radius, int pnum)
     {
-        StartAggro(player, radius, pnum);
+        DF325_8c321936457db8841c385870969d6960c6e950f8.Aggro(player, radius, pnum);
         xpgain = (int)(advinZ + advinOffset);
     }
     private static void domxecrublash(object c3x, object c3y, object c3t, object c3m, object c3l)

@@ -10,7 +10,7 @@ public class GlobalExteriorManifest : MonoBehaviour
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public VolumeBox vBx;
+    public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     public GameObject npcMarker;

@@ -4,15 +4,8 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-[Serializable]
-public class GlobalPlayerManifest : MonoBehaviour
+public partial class GlobalPlayerManifest : MonoBehaviour
 {
-    /// <summary>
-    /// Hashtable indexing returns null for a key that is not present, so every lookup here yields
-    /// null rather than throwing.
-    /// </summary>
-    public Hashtable objectVars;
-
     [DuckTyped]
     public virtual object DF325_3194edafa2c8ade5f33cbef381f75cd4491420d0(string s)
     {

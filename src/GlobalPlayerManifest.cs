@@ -22,7 +22,7 @@ public GameObject mainPlayerPrefab;
 public bool cCall;
 public float aRad;
 public float vRad;
-public BoundsBox vBx;
+public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
 public ParticleEmitter vEm;
 public Transform animationTorso;
 /// <summary>
@@ -696,10 +696,10 @@ public AudioClip sound_dog_zombie_attack1;
 public AudioClip sound_dog_zombie_attack2;
 public AudioClip sound_dog_zombie_attack3;
 /// <summary>
-/// Unity does not serialize a Hashtable, so this never appears in the Inspector and stays null
-/// until something assigns it at runtime. Any reader must handle null.
+/// Unity does not serialize a Hashtable, so this never appears in the Inspector; it is created
+/// with the component, empty until Awake fills it.
 /// </summary>
-public System.Collections.Hashtable objectVars;
+public System.Collections.Hashtable objectVars = new System.Collections.Hashtable();
 
 
 

@@ -1,6 +1,11 @@
 using UnityEngine;
 using UnityScript.Lang;
 using System.Collections;
+using PanzerFlash = DF325_b8c1f7c15dddb2481e16725573c93a7558930bce;
+using EnemyMovement = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
+using EnemyStats = DF325_8d3b9db2dd6143de9801141d289933b69162b82d;
+using EnemyAttack = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
+using StringDecoder = StringTable;
 
 [System.Serializable]
 public class PanzerEnemyUnityScript : MonoBehaviour {
@@ -248,7 +253,7 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
         if (isHit && ((body.velocity.x < 0.5f && body.velocity.x > -0.5f && body.velocity.z < 0.5f && body.velocity.z > -0.5f) || hitTime > 0.7f))
         {
             movement.SetHit(false, 0);
-            attack.SetHit(false, 0);
+            attack.DF325_09b91d0bfb2868cbd2b007579403ad5f4b547a0a(false, 0);
             SetHit(false, 0);
             if (animationMesh[GameStrings.AnimFlinchA()])
                 animationMesh.Blend(GameStrings.AnimFlinchA(), 0f);
@@ -257,7 +262,7 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
             animationMesh.CrossFade(GameStrings.AnimWalk());
         }
         hitTime += Time.deltaTime;
-        if (movement.isNetworked)
+        if (movement.DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e)
         {
             // Nothing to sync when the registry health equals local health and is not zero.
             if (EnemyRegistry.GetStat(movement.MPNum, GameStrings.HealthKey()) == SecureValue.Decode(health) && EnemyRegistry.GetStat(movement.MPNum, GameStrings.HealthKey()) != 0)
@@ -322,7 +327,7 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
         SendMessage(StringDecoder.Get(3684));
         // A networked enemy takes local damage only after its death timer has started. Otherwise
         // its health comes from EnemyRegistry in CheckState.
-        if (!movement.isNetworked || SecureValue.Decode(deathTimer) > 0)
+        if (!movement.DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e || SecureValue.Decode(deathTimer) > 0)
         {
             VerifyValues();
             // The shadow is written from the same decoded value as the encoded field, so
@@ -335,13 +340,13 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
                 SecureValue.TotalDamage = SecureValue.Encode(SecureValue.Decode(SecureValue.TotalDamage) + dealt);
             }
         }
-        if (!movement.isNetworked)
+        if (!movement.DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e)
         {
             if (movement.state == GameStrings.StateAlert())
                 movement.state = GameStrings.AnimCharge();
             if (movement.state == GameStrings.AnimWalk())
                 movement.state = GameStrings.StateAlert();
-            movement.Alert(0, 0);
+            movement.DF325_95ab31d399b6ed87bfe1e3bebc85aaf03d5f5d15(0, 0);
         }
         int partsToRemove = 0;
         // A crit is forced when health falls to -10 or below. A multi-shot hit also has a 1 in
@@ -602,7 +607,7 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
         // The hit flags are set one frame after the cross-fade starts.
         yield return null;
         movement.SetHit(true, 0);
-        attack.SetHit(true, 0);
+        attack.DF325_09b91d0bfb2868cbd2b007579403ad5f4b547a0a(true, 0);
         SetHit(true, 0);
     }
 
@@ -662,13 +667,13 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
         }
         // A local enemy with an MPNum writes its death into the registry. A networked one resets
         // its entry instead.
-        if (movement.MPNum > 0 && !movement.isNetworked)
+        if (movement.MPNum > 0 && !movement.DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e)
         {
             EnemyRegistry.SetStat(movement.MPNum, GameStrings.HealthKey(), EnemyRegistry.Ghost(0));
             EnemyRegistry.AddStat(movement.MPNum, GameStrings.HealthKey(), 0);
             EnemyRegistry.AddStat(movement.MPNum, GameStrings.DeathsKey(), 1);
         }
-        if (movement.MPNum > 0 && movement.isNetworked)
+        if (movement.MPNum > 0 && movement.DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e)
             EnemyRegistry.ResetStat(movement.MPNum);
         isDead = true;
         EnemyRegistry.OnEnemyKilled(stats);
@@ -736,8 +741,8 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
         // therefore update the encoded value and its shadow together.
         if (fault > 0)
         {
-            CheatGuard.Err(StringDecoder.Get(3571) + fault, string.Empty);
-            CheatGuard.Kick(GameStrings.CheatKickMessage());
+            DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(StringDecoder.Get(3571) + fault, string.Empty);
+            DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(GameStrings.CheatKickMessage());
         }
     }
 

@@ -23,7 +23,7 @@ public class ProximityManager : MonoBehaviour
         // The player is looked up by name only while no player is held, so later updates skip the
         // search.
         if (!RuntimeServices.ToBool(player))
-            player = GameObject.Find(GameConfig.GetPlayerObjectName());
+            player = GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
         int i = 0;
         while (i < objects.length)
         {

@@ -26,6 +26,8 @@ public partial class SFSMultiplayer : MonoBehaviour
     [NonSerialized] public bool isConnected;
     [NonSerialized] public bool isInRoom;
     [NonSerialized] public bool isInLobby;
+    /// <summary>Read by the handler on a successful connection to show the reconnect notice; nothing sets it.</summary>
+    [NonSerialized] public bool sourceMessageId;
     [NonSerialized] public int instanceID;
     [NonSerialized] public string autoJoinRoom = string.Empty;
     [NonSerialized] public int currentRoom = -1;

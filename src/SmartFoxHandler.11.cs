@@ -1,6 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using UnityScript.Lang;
+using gameSettings = DF325_8c321936457db8841c385870969d6960c6e950f8;
+using Numbers = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
 
 #pragma warning disable 618
 
@@ -106,36 +108,36 @@ public partial class SmartFoxHandler : MonoBehaviour
 			{
 				// A timer at exactly 0 counts as idle; the seat then loses its highlight and shows
 				// Ghost(0).
-				if (Numbers.ToFloat(actionTimers[i])!=0)
+				if (Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(actionTimers[i])!=0)
 				{
 					// Each 0.1 second tick takes 0.1 from the timer, so a value of 2 runs out
 					// after about 20 ticks.
-					actionTimers[i]=Numbers.FromFloat(Numbers.ToFloat(actionTimers[i])-0.1f);
+					actionTimers[i]=Numbers.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(actionTimers[i])-0.1f);
 					// This also catches a timer that steps past zero into a small negative value.
-					if (!(Numbers.ToFloat(actionTimers[i])>0))
+					if (!(Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(actionTimers[i])>0))
 					{
 						displayNames[i]=Ghost(0);
-						highlights[i]=Numbers.FromFloat(0);
+						highlights[i]=Numbers.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 						tickStep=slotBase+slotExtra;
 					}
 				}
 				else
 				{
-					highlights[i]=Numbers.FromFloat(0);
+					highlights[i]=Numbers.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 					displayNames[i]=Ghost(0);
 					emptySlotCount=resetInterval+tickStep;
 				}
-				if (Numbers.ToFloat(chipTimers[i])!=0)
+				if (Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(chipTimers[i])!=0)
 				{
-					chipTimers[i]=Numbers.FromFloat(Numbers.ToFloat(chipTimers[i])-0.1f);
-					if (!(Numbers.ToFloat(chipTimers[i])>0))
+					chipTimers[i]=Numbers.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(chipTimers[i])-0.1f);
+					if (!(Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(chipTimers[i])>0))
 					{
-						alphas[i]=Numbers.FromFloat(1);
-						UpdateSeat(Numbers.ToFloat(seatValues[i]));
+						alphas[i]=Numbers.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(1);
+						UpdateSeat(Numbers.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(seatValues[i]));
 						tickBase=(int)(7f-actionOffset);
 					}
 				}
-				else alphas[i]=Numbers.FromFloat(1);
+				else alphas[i]=Numbers.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(1);
 			}
 		}
 	}

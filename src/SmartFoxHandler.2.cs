@@ -30,7 +30,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// missing; if the object or component is absent, the loop below fails on a null reference.
 		if (!debug100)
 		{
-			debug100 = (SFSMultiplayer)GameObject.Find(StringTable.MultiplayerObjectName()).GetComponent(typeof(SFSMultiplayer));
+			debug100 = (SFSMultiplayer)GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9a2893d356b90d9886f01d5863b499b79545d8d9f()).GetComponent(typeof(SFSMultiplayer));
 		}
 		// Each slot is handled at most once: after its handler returns, its type is set to an
 		// empty string, so a later pass skips it and the slot can be reused.

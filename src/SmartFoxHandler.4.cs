@@ -17,7 +17,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         hashtable.Add((object) GameStrings.NameKey(), (object) (GameStrings.ModeratorPrefix() + user.GetName()));
         hashtable.Add((object) GameStrings.MessageKey(), (object) message);
         hashtable.Add((object) GameStrings.ColorKey(), (object) Color.yellow);
-        smartFoxHandler.AddChatMessage(hashtable);
+        smartFoxHandler.SendMessageToLog(hashtable);
     }
 
     private void HandleJoinRoomError(string error)
@@ -74,7 +74,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             ConnectionDetails.isInLobby = flag2;
             int num6 = 0;
             ConnectionDetails.instanceID = num6;
-            ConnectionDetails.JoinArea(Settings.GetValue(GameStrings.ZoneKey()).ToString(), SessionInfo.session);
+            ConnectionDetails.JoinArea(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(GameStrings.ZoneKey()).ToString(), SessionInfo.session);
         }
         else
         {
@@ -88,11 +88,11 @@ public partial class SmartFoxHandler : MonoBehaviour
             ConnectionDetails.instanceID = num6;
             bool flag4 = false;
             ConnectionDetails.isTryingConnection = flag4;
-            UpdateInterface(false, true);
+            SetOnlineState(false, true);
             // The instance list is cleared before joining so entries from an earlier room are not
             // mixed with the new ones.
             ConnectionDetails.ClearInstanceList();
-            ConnectionDetails.JoinInstance(Settings.GetValue(GameStrings.ZoneKey()).ToString(), SessionInfo.session);
+            ConnectionDetails.JoinInstance(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(GameStrings.ZoneKey()).ToString(), SessionInfo.session);
         }
     }
 
@@ -132,7 +132,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         // A message equal to this protected string is dropped here and never reaches the object
         // message handler.
-        if (message == ProtectedStrings.Get(8886))
+        if (message == StringTable.Get(8886))
             return;
 
         HandleMessage(message, user, cbID);
@@ -150,7 +150,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         SmartFoxHandler smartFoxHandler = this;
         // Only users found in the moderators list are handled; a departure of any other user
         // changes nothing here.
-        int modIndex = ArrayHelper.IndexOf((UnityScript.Lang.Array) moderators, userName);
+        int modIndex = Util.IndexOf((UnityScript.Lang.Array) moderators, userName);
         if (modIndex > -1)
         {
             smartFoxHandler.SetModeratorPresent(modIndex, false);

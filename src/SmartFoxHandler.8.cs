@@ -5,6 +5,7 @@ using SmartFoxClientAPI.Protocol;
 using System;
 using System.Collections;
 using HashCheck = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
+using EnemyManager = DF325_8c321936457db8841c385870969d6960c6e950f8;
 
 public partial class SmartFoxHandler : MonoBehaviour {
 	private void ProcessSyncCallback (String message, User sender, Int32 cbID) {
@@ -57,7 +58,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 					c[Keys.MessageNum()] = UnityBuiltins.parseInt(NetworkData.callbackMessageNum[cbID]);
 					c[Keys.ReplyFlag()] = 0;
 					var bts = this;
-					bts.SendPlayerData(c, sender.GetId());
+					bts.HandlePlayerUpdate(c, sender.GetId());
 				}
 			}	
 		}
@@ -185,7 +186,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			c[Keys.Name()] = a;
 			c[Keys.MessageNum()] = UnityBuiltins.parseInt(NetworkData.callbackMessageNum[cbID]);
 			c[Keys.ReplyFlag()] = 1;
-			cae.SendPlayerData(c, sender.GetId());
+			cae.HandlePlayerUpdate(c, sender.GetId());
 		}						
 	}
 }

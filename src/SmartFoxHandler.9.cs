@@ -1,3 +1,5 @@
+using ItemRegistry = DF325_8c321936457db8841c385870969d6960c6e950f8;
+
 public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 {
 	public void InitializeKeys ()
@@ -157,7 +159,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 		message = ProtocolKeys.Join2(message, ProtocolKeys.LeaveTag());
 		// The sequence is appended before signing so that the signature covers it.
 		message = ProtocolKeys.Join3(message, ProtocolKeys.SequenceTag(), updateSequence.ToString());
-		string signature = MessageSigner.Sign(message);
+		string signature = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.GetHash(message);
 		message = ProtocolKeys.Join3(message, StringTable.Get(6840), signature);
 		// The sequence only advances once a signed message is actually built.
 		updateSequence++;

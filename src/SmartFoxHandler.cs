@@ -92,6 +92,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     private string[] playerEntries { get { return slotNames; } }
     private string[] activePlayers { get { return slotLabels; } }
     public string[] DF325_9d99ae3c95ef9fdcc12295ab5703fdb4e3afb812 { get { return slotLabels; } }
+    public string[] DF325_5f6ee8e75634c44525eef037ccbe4f53f658ad5e { get { return slotTexts; } }
     private string[] playerNames { get { return slotLabels; } }
     private bool[] silentLeave { get { return slotFlags; } }
     private Hashtable playerSlots { get { return lookupTable; } }
@@ -118,6 +119,19 @@ public partial class SmartFoxHandler : MonoBehaviour
     private float[] ghostInstance { get { return slotValuesE; } }
     private float[] fadeRate { get { return slotValuesF; } }
     private float[] alpha { get { return slotValuesG; } }
+    private float[] alphas { get { return slotValuesG; } }
+    private SmartFoxClientAPI.SmartFoxClient smartFox { get { return multiplayer.smartFox; } }
+    private SFSMultiplayer messages { get { return multiplayer; } }
+    [NonSerialized] public float[] actionTimers = new float[20];
+    [NonSerialized] public int[] displayNames = new int[20];
+    [NonSerialized] public float[] highlights = new float[20];
+    [NonSerialized] public float[] chipTimers = new float[20];
+    [NonSerialized] public float[] seatValues = new float[20];
+    private static Array recentEntries = new Array();
+    private static int tickOffset, tickBase, tickStep, pendingDelay, playerDelay, playerDelayExtra, slotBase, slotExtra, emptySlotCount, resetInterval, actionOffset, refreshCount;
+    private static float pendingDuration;
+    private static int DF325_bb36cb3c5a07d0adcb76c3cffc0da4aa302734d6, DF325_5bc6c0a8379d5c53071ceb8fa6fc092c5f6fe19f;
+    private static float DF325_e752d91f4c3bbe50a245a5bba30bf6645fac98e3;
 
     private static float connected90, batch90, path, players, success20, length90, console20, namespaceName, deleted9, trace, invalid, object6, SIMPLE_COMPLETE, output90, methodType, results, logSendToAMethod, inventory, created90, input50, finished, endTime, invalid90, t90, state, method90, event90, length, invalid20, length70;
     private static float filler01, filler02, filler03, filler04, filler05, filler06, filler07, filler08, filler09, filler10, filler11, filler12, filler13, filler14, filler15, filler16, filler17, filler18, filler19, filler20, filler21, filler22, filler23, filler24, filler25, filler26, filler27, filler28, filler29, filler30, filler31, filler32, filler33, filler34, filler35, filler36, filler37, filler38;
@@ -147,19 +161,66 @@ public partial class SmartFoxHandler : MonoBehaviour
         StartCoroutine(ThirdRoutine());
     }
 
-    private IEnumerator ThirdRoutine() => new ke(this).GetEnumerator();
+    private IEnumerator ThirdRoutine() => ExpireUserData();
 
     public virtual void StartSecondRoutine()
     {
         StartCoroutine(SecondRoutine());
     }
 
-    private IEnumerator SecondRoutine() => new kg(this).GetEnumerator();
+    private IEnumerator SecondRoutine() => CountDownSeatTimers();
 
     public virtual void StartFirstRoutine()
     {
         StartCoroutine(FirstRoutine());
     }
 
-    private IEnumerator FirstRoutine() => new ki(this).GetEnumerator();
+    private IEnumerator FirstRoutine() => ClearRecentEntries();
+
+    // The handler's own helpers that its pieces call and no file of the first commit holds,
+    // written from those calls. A notice goes to the log; a chat entry goes to the HUD's chat log,
+    // which takes sender, text and colour and which nothing else calls.
+    public virtual void SystemMessage(string message)
+    {
+        Debug.Log(message);
+    }
+
+    public virtual void SendMessageToLog(Hashtable data)
+    {
+        DFHUD.DF325_f1b9bb83632a3d13852ea7633be3e4bc8d2c990a(data[Param.Sender], data[Param.Msg], (Color)data[Param.Color]);
+    }
+
+    private void RemoveUserFromList(string userName)
+    {
+        int index = Util.IndexOf(moderators, userName);
+        if (index > -1) moderators.RemoveAt(index);
+    }
+
+    // No file tells what these do beyond their callers' names and arguments: the online state is
+    // set to (false, true) on a lost connection, a logout and a room join; pending state runs on
+    // every physics step after the callback queue; an instance change, a dismount, a moderator's
+    // presence and a seat update are passed on from the player and seat updates.
+    private void SetOnlineState(bool online, bool refresh)
+    {
+    }
+
+    private void ProcessPendingState()
+    {
+    }
+
+    private void ProcessInstanceChange(Hashtable data)
+    {
+    }
+
+    private void Dismount(string playerName)
+    {
+    }
+
+    private void SetModeratorPresent(int index, bool present)
+    {
+    }
+
+    private void UpdateSeat(float seat)
+    {
+    }
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class VoiceEmitter : MonoBehaviour
+public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : MonoBehaviour
 {
     /// <summary>
     /// Plays one of three angry grunt clips chosen by voice type. Unlike PlayPain and PlayFelt, it

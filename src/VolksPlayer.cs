@@ -14,7 +14,7 @@ public class VolksPlayer : UnityEngine.MonoBehaviour {
     private bool slot1WasDown;
     private bool slot2WasDown;
     private bool slot3WasDown;
-    private int lastScroll;
+    private float lastScroll;
     private bool holdWasDown;
     private object movement;
     private object actions;
@@ -204,14 +204,13 @@ public class VolksPlayer : UnityEngine.MonoBehaviour {
                 if (slot3WasDown != slot3Pressed) UnityScript.Lang.UnityRuntimeServices.Invoke(actions, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(38885), new object[]{3, 0}, typeof(UnityEngine.MonoBehaviour));
                 slot3WasDown = slot3Pressed;
             } else slot3WasDown = false;
-            // lastScroll is an int, so the stored value is the truncated wheel reading. A
-            // fractional reading truncates to 0, compares unequal to the next nonzero reading, and
-            // invokes again on the following step.
+            // The wheel reading is kept as it is, so a steady reading invokes once, like the slot
+            // buttons above.
             if (scrollAxis != 0) {
                 if (lastScroll != scrollAxis) {
                     UnityScript.Lang.UnityRuntimeServices.Invoke(actions, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(38978), new object[]{scrollAxis, 0}, typeof(UnityEngine.MonoBehaviour));
                 }
-                lastScroll = (int)scrollAxis;
+                lastScroll = scrollAxis;
             } else lastScroll = 0;
             // While the hold button is down, the shared counter is pinned to 0 on every step, and
             // the shared flag mirrors the button state.

@@ -6,7 +6,7 @@ public class WeaponSender : MonoBehaviour {
 	public bool cCall = false;
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
-	public UnitTypes vBx;
+	public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	

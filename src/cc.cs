@@ -37,7 +37,7 @@ public class cc : MonoBehaviour
 	{
 	}
 
-	public void SetPlanesActive(object isActive)
+	public void DF325_45be32d203d83940fcad642eed4c498fd6b49d3e(object isActive)
 	{
 		// Throws if isActive is not a boxed bool.
 		gameObject.active = (bool)isActive;

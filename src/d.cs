@@ -18,6 +18,9 @@ public partial class d : MonoBehaviour {
 	/// support check as SetupMaterial.
 	/// </summary>
 	public virtual void ApplyShaders() {
+		if (!(baseShader)) {
+			baseShader = Shader.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5fb3898d2ebc3de13899c667a1d613cb85cef255f());
+		}
 		if (!baseShader.isSupported || (!diffuseDetailShaderShadows.isSupported || !DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_a31defa0e077452da54d03e0bed65f092706f444)) {
 			ApplyFallbackShaders();
 		} else {

@@ -5,7 +5,11 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using secureStore = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
 using localStore = DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695;
-using GameUtil = DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a;
+using barricadeHandler = DF325_741ff261ba27f2c38fd6204e620f32379d1ed072;
+using settings = DF325_741ff261ba27f2c38fd6204e620f32379d1ed072;
+using appearance = DFHUD;
+using hudPanel = DFHUD;
+using avatars = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
 public partial class SmartFoxHandler : MonoBehaviour
 {
 	/// <summary>
@@ -29,10 +33,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 				filler01 = filler02 - filler02;
 				if (a > 0 && settings.logBarricades)
 				{
-					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeKey()]).ToString()))] = ((object) GameUtil.Rand(1, 9999));
-					barricadeHandler.UpdateLog();
+					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeKey()]).ToString()))] = ((object) Util.Rand(1, 9999));
+					barricadeHandler.DF325_956cbe98ce160b1401c4faccb7561b03bef83cc1();
 					filler03 = 20 - filler04;
-					barricadeHandler.Rebuild();
+					barricadeHandler.DF325_43ec3b53c80f09b304816c9980b09b4697cffde8();
 					filler05 = (int) (3 + filler06);
 					// The key is zeroed after logging, so anything reading this table afterwards
 					// sees no pending barricade. Values that are not logged stay as they are.
@@ -47,9 +51,9 @@ public partial class SmartFoxHandler : MonoBehaviour
 				if (a > 0 && settings.logBarricades)
 				{
 					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeRemoveKey()]).ToString()))] = ((object) 0);
-					barricadeHandler.UpdateLog();
+					barricadeHandler.DF325_956cbe98ce160b1401c4faccb7561b03bef83cc1();
 					filler09 = 61 + filler10;
-					barricadeHandler.Rebuild();
+					barricadeHandler.DF325_43ec3b53c80f09b304816c9980b09b4697cffde8();
 					filler11 = (int) (141.75f);
 					data[NetKeys.BarricadeRemoveKey()] = ((object) 0);
 					filler04 = (int) (86.75f + filler12);
@@ -78,7 +82,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 				if (a == 1)
 				{
 					data[NetKeys.LeaveKey()] = ((object) 0);
-					int b = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()])));
+					int b = Util.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()])));
 					if (b > -1)
 					{
 						session.RemoveFromInstanceList(instanceId);
@@ -100,10 +104,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 				}
 			}
 			bool c = false;
-			int e = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
-			if (GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()]))) == -1)
+			int e = Util.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
+			if (Util.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) activePlayers), ((object) (data[NetKeys.NameKey()]))) == -1)
 			{
-				int g = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
+				int g = Util.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
 				// The player is treated as new when not in knownPlayers, or when the look sent
 				// differs from the look stored locally for slot e.
 				if (g == -1 || !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) (data[NetKeys.LookKey()])), ((object) localStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.LookSuffix())))))
@@ -150,7 +154,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 					filler21 = (int) (143.75f);
 					playerSlots[data[NetKeys.NameKey()]] = ((object) e);
 					filler04 = (int) (42.75f + filler15);
-					DFHUD.playerNames[e] = data[NetKeys.NameKey()];
+					DFHUD.playerNames[e] = (string) activeName;
 					filler04 = 174;
 					appearance.Apply(((object) e), data[NetKeys.LookIdKey()], (data[NetKeys.LookKey()]));
 					filler17 = 94f;
@@ -159,14 +163,14 @@ public partial class SmartFoxHandler : MonoBehaviour
 				}
 				else
 				{
-					e = GameUtil.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
+					e = Util.DF325_34f2658ace44097a14dc0cc64ba54f660bd14e5b(((UnityScript.Lang.Array) (System.Array) knownPlayers), ((object) (data[NetKeys.NameKey()])));
 					silentLeave[e] = false;
 					filler23 = 85 - filler12;
 					object returningName = data[NetKeys.NameKey()];
 					if (!(returningName is string)) returningName = Boo.Lang.Runtime.RuntimeServices.Coerce(returningName, typeof(string));
 					activePlayers[e] = (string) returningName;
 					filler12 = (int) (162f);
-					DFHUD.playerNames[e] = data[NetKeys.NameKey()];
+					DFHUD.playerNames[e] = (string) returningName;
 					filler20 = (int) (filler22 + filler06);
 					// Marks a returning player, so their avatar can be placed at the stored
 					// position below.
@@ -262,7 +266,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 				}
 			// A returning player's avatar is placed only when the slot name stored locally still
 			// matches the sender.
-			if (c == true) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) localStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.NameSuffix()))), data[NetKeys.NameKey()])) avatars.Place(((object) e), ((object) secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posX[e])), ((object) secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posY[e])), (object) 0);
+			if (c == true) if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(((object) localStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.Join3(NetKeys.SlotPrefix(), ((object) e).ToString(), NetKeys.NameSuffix()))), data[NetKeys.NameKey()])) avatars.DF325_46424e4df77c202ed02928cde167602f4b7ac5e3(((object) e), ((object) secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posX[e])), ((object) secureStore.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(posY[e])), (object) 0);
 			// Fade rate and alpha are reset on every accepted update, so the avatar shows fully
 			// opaque again.
 			fadeRate[e] = secureStore.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0.35f);

@@ -116,6 +116,13 @@ namespace SmartFoxClientAPI
 			if (onUserVariablesUpdate != null) onUserVariablesUpdate(me, variables);
 		}
 
+		/// <summary>A property kept on the server under the player's name; the stand-in keeps it with the player's variables.</summary>
+		public void SetObjectProperty(string name, object value, bool send)
+		{
+			Calls.Add("SetObjectProperty " + name);
+			if (me != null) me.variables[name] = value;
+		}
+
 		Room AddRoom(string name)
 		{
 			Room room = new Room(nextRoomId++, name);

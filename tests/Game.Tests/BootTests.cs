@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using GM = DF325_8c321936457db8841c385870969d6960c6e950f8;
 
 // The boot (issue 4). Every job here reads hidden strings (the string table has no resource and the
 // key accessors hold no text), so each test shows where the job stops, not that it completes.
@@ -55,12 +56,70 @@ public class BootTests
     }
 
     [Fact]
-    public void Effect_pool_decal_switches_its_object()
+    public void Effect_pools_stop_at_the_hidden_manifest_name()
     {
         Engine.Reset();
-        var go = new GameObject("decal");
-        var decal = (DF325_685de8cd6b5f2193abc35f1f7d3fd92f20e1ba98)go.AddComponent(typeof(DF325_685de8cd6b5f2193abc35f1f7d3fd92f20e1ba98));
-        decal.DF325_45be32d203d83940fcad642eed4c498fd6b49d3e(false);
-        Assert.False(go.active);
+        // StartGame fills the hit-particle, blood-decal and rain pools through these calls.
+        Assert.ThrowsAny<NullReferenceException>(() => DF325_125cfd51f19a27a828b566d5d33752de6034a692.DF325_9b7ce97d701798178cce55140f9c87badf3ea85c());
+    }
+
+    [Fact]
+    public void Game_manager_pool_setup_makes_the_placeholders_and_stops_at_the_hidden_manifest_name()
+    {
+        Engine.Reset();
+        // StartGame builds the zombie and body-part pools through this call.
+        Assert.ThrowsAny<NullReferenceException>(() => GM.DF325_c4b01d6621cdef201972903e2cc4f0555be38749());
+        Assert.All(GM.DF325_1f632de4a456a617e74e7af64ab7500cbb71a51a, placeholder => Assert.False(placeholder.active));
+        Assert.Equal(GM.DF325_1f632de4a456a617e74e7af64ab7500cbb71a51a.Length, Engine.Objects.Count);
+    }
+
+    [Fact]
+    public void Rush_size_save_stops_in_the_value_store_without_the_string_table()
+    {
+        Engine.Reset();
+        GM.rushSize = 37;
+        // StatsRoutine saves the rush size every minute; StartGame reads it back.
+        Assert.Throws<TypeInitializationException>(() => GM.DF325_193b9242ec68096ee37c7b4c7ac00e2b7529127f(false));
+        GM.rushSize = 0;
+    }
+
+    [Fact]
+    public void Per_player_write_stops_at_the_hidden_key_name()
+    {
+        Engine.Reset();
+        // As the enemy mover records a player's value: the key is a hidden string.
+        Assert.Throws<ArgumentNullException>(() => GM.DF325_ab57782917de7cc23a348ae2a6055588ec75a1ba(3, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a931d1c172b33bef65c571740f270056dea53679f(), 1));
+    }
+
+    [Fact]
+    public void Value_table_check_stops_at_the_hidden_value_name_once_a_player_is_listed()
+    {
+        Engine.Reset();
+        GM.DF325_ab57782917de7cc23a348ae2a6055588ec75a1ba(1, "k", 5);
+        Assert.Throws<ArgumentNullException>(() => GM.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413());
+        GM.DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8.Clear();
+    }
+
+    [Fact]
+    public void Ragdoll_takes_the_pose_of_the_body_by_bone_name()
+    {
+        Engine.Reset();
+        var body = new GameObject("body").transform;
+        var arm = new GameObject("arm").transform;
+        arm.parent = body;
+        arm.position = new Vector3(1, 2, 3);
+        arm.localScale = new Vector3(0.01f, 0.01f, 0.01f);
+        var ragdoll = new GameObject("ragdoll").transform;
+        var ragdollArm = new GameObject("arm").transform;
+        ragdollArm.parent = ragdoll;
+        var ragdollLeg = new GameObject("leg").transform;
+        ragdollLeg.parent = ragdoll;
+        ragdollLeg.position = new Vector3(9, 9, 9);
+        // The dying torso and the enemies copy their body's pose onto the spawned ragdoll.
+        GM.DF325_685048dac7d30f6fca24f18fdfdb65c3ef050ad9(body, ragdoll);
+        Assert.Equal(new Vector3(1, 2, 3), ragdollArm.position);
+        Assert.Equal(0.01f, ragdollArm.localScale.x);
+        // A bone the body lacks keeps its own pose.
+        Assert.Equal(new Vector3(9, 9, 9), ragdollLeg.position);
     }
 }

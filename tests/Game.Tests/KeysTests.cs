@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-using Keys = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using Accessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 
 public class KeysTests
 {
@@ -9,11 +9,11 @@ public class KeysTests
     public void Join2ToJoin7JoinTheirPiecesInOrder()
     {
         Engine.Reset();
-        Assert.Equal("ab", Keys.Join2("a", "b"));
-        Assert.Equal("abc", Keys.Join3("a", "b", "c"));
-        Assert.Equal("abcd", Keys.Join4("a", "b", "c", "d"));
-        Assert.Equal("abcde", Keys.Join5("a", "b", "c", "d", "e"));
-        Assert.Equal("abcdef", Keys.Join6("a", "b", "c", "d", "e", "f"));
-        Assert.Equal("abcdefg", Keys.Join7("a", "b", "c", "d", "e", "f", "g"));
+        Assert.Equal("ab", Accessors.Join2("a", "b"));
+        Assert.Equal("abc", Accessors.Join3("a", "b", "c"));
+        Assert.Equal("abcd", Accessors.Join4("a", "b", "c", "d"));
+        Assert.Equal("abcde", Accessors.Join5("a", "b", "c", "d", "e"));
+        Assert.Equal("abcdef", Accessors.Join6("a", "b", "c", "d", "e", "f"));
+        Assert.Equal("abcdefg", Accessors.Join7("a", "b", "c", "d", "e", "f", "g"));
     }
 }

@@ -1,0 +1,212 @@
+using System;
+using UnityEngine;
+using UnityScript.Lang;
+using Xunit;
+using Weapon = DF325_f979a4fafaf9f9286299574897c46734868f5dfa;
+using MeleeZone = DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1;
+using DamageWindow = DF325_b8c1f7c15dddb2481e16725573c93a7558930bce;
+using AreaEffect = DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be;
+using AreaZone = DF325_3476056fb82c0a1ccc33555125778e89f3e2c9b4;
+using Keys = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using Store = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
+using Player = DF325_117809f46edabfec26aee1f606d936fd74032478;
+using Zombie = DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3;
+using ZombieMotor = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
+using ZombieAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
+
+public class WeaponTests
+{
+	[Fact]
+	public void ShotFromTheNozzleHitsNothingInTheStandInAndTheTallyStopsAtTheStoresHiddenString()
+	{
+		Engine.Reset();
+		Weapon weapon = new GameObject("Player").AddComponent<Weapon>();
+		weapon.gNozz = new GameObject("Nozzle");
+		// The shot, called by name as the player's controls call it: a ray from the nozzle. The
+		// stand-in's physics hits nothing, so nothing is damaged or tallied.
+		UnityRuntimeServices.Invoke(weapon, "DF325_36a43c7b665704235a2cde40d81938cecd0f9c7a", new object[] { Vector3.forward, 10f, Vector3.zero, 0f, 0, 50f, 0 }, typeof(MonoBehaviour));
+		// A hit, reported as the hit zones report it, is tallied for the local player's weapon
+		// in the protected store: the store's first use reads a hidden string (its static
+		// initializer) and the string table has no resource, so the tally stops there.
+		TypeInitializationException stop = Assert.Throws<TypeInitializationException>(() => weapon.DF325_1f0320910138aa98632da1edeee75ca167590adc(1, 1));
+		Assert.Equal(typeof(Store).FullName, stop.TypeName);
+	}
+
+	// The enemy's damage receiver, counting the hits it is given.
+	class CountingZombie : Zombie
+	{
+		public int hits;
+		public float damage;
+
+		public override void DF325_9d155019a633f97eb7090d299ee196bf60537636(float damage, Vector3 dir, float source, object crit, object hitInfo, object count, object extra, object fromPlayer)
+		{
+			hits++;
+			this.damage += damage;
+		}
+	}
+
+	[Fact]
+	public void MeleeZoneArmedForThreeStepsRecordsTheEnemyThatTouchesItThenHitsItOnceAndSwitchesOff()
+	{
+		Engine.Reset();
+		GameObject player = new GameObject("Player");
+		GameObject arm = new GameObject("Arm");
+		arm.transform.parent = player.transform;
+		GameObject zoneObject = new GameObject("Swing");
+		zoneObject.transform.parent = arm.transform;
+		MeleeZone zone = zoneObject.AddComponent<MeleeZone>();
+		Assert.False(zoneObject.activeSelf);
+		Assert.Equal(10, zoneObject.layer);
+
+		GameObject enemy = new GameObject("Zombie");
+		enemy.tag = Keys.DF325_6a6edef33bb4155764a222504a393e8f27314d05f();
+		enemy.transform.position = new Vector3(1, 0, 2);
+		CountingZombie hurt = enemy.AddComponent<CountingZombie>();
+		enemy.AddComponent<ZombieMotor>().MPNum = 7;
+		Collider body = enemy.AddComponent<CapsuleCollider>();
+
+		// The local player's swing: amount, position, ids, flag, source, pvp, player, member,
+		// second amount, chainsaw, no ray, weapon.
+		zone.DF325_9c85cc515e911248331cc56c768c85e76ad1788e(20f, Vector3.zero, 0, 1, true, null, 0, 0, 0, 1f, 0, true, 2);
+		Assert.True(zoneObject.activeSelf);
+		zoneObject.SendMessage("OnTriggerStay", body);
+		zoneObject.SendMessage("OnTriggerStay", body);
+		Engine.Run(2);
+		Assert.True(zoneObject.activeSelf);
+		Assert.Equal(0, hurt.hits);
+		Engine.Run(1);
+		// On its third step the zone hits the nearest enemy it recorded, once, and switches off.
+		Assert.False(zoneObject.activeSelf);
+		Assert.Equal(1, hurt.hits);
+		Assert.Equal(20f, hurt.damage);
+		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Swing)"));
+	}
+
+	[Fact]
+	public void DamageWindowHitsACharacterOnceAndMarksItsOwnerTouchedWhileInContact()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie");
+		ZombieAI ai = zombie.AddComponent<ZombieAI>();
+		GameObject boxObject = new GameObject("Claw");
+		boxObject.transform.parent = zombie.transform;
+		DamageWindow box = boxObject.AddComponent<DamageWindow>();
+		Assert.Equal(10, boxObject.layer);
+
+		GameObject target = new GameObject("Player");
+		target.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		target.AddComponent<Player>().playerNum = 1;
+		Collider body = target.AddComponent<CapsuleCollider>();
+
+		box.DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(25f, 0);
+		boxObject.SendMessage("OnTriggerStay", body);
+		boxObject.SendMessage("OnTriggerStay", body);
+		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Claw)"));
+		// The window remembers the character once, so it is hit once however long it stays.
+		GameObject[] hit = (GameObject[])typeof(DamageWindow).GetField("DF325_677266bb105637d4b93c2338c41ce4001e62c166", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+		Assert.Single(hit, g => g == target);
+		Assert.True(ai.DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890);
+		Engine.Run(1);
+		Assert.False(ai.DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890);
+		// The characters' reset empties it.
+		box.DF325_9cf57d6b32f71b02a7d455059e64bcff00853f1e();
+		Assert.All(hit, g => Assert.Null(g));
+	}
+
+	[Fact]
+	public void SparkFlashShowsForAtLeastTwoFramesThenHidesItsParts()
+	{
+		Engine.Reset();
+		GameObject spark = new GameObject("Spark", typeof(ParticleEmitter));
+		GameObject glow = new GameObject("Glow");
+		glow.transform.parent = spark.transform;
+		SparkFlash flash = spark.AddComponent<SparkFlash>();
+		Assert.False(glow.activeSelf);
+		Assert.True(spark.activeSelf);
+
+		flash.Fire(false);
+		Assert.True(glow.activeSelf);
+		float frame = Time.deltaTime;
+		try
+		{
+			// One frame longer than the flash's time: it still shows for its second frame.
+			Time.deltaTime = 0.1f;
+			Engine.Run(1);
+			Assert.True(glow.activeSelf);
+			Engine.Run(1);
+			Assert.False(glow.activeSelf);
+			Assert.False(spark.particleEmitter.emit);
+		}
+		finally
+		{
+			Time.deltaTime = frame;
+		}
+	}
+
+	[Fact]
+	public void BillboardTurnsParallelToTheCameraPlane()
+	{
+		Engine.Reset();
+		GameObject camera = new GameObject("Main Camera", typeof(Camera));
+		camera.tag = "MainCamera";
+		camera.transform.position = new Vector3(0, 5, -10);
+		camera.transform.rotation = Quaternion.Euler(30, 45, 0);
+		GameObject sign = new GameObject("Sign");
+		sign.transform.position = new Vector3(3, 0, 4);
+		sign.AddComponent<Billboard>();
+		Engine.Run(1);
+		// It looks back along the camera's view, with the camera's up: parallel to the view plane.
+		Vector3 forward = sign.transform.forward, cameraForward = camera.transform.forward;
+		Assert.Equal(-cameraForward.x, forward.x, 3);
+		Assert.Equal(-cameraForward.y, forward.y, 3);
+		Assert.Equal(-cameraForward.z, forward.z, 3);
+		Assert.Equal(camera.transform.up.y, sign.transform.up.y, 3);
+	}
+
+	[Fact]
+	public void AreaZoneOpensAfterItsDelayCollectsPlayersForThreeStepsThenIsDestroyed()
+	{
+		Engine.Reset();
+		GameObject zoneObject = new GameObject("Blast", typeof(SphereCollider));
+		AreaZone zone = zoneObject.AddComponent<AreaZone>();
+		zone.DF325_0b8e4dfa61393777a99c29e8ff02866999113f66 = 0.1f;
+		zone.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519 = 40f;
+		zone.DF325_2a1786243e292c732bb40ee8abc1bbe4b1f874b9 = 3f;
+		GameObject target = new GameObject("Player");
+		target.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		target.AddComponent<Player>().playerNum = 1;
+		Collider body = target.AddComponent<CapsuleCollider>();
+
+		// Armed by name as its starter is called; it sizes its sphere, waits its delay, then opens
+		// for three physics steps.
+		UnityRuntimeServices.Invoke(zone, "DF325_e7d9d7c2621cc62a45b2bd9a17b0ac74d6928723", new object[] { 0, 0 }, typeof(MonoBehaviour));
+		Assert.Equal(3f, zoneObject.GetComponent<SphereCollider>().radius);
+		Assert.Equal(0, zone.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
+		int frames = 0;
+		while (zone.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423 == 0 && frames < 50) { Engine.Run(1); frames++; }
+		Assert.InRange(frames * Time.deltaTime, 0.1f, 0.13f);
+		Assert.Equal(3, zone.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
+		zoneObject.SendMessage("OnTriggerStay", body);
+		Engine.Run(3);
+		Assert.Equal(0, zone.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
+		// Closed: its listeners pass runs, and three seconds later the zone is gone.
+		Engine.Run(140);
+		Assert.False(zoneObject == null);
+		Engine.Run(20);
+		Assert.True(zoneObject == null);
+		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Blast)"));
+	}
+
+	[Fact]
+	public void AreaEffectStopsArmingAtTheHiddenNameOfItsColliderSize()
+	{
+		Engine.Reset();
+		GameObject effectObject = new GameObject("AreaDamage", typeof(SphereCollider));
+		AreaEffect effect = effectObject.AddComponent<AreaEffect>();
+		UnityRuntimeServices.Invoke(effect, "DF325_e7d9d7c2621cc62a45b2bd9a17b0ac74d6928723", new object[] { 0, 0 }, typeof(MonoBehaviour));
+		// The arming routine sets the collider's size under a hidden property name: the string
+		// table has no resource, so it stops there and the effect never opens to collect targets.
+		Assert.Contains(Engine.Log, line => line.Contains("Exception") && line.Contains("AreaDamage"));
+		Assert.Equal(0, effect.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
+	}
+}
