@@ -4,7 +4,8 @@ using UnityEngine;
 // Members that the mover's own pieces call and that no file of the first commit holds. The three
 // routines that the reset starts are this class's first three coroutines in the order they are
 // declared (BallAI.cs: the player search, the return to the wander marker, the random action).
-// Dropping the player target puts the target fields back the way the reset leaves them. What the
+// Dropping the player target puts the target fields back the way the reset leaves them. SetHit and
+// lastAttacker are the names the damage receiver's readable copy uses. What the
 // other members did is not in the first commit: they are declared so that the class compiles and
 // do nothing (README lists them).
 public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : MonoBehaviour
@@ -43,6 +44,12 @@ public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : MonoBehavi
     }
 
     public virtual void DF325_179abf1783c1ef2bfd5d29deeb2846f9796b96ed(object enable, object temp)
+    {
+    }
+
+    // Told by the damage receiver's readable copy (PanzerEnemyUnityScript.cs) when a hit starts
+    // and ends a flinch.
+    public virtual void SetHit(object hit, object temp)
     {
     }
 

@@ -138,6 +138,8 @@ public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : MonoBehavi
     [System.NonSerialized]
     public int MPNum;
     [System.NonSerialized]
+    public int lastAttacker;
+    [System.NonSerialized]
     public bool DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e;
     private static int DF325_1336f786c1cc232886f808d9ad9cfc9097143ffa = 49;
     [System.NonSerialized]

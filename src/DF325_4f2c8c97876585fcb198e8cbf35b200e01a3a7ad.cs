@@ -36,7 +36,7 @@ public class DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad : MonoBehaviour
         yield return new WaitForSeconds(3);
         StartCoroutine_Auto(FadeOut());
     }
-    public virtual void SetVisible(object isActive)
+    public virtual void DF325_45be32d203d83940fcad642eed4c498fd6b49d3e(object isActive)
     {
         gameObject.active = RuntimeServices.UnboxBoolean(isActive);
         body.active = RuntimeServices.UnboxBoolean(isActive);
@@ -58,7 +58,7 @@ public class DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad : MonoBehaviour
             // hidden.
             if (remaining < 0)
             {
-                SetVisible(false);
+                DF325_45be32d203d83940fcad642eed4c498fd6b49d3e(false);
                 yield break;
             }
         }

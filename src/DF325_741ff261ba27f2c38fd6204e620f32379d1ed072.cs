@@ -8,15 +8,6 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
     public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
-    // Read and set by the level loader's position restore (DF325_5d3f7f7a.3); no copy declared them.
-    [System.NonSerialized]
-    public static int readyFlag;
-    [System.NonSerialized]
-    public static bool OLD_PRON;
-    [System.NonSerialized]
-    public static int OldHBoost;
-    [System.NonSerialized]
-    public static int initState;
     // Fillers of the fullscreen step moved in from DF325_6c506f03.4.
     [System.NonSerialized]
     private static float Dde;

@@ -402,13 +402,8 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : MonoBehavi
     {
     }
 
-    // Called by VolksPlayer when its third countdown ends and by the level loader after a position
-    // restore; no file holds a body for these either.
+    // Called by VolksPlayer when its third countdown ends; no file holds a body for it either.
     public static void DF325_9f99470df5628d01814e9a8a464840f33b2b9836()
-    {
-    }
-
-    public static void PRON()
     {
     }
 }

@@ -176,7 +176,7 @@ public class MainCamera : MonoBehaviour {
 			yield break;
 		}
 		thunderTime = 0;
-		nextThunder = Randomizer.Rand(10, 60);
+		nextThunder = RandomUtil.Rand(10, 60);
 		if (DisplaySettings.lighting == 0 || DisplaySettings.flashes == 0)
 		{
 			yield break;
@@ -184,7 +184,7 @@ public class MainCamera : MonoBehaviour {
 		enviromentSound.light.enabled = true;
 		enviromentSound.light.intensity = 0;
 		float flash = 0;
-		if (Randomizer.Rand(1, 2) == 1)
+		if (RandomUtil.Rand(1, 2) == 1)
 		{
 			enviromentSound.audio.clip = sound_thunder1;
 		}

@@ -91,7 +91,7 @@ public class MusicAI : MonoBehaviour {
 			if (RuntimeServices.ToBool(audioSource3)) if (RuntimeServices.ToBool(fader3)) LowerLayer(fader3);
 			// Roughly one call in four also fades the low layer that was just raised, so a calm
 			// stretch can drop to silence.
-			if (RandomHelper.Rand(1, 4) == 1) if (changed) LowerLayer(fader1);
+			if (RandomUtil.Rand(1, 4) == 1) if (changed) LowerLayer(fader1);
 		}
 		if (lastAggro == 1)
 		{
@@ -129,7 +129,7 @@ public class MusicAI : MonoBehaviour {
 	public virtual int PickTrack()
 	{
 		int pick = 0;
-		string mood = GameState.musicMood;
+		string mood = DF325_e0d2089011a1df5cd6eb6b8340676638bc20ad2d.DF325_563c7ef283ad8e611f9cf0329bac629794cdfb82;
 		if (mood == MoodA) pick = PickOther(0, 1, 2, 3, 4, 5, 6, 7);
 		if (mood == MoodB || mood == MoodC) pick = PickOther(5, 3, 2, 1);
 		if (mood == MoodD) pick = PickOther(0, 1, 7);
@@ -152,12 +152,12 @@ public class MusicAI : MonoBehaviour {
 			}
 		}
 		// With four options and curTrack among them, count is 3 and the index is drawn from 0..2.
-		return canPlay[(int)RandomHelper.Rand(0, count - 1)];
+		return canPlay[(int)RandomUtil.Rand(0, count - 1)];
 	}
 	
-	public virtual void StartMusic()
+	public virtual void DF325_8d545f79ca8183f84ab268324787231c66792063()
 	{
-		string mood = GameState.musicMood;
+		string mood = DF325_e0d2089011a1df5cd6eb6b8340676638bc20ad2d.DF325_563c7ef283ad8e611f9cf0329bac629794cdfb82;
 		// MoodA is not in this list, so that mood never starts music here. Update can still load a
 		// track for it later, once the play countdown runs out.
 		if (mood == MoodB || mood == MoodC || mood == MoodD || mood == MoodE || mood == MoodF)
@@ -330,7 +330,7 @@ public class MusicAI : MonoBehaviour {
 	
 	private static object AttachFader(object source)
 	{
-		object fader = UnityRuntimeServices.Invoke(source, PropN349, new object[] { typeof(AudioFader) }, typeof(MonoBehaviour));
+		object fader = UnityRuntimeServices.Invoke(source, PropN349, new object[] { typeof(DF325_63350b9f110ec4882be829707706d2307ec02055) }, typeof(MonoBehaviour));
 		RuntimeServices.SetProperty(fader, PropN60, true);
 		return fader;
 	}

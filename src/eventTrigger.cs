@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class eventTrigger : MonoBehaviour
+public class DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb : MonoBehaviour
 {
     public string searchType;
 
@@ -17,10 +17,10 @@ public class eventTrigger : MonoBehaviour
 
     public virtual void Initialize()
     {
-        Initialize(false, null, string.Empty);
+        DF325_9c85cc515e911248331cc56c768c85e76ad1788e(false, null, string.Empty);
     }
 
-    public virtual void Initialize(object placed, object ragdoll, object type)
+    public virtual void DF325_9c85cc515e911248331cc56c768c85e76ad1788e(object placed, object ragdoll, object type)
     {
         string typeName = type as string;
         if (typeName != null && typeName.Length > 0)
@@ -104,7 +104,7 @@ public class eventTrigger : MonoBehaviour
         }
     }
 
-    public virtual void BeginSearch()
+    public virtual void DF325_0be48bbdbeae160e6fa14fcfbb6262cca1d87d94()
     {
         if (searchType.Length > 0)
             if (ragdollBody)

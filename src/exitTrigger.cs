@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class exitTrigger : MonoBehaviour {
+public class DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed : MonoBehaviour {
 
 	public int exitNum = 1;		//the exit number of the exitTrigger. exitTriggers that are next to eachother may have different numEntereds, so we have to ensure only the one that was stepped on raises counts as raised. not sure its possible to do this not physically, but i cant find out how lol. The exitTrigger therefore have different exit numbers though which actually is a nice touch.
 
@@ -13,25 +13,25 @@ public class exitTrigger : MonoBehaviour {
 	private float barricadeHp;
 	private int numEntered;
 
-	public void SetBarricaded(bool wasInvaded, object moo){				//by an invader
+	public void DF325_5764055b38cd35ba50d862f57bc3b8e6a2cafc6b(bool wasInvaded, object moo){				//by an invader
 		if(wasInvaded) 
-			isBarricaded = 1; 	//defended
+			isBarricaded = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(1); 	//defended
 		else 
-			isBarricaded = Random.Rand(100,1000);	//undefended!!!
+			isBarricaded = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d((int)RandomUtil.Rand(100,1000));	//undefended!!!
 		UpdateBarricade();
 	}
 
-	public void SetBarricadeHp(float hp, object moo){
+	public void DF325_ebd609399cc091c70ce892fa9d77bf9e7eef2ae9(float hp, object moo){
 		barricadeHp = hp;
 		// Health at or below zero breaks the barricade.
 		if(barricadeHp <= 0)
-			SetBarricaded(false, 0);
+			DF325_5764055b38cd35ba50d862f57bc3b8e6a2cafc6b(false, 0);
 	}
 
 	public void UpdateBarricade(){			
 		if(barricadeObject){
 			// Only a value of exactly 1 shows the barricade. Any other value hides its children.
-			if(isBarricaded == 1) {
+			if(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(isBarricaded) == 1) {
 				barricadeObject.SetActiveRecursively (true);
 			} else {
 				barricadeObject.SetActiveRecursively (false);
@@ -52,7 +52,7 @@ public class exitTrigger : MonoBehaviour {
 	//Spawn exitTrigger
 	void Awake(){
 		gameObject.tag = Tags.startPoint;	
-		isBarricaded = Random.Rand(100,1000);
+		isBarricaded = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d((int)RandomUtil.Rand(100,1000));
 		barricadeHp = 0;
 		UpdateBarricade();
 	}

@@ -47,8 +47,12 @@ namespace UnityEngine
 		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
 		public static Object[] FindObjectsOfType(Type type)
 		{
-			if (typeof(GameObject).IsAssignableFrom(type)) return Engine.Objects.Where(g => g.activeInHierarchy).ToArray();
-			return Engine.Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components).Where(c => type.IsInstanceOfType(c)).ToArray();
+			Object[] found = typeof(GameObject).IsAssignableFrom(type) ? Engine.Objects.Where(g => g.activeInHierarchy).ToArray()
+				: Engine.Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components).Where(c => type.IsInstanceOfType(c)).ToArray();
+			// Typed as asked, so that scripts can cast the answer to an array of that type.
+			Object[] typed = (Object[])Array.CreateInstance(type, found.Length);
+			Array.Copy(found, typed, found.Length);
+			return typed;
 		}
 		public static T[] FindObjectsOfType<T>() where T : Object { return FindObjectsOfType(typeof(T)).Cast<T>().ToArray(); }
 	}

@@ -2,17 +2,17 @@ using System;
 using UnityEngine;
 using UnityScript.Lang;
 using Xunit;
-using Weapon = DF325_f979a4fafaf9f9286299574897c46734868f5dfa;
-using MeleeZone = DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1;
-using DamageWindow = DF325_b8c1f7c15dddb2481e16725573c93a7558930bce;
-using AreaEffect = DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be;
-using AreaZone = DF325_3476056fb82c0a1ccc33555125778e89f3e2c9b4;
-using Keys = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
-using Store = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
-using Player = DF325_117809f46edabfec26aee1f606d936fd74032478;
-using Zombie = DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3;
-using ZombieMotor = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
-using ZombieAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
+using PlayerWeapon = DF325_f979a4fafaf9f9286299574897c46734868f5dfa;
+using MeleeHitZone = DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1;
+using DamageBox = DF325_b8c1f7c15dddb2481e16725573c93a7558930bce;
+using AreaDamage = DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be;
+using AreaTrigger = DF325_3476056fb82c0a1ccc33555125778e89f3e2c9b4;
+using KeyAccessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using ValueStore = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
+using PlayerAvatar = DF325_117809f46edabfec26aee1f606d936fd74032478;
+using EnemyDamage = DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3;
+using EnemyMotor = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
+using EnemyAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
 
 public class WeaponTests
 {
@@ -20,7 +20,7 @@ public class WeaponTests
 	public void ShotFromTheNozzleHitsNothingInTheStandInAndTheTallyStopsAtTheStoresHiddenString()
 	{
 		Engine.Reset();
-		Weapon weapon = new GameObject("Player").AddComponent<Weapon>();
+		PlayerWeapon weapon = new GameObject("Player").AddComponent<PlayerWeapon>();
 		weapon.gNozz = new GameObject("Nozzle");
 		// The shot, called by name as the player's controls call it: a ray from the nozzle. The
 		// stand-in's physics hits nothing, so nothing is damaged or tallied.
@@ -29,11 +29,11 @@ public class WeaponTests
 		// in the protected store: the store's first use reads a hidden string (its static
 		// initializer) and the string table has no resource, so the tally stops there.
 		TypeInitializationException stop = Assert.Throws<TypeInitializationException>(() => weapon.DF325_1f0320910138aa98632da1edeee75ca167590adc(1, 1));
-		Assert.Equal(typeof(Store).FullName, stop.TypeName);
+		Assert.Equal(typeof(ValueStore).FullName, stop.TypeName);
 	}
 
 	// The enemy's damage receiver, counting the hits it is given.
-	class CountingZombie : Zombie
+	class CountingZombie : EnemyDamage
 	{
 		public int hits;
 		public float damage;
@@ -54,15 +54,15 @@ public class WeaponTests
 		arm.transform.parent = player.transform;
 		GameObject zoneObject = new GameObject("Swing");
 		zoneObject.transform.parent = arm.transform;
-		MeleeZone zone = zoneObject.AddComponent<MeleeZone>();
+		MeleeHitZone zone = zoneObject.AddComponent<MeleeHitZone>();
 		Assert.False(zoneObject.activeSelf);
 		Assert.Equal(10, zoneObject.layer);
 
 		GameObject enemy = new GameObject("Zombie");
-		enemy.tag = Keys.DF325_6a6edef33bb4155764a222504a393e8f27314d05f();
+		enemy.tag = KeyAccessors.DF325_6a6edef33bb4155764a222504a393e8f27314d05f();
 		enemy.transform.position = new Vector3(1, 0, 2);
 		CountingZombie hurt = enemy.AddComponent<CountingZombie>();
-		enemy.AddComponent<ZombieMotor>().MPNum = 7;
+		enemy.AddComponent<EnemyMotor>().MPNum = 7;
 		Collider body = enemy.AddComponent<CapsuleCollider>();
 
 		// The local player's swing: amount, position, ids, flag, source, pvp, player, member,
@@ -87,15 +87,15 @@ public class WeaponTests
 	{
 		Engine.Reset();
 		GameObject zombie = new GameObject("Zombie");
-		ZombieAI ai = zombie.AddComponent<ZombieAI>();
+		EnemyAI ai = zombie.AddComponent<EnemyAI>();
 		GameObject boxObject = new GameObject("Claw");
 		boxObject.transform.parent = zombie.transform;
-		DamageWindow box = boxObject.AddComponent<DamageWindow>();
+		DamageBox box = boxObject.AddComponent<DamageBox>();
 		Assert.Equal(10, boxObject.layer);
 
 		GameObject target = new GameObject("Player");
-		target.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
-		target.AddComponent<Player>().playerNum = 1;
+		target.tag = KeyAccessors.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		target.AddComponent<PlayerAvatar>().playerNum = 1;
 		Collider body = target.AddComponent<CapsuleCollider>();
 
 		box.DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(25f, 0);
@@ -103,7 +103,7 @@ public class WeaponTests
 		boxObject.SendMessage("OnTriggerStay", body);
 		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Claw)"));
 		// The window remembers the character once, so it is hit once however long it stays.
-		GameObject[] hit = (GameObject[])typeof(DamageWindow).GetField("DF325_677266bb105637d4b93c2338c41ce4001e62c166", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+		GameObject[] hit = (GameObject[])typeof(DamageBox).GetField("DF325_677266bb105637d4b93c2338c41ce4001e62c166", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
 		Assert.Single(hit, g => g == target);
 		Assert.True(ai.DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890);
 		Engine.Run(1);
@@ -168,13 +168,13 @@ public class WeaponTests
 	{
 		Engine.Reset();
 		GameObject zoneObject = new GameObject("Blast", typeof(SphereCollider));
-		AreaZone zone = zoneObject.AddComponent<AreaZone>();
+		AreaTrigger zone = zoneObject.AddComponent<AreaTrigger>();
 		zone.DF325_0b8e4dfa61393777a99c29e8ff02866999113f66 = 0.1f;
 		zone.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519 = 40f;
 		zone.DF325_2a1786243e292c732bb40ee8abc1bbe4b1f874b9 = 3f;
 		GameObject target = new GameObject("Player");
-		target.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
-		target.AddComponent<Player>().playerNum = 1;
+		target.tag = KeyAccessors.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		target.AddComponent<PlayerAvatar>().playerNum = 1;
 		Collider body = target.AddComponent<CapsuleCollider>();
 
 		// Armed by name as its starter is called; it sizes its sphere, waits its delay, then opens
@@ -202,7 +202,7 @@ public class WeaponTests
 	{
 		Engine.Reset();
 		GameObject effectObject = new GameObject("AreaDamage", typeof(SphereCollider));
-		AreaEffect effect = effectObject.AddComponent<AreaEffect>();
+		AreaDamage effect = effectObject.AddComponent<AreaDamage>();
 		UnityRuntimeServices.Invoke(effect, "DF325_e7d9d7c2621cc62a45b2bd9a17b0ac74d6928723", new object[] { 0, 0 }, typeof(MonoBehaviour));
 		// The arming routine sets the collider's size under a hidden property name: the string
 		// table has no resource, so it stops there and the effect never opens to collect targets.

@@ -1,0 +1,135 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+using EnemyAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
+using Mover = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
+using Receiver = DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3;
+using BodyPart = DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad;
+using Corpse = DF325_5b9f8b9a94ca518818072a0be00eb321a89c719a;
+using Manager = DF325_8c321936457db8841c385870969d6960c6e950f8;
+
+// The enemies (issue 12). Each test builds what the game's pools and scenes would hold, calls what
+// the game calls, and shows where the job stops for want of a hidden string.
+public class EnemyTests
+{
+	static bool Logged(string where, string exception)
+	{
+		return Engine.Log.Exists(l => l.Contains(where) && l.Contains(exception));
+	}
+
+	// The enemy AI's constructor reads a key accessor built from the fragment table, which holds no
+	// content: the component cannot be made, so no trigger, check or attack of it runs.
+	[Fact]
+	public void MeleeAttackStopsWhenTheEnemyIsMade()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody));
+		TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => zombie.AddComponent<EnemyAI>());
+		Assert.IsType<NullReferenceException>(stop.InnerException);
+		Assert.Null(zombie.GetComponent<EnemyAI>());
+	}
+
+	// The spray and the charge are routines of the same component, started by its periodic check:
+	// they stop at the same place.
+	[Fact]
+	public void SprayAndChargeStopWhenTheEnemyIsMade()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie");
+		Assert.Throws<TargetInvocationException>(() => zombie.AddComponent<EnemyAI>());
+		Engine.Run(20);
+		Assert.Empty(zombie.GetComponents<EnemyAI>());
+	}
+
+	// The mover's starting state is a key accessor built from the fragment table: the mover cannot
+	// be made, so it neither wanders nor syncs.
+	[Fact]
+	public void MoverStopsWhenItIsMade()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody));
+		TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => zombie.AddComponent<Mover>());
+		Assert.IsType<NullReferenceException>(stop.InnerException);
+	}
+
+	// A rush first looks the player up by name; the name is hidden, so the rush stops before its
+	// size is counted or anything spawns.
+	[Fact]
+	public void RushStopsAtThePlayerName()
+	{
+		Engine.Reset();
+		new GameObject("Player").transform.position = new Vector3(100, 0, 100);
+		int before = Manager.rushSize;
+		Assert.Throws<NullReferenceException>(() => GameManager.SpawnRush(3));
+		Assert.Equal(before, Manager.rushSize);
+	}
+
+	// The damage receiver wakes with its bones and body set (as on the prefab), then takes a hit
+	// the way the AI and the weapons deliver it. Waking stops where the health is first encoded
+	// (the value store's hidden key); the hit stops at the same place, before the health falls.
+	[Fact]
+	public void HitStopsBeforeHealthFalls()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody));
+		zombie.SetActive(false);
+		Receiver receiver = zombie.AddComponent<Receiver>();
+		receiver.torsoBone = receiver.LThighBone = receiver.RThighBone = receiver.LLegBone = receiver.RLegBone = zombie.transform;
+		receiver.LShoulderBone = receiver.RShoulderBone = receiver.LArmBone = receiver.RArmBone = receiver.HeadBone = zombie.transform;
+		receiver.alternateTextures = new Texture2D[0];
+		receiver.renderBody = new GameObject("Body", typeof(MeshRenderer));
+		zombie.SetActive(true);
+		Assert.True(Logged("Awake", "TypeInitializationException"));
+		float health = receiver.health;
+		receiver.DF325_9d155019a633f97eb7090d299ee196bf60537636(50f, Vector3.zero, 0f, 0, null, 1, null, true);
+		Assert.Equal(health, receiver.health);
+		Assert.False(receiver.isDead);
+	}
+
+	// A gore part taken from the pool falls under physics for 3 s, freezes, and 3 s later fades
+	// out over about 3 s and hides itself and its body.
+	[Fact]
+	public void BodyPartFallsThenFadesAndHides()
+	{
+		Engine.Reset();
+		GameObject gib = new GameObject("Gib", typeof(Rigidbody), typeof(BoxCollider));
+		BodyPart part = gib.AddComponent<BodyPart>();
+		part.body = new GameObject("Mesh", typeof(MeshRenderer));
+		part.StartCoroutine(part.Fall(0.5f));
+		Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), gib.transform.localScale);
+		Assert.True(gib.GetComponent<Rigidbody>().useGravity);
+		Engine.Run(160);
+		Assert.True(gib.GetComponent<Rigidbody>().isKinematic);
+		Assert.True(gib.GetComponent<Collider>().isTrigger);
+		Engine.Run(160);
+		Assert.True(gib.activeSelf);
+		Engine.Run(200);
+		Assert.False(gib.activeSelf);
+		Assert.False(part.body.activeSelf);
+		Assert.True(part.body.GetComponent<Renderer>().material.color.a < 0);
+	}
+
+	// A ragdoll without a drop settles for 1.5 s, freezes, then fades in about half a second and
+	// is destroyed.
+	[Fact]
+	public void CorpseSettlesThenFadesAway()
+	{
+		Engine.Reset();
+		GameObject ragdoll = new GameObject("Ragdoll");
+		ragdoll.SetActive(false);
+		Corpse corpse = ragdoll.AddComponent<Corpse>();
+		GameObject bone = new GameObject("Bone", typeof(Rigidbody), typeof(BoxCollider));
+		bone.transform.parent = ragdoll.transform;
+		corpse.bones = new[] { bone.GetComponent<Rigidbody>() };
+		corpse.body = new GameObject("Mesh", typeof(MeshRenderer));
+		ragdoll.SetActive(true);
+		Engine.Run(2);
+		Assert.False(bone.GetComponent<Rigidbody>().isKinematic);
+		Engine.Run(80);
+		Assert.True(bone.GetComponent<Rigidbody>().isKinematic);
+		Assert.True(bone.GetComponent<Collider>().isTrigger);
+		Engine.Run(40);
+		Assert.True(ragdoll == null);
+	}
+}
