@@ -248,7 +248,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
                                                             A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(219)),
                                                         acx.lookNozzle.transform.position.x)
                                                 }),
-                                            Mathf.Abs(acx.transform.position.z - (float) acx.lookNozzle.transform.position.z)));
+                                            Mathf.Abs(RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(acx.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(917)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(934))) - (float) acx.lookNozzle.transform.position.z)));
                                         act = acx.lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                                         acu = default(RaycastHit);
                                         // 7168 is bits 10, 11 and 12; inverting it makes the

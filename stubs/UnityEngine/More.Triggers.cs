@@ -11,13 +11,7 @@ namespace UnityEngine
 		public ThreadPriority threadPriority = ThreadPriority.Normal;
 	}
 
-	public partial class AsyncOperation : YieldInstruction
-	{
-		public bool isDone { get { return true; } }
-		public float progress { get { return 1f; } }
-	}
-
-	public sealed partial class AssetBundleRequest : AsyncOperation
+	public sealed partial class AssetBundleRequest : YieldInstruction
 	{
 		public Object asset { get { return null; } }
 	}
