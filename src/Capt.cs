@@ -1,10 +1,11 @@
-// Captions and preference keys of the HUD's options menu: hidden strings, declared with no content (PLAN decision 1).
+// Captions and preference keys of the HUD's options menu: hidden strings, declared with no content (PLAN decision 1);
+// the music key hands on to the key accessor its reader uses.
 public static class Capt
 {
 	static string audioCaption;
 	public static string AudioCaption() { return audioCaption; }
-	static string audioPrefKey;
-	public static string AudioPrefKey() { return audioPrefKey; }
+	// The key GameController.StartGame reads the music setting from (into DFHUD.DF325_f586885e…, which musicEnabled is).
+	public static string AudioPrefKey() { return DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_cfc30f686c949aadc62baf57b98b604313ddfb5bf(); }
 	static string graphicsLabel;
 	public static string GraphicsLabel() { return graphicsLabel; }
 	static string iconVisibilityCaption;

@@ -9,7 +9,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
     /// <summary>
     /// Recomputes the field bounds from the scene markers.
     /// </summary>
-    public override void DF325_7b6d46dbaa990bb612323f33b42b7c9f403bf4b0()
+    public virtual void DF325_7b6d46dbaa990bb612323f33b42b7c9f403bf4b0()
     {
         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self = this;
         self.DF325_8c45fa1d8951d4efbeb1aa2a3859689e05a8fb59();
@@ -89,7 +89,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
     /// Unboxes the argument as a float and passes it to the scaling method. The argument must hold
     /// a boxed float.
     /// </summary>
-    public override float DF325_f3cd4d2a12dce0580e5f18b07159f4de430c7818(object DF325_2a69e8c2410c1c3983a1dfacd333f28d48321895)
+    public virtual float DF325_f3cd4d2a12dce0580e5f18b07159f4de430c7818(object DF325_2a69e8c2410c1c3983a1dfacd333f28d48321895)
     {
         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self = this;
         return self.DF325_d7979eaec1b22fb55ad24799fa9e9dd087772afb(RuntimeServices.UnboxSingle(DF325_2a69e8c2410c1c3983a1dfacd333f28d48321895));
@@ -127,32 +127,32 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
     /// Each overload starts the same coroutine with its argument and does not wait for it to
     /// finish.
     /// </summary>
-    public override void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed obj)
+    public virtual void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed obj)
     {
         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self;
         self = this;
-        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.DF325_a663d96f23d78bcf7f044f78831bc09bdc21bb54(obj));
+        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.HandleChange(obj));
         DF325_fbc076d5c393518043a7c70a80477466656fcf51 = (int)-8;
     }
-    public override void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_e1793e7c478a34ca4da93bbbc563eb91d96a862a obj)
+    public virtual void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_e1793e7c478a34ca4da93bbbc563eb91d96a862a obj)
     {
         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self;
         self = this;
-        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.DF325_a663d96f23d78bcf7f044f78831bc09bdc21bb54(obj));
+        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.HandleChange(obj));
         DF325_55d8fa602c5b7c965a9494ac8d2ba237baad13f9 = (int)(34f + DF325_836f71d4c10a9aef6b26fcd911deb07d9944aa93);
     }
-    public override void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_a100a651e0d6b458c160cb543321237e478504cd obj)
+    public virtual void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_a100a651e0d6b458c160cb543321237e478504cd obj)
     {
         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self;
         self = this;
-        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.DF325_a663d96f23d78bcf7f044f78831bc09bdc21bb54(obj));
+        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.HandleChange(obj));
         DF325_66a61d353d05f96e34a8728293bfd6bb7af7bc85 = 84.5f - DF325_771ae6dae287df248c3c2d1547fcc3873726bd98;
     }
-    public override void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69 obj)
+    public virtual void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69 obj)
     {
         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self;
         self = this;
-        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.DF325_a663d96f23d78bcf7f044f78831bc09bdc21bb54(obj));
+        UnityEngine.Coroutine coroutine = StartCoroutine_Auto(self.HandleChange(obj));
         DF325_88274438f8a52ec73d3eb8829dba351d40509759 = 27.25f;
     }
 }

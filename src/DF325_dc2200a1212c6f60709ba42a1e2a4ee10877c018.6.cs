@@ -104,7 +104,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
 						DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_836f71d4c10a9aef6b26fcd911deb07d9944aa93 = 129.25f;
 						// Waits for the started coroutine to finish before state 3 runs, so the
 						// steps there see its results.
-						return Yield(3, self.StartCoroutine_Auto(self.DF325_0762c08947007dec85b644f36c5ca03aecd03ab0(true)));
+						return Yield(3, self.StartCoroutine_Auto(self.RunSequence(true)));
 
 					case 3:
 						DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc = 29 - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_f022496801f7a3700b081addbf13852b6da55c78;
@@ -112,13 +112,13 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
 						// frame-timing branch in states 4 and 5; both states share one handler.
 						if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_19d13d63dcec8be371718a0c3ce1c9fceb1fcd6a)
 						{
-							return Yield(4, self.StartCoroutine_Auto(self.DF325_14a29e7c696f3c1fca2cfd9c63423be207c96c73(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
+							return Yield(4, self.StartCoroutine_Auto(self.PopulateTile(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, true, true, false, 0)));
 						}
 
 						// parseInt converts the fetched string to an int before it is passed as
 						// the last argument of the offline call; the online call passes 0 instead.
 						storedValue = UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_66b466b6a3a32693746e2bfd43f1434bb0238329f()));
-						return Yield(5, self.StartCoroutine_Auto(self.DF325_14a29e7c696f3c1fca2cfd9c63423be207c96c73(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, storedValue)));
+						return Yield(5, self.StartCoroutine_Auto(self.PopulateTile(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), false, false, true, true, storedValue)));
 
 					// States 4 and 5 reach the same code, so each of the two follow-up coroutines
 					// ends up here once it completes.
@@ -139,7 +139,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
 							DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f = (int) (64.25f - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f);
 							DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_e02da6161b933552766b619f85bf90afec22ff64 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0.1f);
 							DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc = 59 + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_edd639b1b01c687a6db79b22284c15477ebfb9e2;
-							self.DF325_704e03aad5d1c6489fdbcc9ab78b3cc4d7871d17(x, y, false, false, true);
+							self.StartBuildTile(x, y, false, false, true);
 							DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_e22dfe2904d0934e68d28e69af14d4f43a86b64c = (int) (43f - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc);
 						}
 						else
@@ -147,7 +147,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
 							// Tighter cap of 0.1 s for the other branch, so a long frame is
 							// clamped harder than on the other path.
 							UnityEngine.Time.maximumDeltaTime = 0.1f;
-							self.DF325_704e03aad5d1c6489fdbcc9ab78b3cc4d7871d17(x, y, true, true, true);
+							self.StartBuildTile(x, y, true, true, true);
 							DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_88274438f8a52ec73d3eb8829dba351d40509759 = 132.25f;
 						}
 

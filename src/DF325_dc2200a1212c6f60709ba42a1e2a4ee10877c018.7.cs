@@ -143,7 +143,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 							if (exit.exitNum == DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_5caa98af2f79d112b11b533ae4f88d0e9afb9889)
 							{
 								offset = 1f;
-								self.DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(exit, player, offset);
+								self.PlacePlayerAtSpawn(exit, player, offset);
 								DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f = (int)(DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_f022496801f7a3700b081addbf13852b6da55c78 + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_771ae6dae287df248c3c2d1547fcc3873726bd98);
 								placed = true;
 								DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_771ae6dae287df248c3c2d1547fcc3873726bd98 = 7f + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_771ae6dae287df248c3c2d1547fcc3873726bd98;
@@ -161,7 +161,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 							if (entrance.entranceNum == DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_c6908ed7611cad91dd9f208bc2ee9e67c49a6d01 && entrance.buildingID == DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_acab6063b8c3b317b5192889dc9c54e1be17facc)
 							{
 								offset = 1f;
-								self.DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(entrance, player, offset);
+								self.PlacePlayerAtSpawn(entrance, player, offset);
 								DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_5a821da2a4580078c5a4a686388fa7167dc546ac = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_771ae6dae287df248c3c2d1547fcc3873726bd98 + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_66a61d353d05f96e34a8728293bfd6bb7af7bc85;
 								placed = true;
 								DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_15e4b0ed31be5ff0c073291e9df6efd81f540d25 = 75.25f;
@@ -192,7 +192,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 									offset = 6f;
 									placed = true;
 									DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_15e4b0ed31be5ff0c073291e9df6efd81f540d25 = 71.25f;
-									self.DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(spawnPoint, player, offset);
+									self.PlacePlayerAtSpawn(spawnPoint, player, offset);
 									DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_edd639b1b01c687a6db79b22284c15477ebfb9e2 = 22 + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_7ce801f70ae4f98f6c9d082e9bdc52cfd7a38801;
 									// Stops at the chosen point so no later candidate overrides
 									// it.

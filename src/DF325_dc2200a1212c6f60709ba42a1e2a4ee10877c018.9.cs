@@ -152,10 +152,10 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                         // scene as that coroutine left it.
                         found = UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
                         if (found) {
-                            (owner).DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(target, found, 1f);
+                            (owner).PlacePlayerAtSpawn(target, found, 1f);
                             DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f = (int)secondSeed;
                         }
-                        (owner).StartCoroutine_Auto(owner.DF325_b92f8bd6eed1598f1f9ebe004ecafa5d1d9d29f2(found));
+                        (owner).StartCoroutine_Auto(owner.ProcessObject(found));
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_fbc076d5c393518043a7c70a80477466656fcf51 = 70f - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_4012973a8dade774329d0f38404383ac545cd6d8;
                         // Marks the enumerator finished. The next MoveNext hits case 1 and returns
                         // false.
@@ -164,7 +164,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                 }
                 // Yielding a Coroutine makes Unity resume this one only after that coroutine
                 // completes. The cast throws if target is not a Component.
-                return Yield(2, owner.StartCoroutine_Auto(owner.DF325_d22595935415bb5d9fae21edb3dbc2de032b5174(((UnityEngine.Component)target).transform)));
+                return Yield(2, owner.StartCoroutine_Auto(owner.RunTransform(((UnityEngine.Component)target).transform)));
             }
         }
     }
@@ -200,19 +200,19 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_e22dfe2904d0934e68d28e69af14d4f43a86b64c = (int)(DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_f022496801f7a3700b081addbf13852b6da55c78);
                         found = UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
                         if (found) {
-                            (owner).DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(target, found, 1f);
+                            (owner).PlacePlayerAtSpawn(target, found, 1f);
                             DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_8bfc9db89fee7fea8a7cd9af4df0b81865a0a7a2 = (int)(DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_7b165be8c5ac4e930fb4f12bac1765de924b5ceb);
                         }
                         // Runs whether or not the lookup succeeded, so a null found is passed
                         // through.
-                        owner.StartCoroutine_Auto(owner.DF325_b92f8bd6eed1598f1f9ebe004ecafa5d1d9d29f2(found));
+                        owner.StartCoroutine_Auto(owner.ProcessObject(found));
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_eb997688ff38fccc236580ed3bc981055d5bf890 = 33;
                         YieldDefault(1);
                         return false;
                 }
                 // The cast to Component requires target to derive from Component, or it throws
                 // before anything starts.
-                return Yield(2, owner.StartCoroutine_Auto(owner.DF325_d22595935415bb5d9fae21edb3dbc2de032b5174(((UnityEngine.Component)target).transform)));
+                return Yield(2, owner.StartCoroutine_Auto(owner.RunTransform(((UnityEngine.Component)target).transform)));
             }
         }
     }
@@ -248,15 +248,15 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_836f71d4c10a9aef6b26fcd911deb07d9944aa93 = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_c231a9ac54ce9495b51c938e6d5a115981a67290 - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_4012973a8dade774329d0f38404383ac545cd6d8;
                         found = UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
                         if (found) {
-                            (owner).DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(target, found, 1f);
+                            (owner).PlacePlayerAtSpawn(target, found, 1f);
                             DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_3f965eb7f0fff4e5c3058cd67e026c23586baa97 = 52.5f;
                         }
-                        (owner).StartCoroutine_Auto(owner.DF325_b92f8bd6eed1598f1f9ebe004ecafa5d1d9d29f2(found));
+                        (owner).StartCoroutine_Auto(owner.ProcessObject(found));
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f = (int)(3 + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_66a61d353d05f96e34a8728293bfd6bb7af7bc85);
                         YieldDefault(1);
                         return false;
                 }
-                return Yield(2, owner.StartCoroutine_Auto(owner.DF325_d22595935415bb5d9fae21edb3dbc2de032b5174(((UnityEngine.Component)target).transform)));
+                return Yield(2, owner.StartCoroutine_Auto(owner.RunTransform(((UnityEngine.Component)target).transform)));
             }
         }
     }
@@ -293,15 +293,15 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_4012973a8dade774329d0f38404383ac545cd6d8 = (int)seed;
                         found = UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
                         if (found) {
-                            (owner).DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(target, found, 1f);
+                            (owner).PlacePlayerAtSpawn(target, found, 1f);
                             DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_edd639b1b01c687a6db79b22284c15477ebfb9e2 = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_5a821da2a4580078c5a4a686388fa7167dc546ac + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_3f965eb7f0fff4e5c3058cd67e026c23586baa97;
                         }
-                        (owner).StartCoroutine_Auto(owner.DF325_b92f8bd6eed1598f1f9ebe004ecafa5d1d9d29f2(found));
+                        (owner).StartCoroutine_Auto(owner.ProcessObject(found));
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_fc489d2debf3de91e1e056f75912d8bf368addf7 -= DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_771ae6dae287df248c3c2d1547fcc3873726bd98;
                         YieldDefault(1);
                         return false;
                 }
-                return Yield(2, owner.StartCoroutine_Auto(owner.DF325_d22595935415bb5d9fae21edb3dbc2de032b5174(((UnityEngine.Component)target).transform)));
+                return Yield(2, owner.StartCoroutine_Auto(owner.RunTransform(((UnityEngine.Component)target).transform)));
             }
         }
     }
@@ -336,15 +336,15 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_836f71d4c10a9aef6b26fcd911deb07d9944aa93 = 9;
                         found = UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f());
                         if (found) {
-                            (owner).DF325_b2b195ffcd76b769b7d00fdf3e71f15353fe05c4(target, found, 1f);
+                            (owner).PlacePlayerAtSpawn(target, found, 1f);
                             DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_55d8fa602c5b7c965a9494ac8d2ba237baad13f9 - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_4012973a8dade774329d0f38404383ac545cd6d8;
                         }
-                        (owner).StartCoroutine_Auto(owner.DF325_b92f8bd6eed1598f1f9ebe004ecafa5d1d9d29f2(found));
+                        (owner).StartCoroutine_Auto(owner.ProcessObject(found));
                         DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_7ce801f70ae4f98f6c9d082e9bdc52cfd7a38801 = 36.75f;
                         YieldDefault(1);
                         return false;
                 }
-                return Yield(2, owner.StartCoroutine_Auto(owner.DF325_d22595935415bb5d9fae21edb3dbc2de032b5174(((UnityEngine.Component)target).transform)));
+                return Yield(2, owner.StartCoroutine_Auto(owner.RunTransform(((UnityEngine.Component)target).transform)));
             }
         }
     }

@@ -25,7 +25,7 @@ public partial class DFHUD : MonoBehaviour {
 
 			enableCheat = false;
 			Screen.showCursor = true;
-			if (!SessionState.isMultiplayer) EventRelay.Raise(DF.String("2337293637632934287b6532" + "73242f392c28672f2e386537" + "3c35362f2e30262861306332" + "6464667b3763265f25103411" + "2d201b060b"), 1);
+			if (!GameState.isNetworkGame) EventRelay.Raise(DF.String("2337293637632934287b6532" + "73242f392c28672f2e386537" + "3c35362f2e30262861306332" + "6464667b3763265f25103411" + "2d201b060b"), 1);
 			instructionsOpen = true;
 			menuHeight = 1;
 			inGameMenu = false;
@@ -69,7 +69,7 @@ public partial class DFHUD : MonoBehaviour {
 				NotifyInGameController.instructionsAlreadyPressed = false;
 			}
 
-			if (!SessionState.isMultiplayer) CheckInstructionsState();
+			if (!GameState.isNetworkGame) CheckInstructionsState();
 		}
 	}
 

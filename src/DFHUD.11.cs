@@ -104,7 +104,7 @@ public static void AddMP(object pNum)
 {
     // A marker already registered for this player number means nothing is created, so repeated
     // calls for the same number add only one marker.
-    if(((UnityEngine.Object)(MapRegistry.mapPlayerObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum)])))return;
+    if(((UnityEngine.Object)(DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_f847be722bb4d201f350301efe4bc2a24594f054[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum)])))return;
     UnityEngine.GameObject prefab=mapMarkerPrefab;
     DF325_b4ac5f9fa5d93aa92b30823451021dacb6ef82de=-27.75f;
     // The operator named by string entry 112 compares the player number with 0; when it holds, the
@@ -113,14 +113,14 @@ public static void AddMP(object pNum)
     // Each player marker gets a height between 10000.1001 and 10000.1899, from 1 to 900 steps of
     // 0.0001, so overlapping markers are unlikely to share one depth and flicker against each
     // other.
-    UnityEngine.GameObject marker=((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(prefab,new UnityEngine.Vector3(9999,10000.1f + GameRandom.Rand(1,900)*0.0001f,9999),UnityEngine.Quaternion.identity)));
+    UnityEngine.GameObject marker=((UnityEngine.GameObject)(UnityEngine.Object.Instantiate(prefab,new UnityEngine.Vector3(9999,10000.1f + DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1,900)*0.0001f,9999),UnityEngine.Quaternion.identity)));
     UnityEngine.Component component=marker.AddComponent(ComponentTypes.MarkerType());
     DF325_c47502b303e873f7a59d5c3b2db7c2eb50839242=51.25f;
     ((PlayerMarker)(marker.GetComponent(typeof (PlayerMarker)))).SetPlayerNum(pNum);
     DF325_ed949a4c9c390e1ba347396981281f259eee8430=55 - DF325_8980ddd4b76a9208b7fdea0caae13e9e0f2c64c0;
     // The registry entry is written only after the marker has its component and self state, so the
     // early-return check above never sees a half-built marker.
-    MapRegistry.mapPlayerObjects[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum)]=marker;
+    DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_f847be722bb4d201f350301efe4bc2a24594f054[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(pNum)]=marker;
     DF325_a6c9fd7d72980ed624c038ea1af988f82ce29d8d=51.25f;
 }
 

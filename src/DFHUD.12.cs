@@ -57,7 +57,7 @@ public partial class DFHUD : MonoBehaviour {
 		// The grid is scanned from cells 1..59 by 1..55; index 0 and the far edge are never drawn.
 		for (int x = 1; x <= 59; x++) {
 			for (int y = 1; y <= 55; y++) {
-				if (DFWorldMap.tiles[x, y] > 0) {
+				if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_41c670cd025aec52dcf82e968df11a2379e399f4[x, y] > 0) {
 					bool isFirstMission = false;
 					bool isMission = false;
 					// Every entry is checked, so duplicate mission coordinates still tint the tile
@@ -80,10 +80,10 @@ public partial class DFHUD : MonoBehaviour {
 					if (x == 1 && y == 20) left = 1;
 					// The bounds tests keep neighbour lookups inside 1..59 and 1..55, so border
 					// tiles count the outside as empty.
-					if (x < 59 && DFWorldMap.tiles[x + 1, y] > 0) right = 1;
-					if (x > 1 && DFWorldMap.tiles[x - 1, y] > 0) left = 1;
-					if (y < 55 && DFWorldMap.tiles[x, y + 1] > 0) down = 1;
-					if (y > 1 && DFWorldMap.tiles[x, y - 1] > 0) up = 1;
+					if (x < 59 && DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_41c670cd025aec52dcf82e968df11a2379e399f4[x + 1, y] > 0) right = 1;
+					if (x > 1 && DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_41c670cd025aec52dcf82e968df11a2379e399f4[x - 1, y] > 0) left = 1;
+					if (y < 55 && DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_41c670cd025aec52dcf82e968df11a2379e399f4[x, y + 1] > 0) down = 1;
+					if (y > 1 && DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_41c670cd025aec52dcf82e968df11a2379e399f4[x, y - 1] > 0) up = 1;
 					// Four joined sides, or none, keep the four-way plan at rotation 0. Each later
 					// test matches one exact side pattern, so at most one applies.
 					string outerPlan = DFStrings.OuterPlan4Id();
@@ -102,8 +102,8 @@ public partial class DFHUD : MonoBehaviour {
 					if (up == 0 && right == 1 && down == 0 && left == 0) { outerPlan = DFStrings.OuterPlan1Id(); outerRotation = 90; }
 					if (up == 0 && right == 0 && down == 1 && left == 0) { outerPlan = DFStrings.OuterPlan1Id(); outerRotation = 180; }
 					if (up == 0 && right == 0 && down == 0 && left == 1) { outerPlan = DFStrings.OuterPlan1Id(); outerRotation = 270; }
-					string innerPlan = DFWorldMap.innerPlans[x, y];
-					int innerRotation = DFWorldMap.innerRotations[x, y];
+					string innerPlan = DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_ba801e033a33b43292db6a3d564a34d1d6e38d6e[x, y];
+					int innerRotation = DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_8021adfefbb2d986de6f4223efc231d41e34fb83[x, y];
 					// innerMat and outerMat are declared outside the loops. A plan that matches
 					// none of these tests reuses the material from the previous tile.
 					if (innerPlan == DFStrings.InnerPlan2DoubleId()) innerMat = (Material)hud.InnerPlan2Double;
@@ -191,10 +191,10 @@ public partial class DFHUD : MonoBehaviour {
 						// The marker is turned toward the corner whose name matches the outpost.
 						// The later tests win, and with no match it stays at 0.
 						int markerRotation = 0;
-						if (DFWorldMap.tileCorners[x, y, 0, 0] == mName) markerRotation = 270;
-						if (DFWorldMap.tileCorners[x, y, 1, 0] == mName) markerRotation = 0;
-						if (DFWorldMap.tileCorners[x, y, 1, 1] == mName) markerRotation = 90;
-						if (DFWorldMap.tileCorners[x, y, 0, 1] == mName) markerRotation = 180;
+						if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_84f43699af44b12210784bc717cf147a49a888f7[x, y, 0, 0] == mName) markerRotation = 270;
+						if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_84f43699af44b12210784bc717cf147a49a888f7[x, y, 1, 0] == mName) markerRotation = 0;
+						if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_84f43699af44b12210784bc717cf147a49a888f7[x, y, 1, 1] == mName) markerRotation = 90;
+						if (DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52.DF325_84f43699af44b12210784bc717cf147a49a888f7[x, y, 0, 1] == mName) markerRotation = 180;
 						GameObject marker;
 						marker = (GameObject)GameObject.Instantiate(hud.bigMapQuad);
 						marker.transform.position = new Vector3(posX, posY + .002f, posZ);

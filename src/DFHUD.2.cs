@@ -117,7 +117,7 @@ public partial class DFHUD : MonoBehaviour
 					if (DFMain.ghostObject != null)
 						DFMain.ghostObject.active = true;
 					DFMain.InitGhost();
-					Settings.Store(HudText.SettingKey(), EncodedStrings.Get(6714), true);
+					DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.DF325_139126adf191dc3582af5dcfa6de11bfcd737bdd(HudText.SettingKey(), EncodedStrings.Get(6714), true);
 					y_pos_useless2 = 63.75f;
 					DFShootInit();
 					y_pos_txt = 82f + y_pos_useless_hover_hero;
@@ -290,11 +290,11 @@ public partial class DFHUD : MonoBehaviour
 				x_pos_in_bar = 7.25f + fallBonus;
 				// Activation is 28 plus an offset from Rand(1, 1000) minus 500, times 0.006, so it
 				// lands about 25 to 31. Example: a roll of 1000 gives 28 + 500 * 0.006 = 31.
-				float Activation = 28f + (Randomizer.Rand(1, 1000) - 500) * 0.006f;
+				float Activation = 28f + (DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f;
 				CanClickHeight = 34 - DFIntroSkin;
 				float timerDF = 90f;
 				DFIntroSkin = (int)(CanClickWidth + y_pos_useless_current);
-				float jam = Randomizer.Rand(1, 999);
+				float jam = DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 999);
 				CanClickWidth = -15f;
 				// The same jam roll seeds the round through DFMain.Ghost and picks the difficulty
 				// two lines down, so one roll decides both values.

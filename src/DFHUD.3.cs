@@ -358,8 +358,8 @@ public partial class DFHUD : MonoBehaviour
             if( aggroOnClose )
             {
                 // Slot 0 of the action flag and timestamp is cleared before aggro is applied.
-                ActionState.Flags[ 0 ] = false;
-                ActionState.Timestamps[ 0 ] = 0L;
+                DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_17b0b54f31dbdeed9bdb374bed57c60410cd6ac8[ 0 ] = false;
+                DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_c4926aa9927199bc95c57f529c8d07e0abad8ea0[ 0 ] = 0L;
                 fillerU = 23.250000F;
                 player.Aggro( go, 10F, 0 );
                 fillerW = 92.500000F;

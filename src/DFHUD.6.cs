@@ -99,7 +99,7 @@ public partial class DFHUD : MonoBehaviour {
         }
 
         for (var i = 0; i < 30; ++i) {
-            GameObject speaker = DFSpeech.speakerObjects[i];
+            GameObject speaker = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[i];
             if (speaker && speechTexts[i].Length > 0 && speechTimers[i] > 0 && speaker.active == true
                 && speaker.transform.position.y > -3f
                 && Mathf.Abs(speaker.transform.position.x - Camera.main.transform.position.x) < 12

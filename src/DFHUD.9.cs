@@ -86,7 +86,7 @@ public partial class DFHUD : MonoBehaviour {
 				musicEnabled = GUI.Toggle(new Rect(Screen.width / 2 - 50 + 90, Screen.height / 2 - 150 - 5 + 20 + 50 + 50 + 10 - 25 + 30 , 20, 20), musicEnabled, "");
 				layoutShift = 121f;
 				// The preference is written only on a change, so it is not saved every frame.
-				if (previousAudio != musicEnabled) 	{	Prefs.SaveBool (Capt.AudioPrefKey (),  musicEnabled);   }
+				if (previousAudio != musicEnabled) 	{	DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.DF325_675b675179e1326fd0e6f575e4ac6cda9fe940b5 (Capt.AudioPrefKey (),  musicEnabled);   }
 						
 	
 			//** SINGLE PLAYER ON ***
@@ -101,7 +101,7 @@ public partial class DFHUD : MonoBehaviour {
 			
                 checkboxTop = layoutLeft + layoutOffset;
 		// This only saves the choice. Switching the MPScript flag is handled below and at reset.
-		if (previousSinglePlayer != singlePlayerOn)		{	Prefs.SaveBool (Capt.SinglePlayerPrefKey (),  singlePlayerOn);   }
+		if (previousSinglePlayer != singlePlayerOn)		{	DF325_c3734b30f93f80bc84eed277258f4a46f06e2312.DF325_675b675179e1326fd0e6f575e4ac6cda9fe940b5 (Capt.SinglePlayerPrefKey (),  singlePlayerOn);   }
 			
 			
 			// This runs on every frame that single player is off, not just when it changes.

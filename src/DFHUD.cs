@@ -460,7 +460,7 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static Color characterNameColor;
 	[NonSerialized]
-	public static string[] characterNames = new string[20];
+	public static string[] characterNames = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 30));
 	[NonSerialized]
 	public static float checkboxTop;
 	[NonSerialized]
@@ -658,8 +658,6 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static bool noticeHidden;
 	[NonSerialized]
-	public static dynamic player;
-	[NonSerialized]
 	public static PlayerWeapons playerWeapons;
 	[NonSerialized]
 	public static int popupState;
@@ -667,6 +665,8 @@ public partial class DFHUD : MonoBehaviour
 	public static bool preGame;
 	[NonSerialized]
 	public static object radarCamera;
+	[NonSerialized]
+	public static dynamic player;
 	[NonSerialized]
 	public static float radarRadius;
 	[NonSerialized]
@@ -759,20 +759,19 @@ public partial class DFHUD : MonoBehaviour
 	public static string skinNameText;
 	[NonSerialized]
 	public static Color snapshotBackground;
-	[NonSerialized]
-	public static string[] speechTexts = new string[20];
-	[NonSerialized]
-	public static float[] speechTimers = new float[20];
+	// The speech lines drawn over the players' heads: the texts and timers DF325_0a2df1ec… sets per slot.
+	public static string[] speechTexts { get { return DF325_a36bdf351de982baf6ac10da71e297eae90f520f; } }
+	public static float[] speechTimers { get { return DF325_2063488d742a28bd1bafa0d805253be6e689559f; } }
 	[NonSerialized]
 	public static float speed;
 	[NonSerialized]
 	public static Texture2D staticLayer;
 	[NonSerialized]
-	public static Array staticObjectNames = new Array();
+	public static Array staticObjectNames = new Array(30);
 	[NonSerialized]
-	public static Array staticObjects = new Array();
+	public static Array staticObjects = new Array(30);
 	[NonSerialized]
-	public static Array staticObjectsSpawnManager = new Array();
+	public static Array staticObjectsSpawnManager = new Array(30);
 	[NonSerialized]
 	public static int statusLevel;
 	[NonSerialized]
@@ -866,7 +865,7 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static GameObject DF325_1944614930311a3e5946bc4e94a390753d058970;
 	[NonSerialized]
-	public static float[] DF325_2063488d742a28bd1bafa0d805253be6e689559f = new float[20];
+	public static float[] DF325_2063488d742a28bd1bafa0d805253be6e689559f = new float[30];
 	[NonSerialized]
 	public static string DF325_2b328a04ad0efffd768caa12a1dec0a8aacfa89c;
 	[NonSerialized]
@@ -922,7 +921,7 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static Array DF325_7f7c90e1b3ec296dd011cdce7342ce28ec682629 = new Array();
 	[NonSerialized]
-	public static Array DF325_828e76c024581619be4c2754faa3b39815068910 = new Array();
+	public static Array DF325_828e76c024581619be4c2754faa3b39815068910 = new Array(20);
 	[NonSerialized]
 	public static float DF325_8980ddd4b76a9208b7fdea0caae13e9e0f2c64c0;
 	[NonSerialized]
@@ -946,7 +945,7 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static Color DF325_9bdc73143cab012f17c2307516c82d1358a13ef9;
 	[NonSerialized]
-	public static string[] DF325_a36bdf351de982baf6ac10da71e297eae90f520f = new string[20];
+	public static string[] DF325_a36bdf351de982baf6ac10da71e297eae90f520f = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat(string.Empty, 30));
 	[NonSerialized]
 	public static float DF325_a6c9fd7d72980ed624c038ea1af988f82ce29d8d;
 	[NonSerialized]
@@ -1096,7 +1095,7 @@ public partial class DFHUD : MonoBehaviour
 	[NonSerialized]
 	public static string DF325_e928d48e8937e905c2ad8b26046fb523f6b969e1 = string.Empty;
 	[NonSerialized]
-	public static bool DF325_f586885e37cb59b0221b2e936b09c18eeda7debf;
+	public static bool DF325_f586885e37cb59b0221b2e936b09c18eeda7debf = true;
 	[NonSerialized]
 	public static int dialogState;
 	[NonSerialized]
@@ -1111,8 +1110,8 @@ public partial class DFHUD : MonoBehaviour
 	public static bool menuOpen;
 	[NonSerialized]
 	public static float[] messageTimers = new float[30];
-	[NonSerialized]
-	public static bool musicEnabled = true;
+	// The music setting GameController.StartGame loads into DF325_f586885e…, which MusicPlayer reads.
+	public static bool musicEnabled { get { return DF325_f586885e37cb59b0221b2e936b09c18eeda7debf; } set { DF325_f586885e37cb59b0221b2e936b09c18eeda7debf = value; } }
 	[NonSerialized]
 	public static bool runPressed;
 	[NonSerialized]
@@ -1123,8 +1122,8 @@ public partial class DFHUD : MonoBehaviour
 	public static Array eventTriggers = new Array();
 	[NonSerialized]
 	public static string[] ItemNames = new string[30];
-	[NonSerialized]
-	public static string[] playerNames = new string[20];
+	// The players' names by slot (SmartFoxHandler writes them under this name, DF325_3af90faf… under the hashed one).
+	public static Array playerNames { get { return DF325_828e76c024581619be4c2754faa3b39815068910; } }
 	[NonSerialized]
 	public static Texture2D iconMain;
 	[NonSerialized]
@@ -1209,25 +1208,27 @@ public partial class DFHUD : MonoBehaviour
 	public static void DrawDeathScreen(Texture texture) { }
 	public static void DrawLoadingScreen(Texture texture) { }
 	public static void ShowAlreadySearched() { }
-	public static void FlashHit() { }
+	// The readable rewrites call these HUD refreshes under their own names; their hashed twins call the
+	// DF325_ names at the same spots, so each hands on to that one.
+	public static void FlashHit() { DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48(); }
 	public static void HackNo() { }
 	public static void RefreshDamage() { }
-	public static void RefreshHealth() { }
+	public static void RefreshHealth() { DF325_22c1d069d769cc2bda17878ac69dc7cacf41fcfa(); }
 	public static void RefreshItems() { }
-	public static void RefreshShield() { }
+	public static void RefreshShield() { DF325_93422ecebbd8d58eea506b143826ccec75d4f40e(); }
 	public static void RefreshSpeed() { }
 	public static void RefreshStats() { }
 	public static void Reset() { }
 	public static void SetTitleReady() { }
 	public static void SetTitleWin() { }
-	public static void SetVisible(bool visible) { }
-	public static void hideControls() { }
-	public static void showDeathScreen() { }
-	public static void updateAccuracy() { }
-	public static void updateHealth() { }
-	public static void updateRecoil() { }
-	public static void updateReload() { }
-	public static void updateSpeed() { }
+	public static void SetVisible(bool visible) { DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(visible); }
+	public static void hideControls() { DF325_a5ed8527a4ed19e8dd7372d87047e0241e2403b0(); }
+	public static void showDeathScreen() { DF325_7881e9cfb1016cfd5b6416df89b77f9e858b429f(); }
+	public static void updateAccuracy() { DF325_83caca6448c81b2cf7d176274e3bbfef9a5750b4(); }
+	public static void updateHealth() { DF325_8b6adcfe76d302cfae5d80e5b5773f975a3b8a8a(); }
+	public static void updateRecoil() { DF325_eafb5866c03ed0088c04e1f983d5e48151fbfe75(); }
+	public static void updateReload() { DF325_93422ecebbd8d58eea506b143826ccec75d4f40e(); }
+	public static void updateSpeed() { DF325_22c1d069d769cc2bda17878ac69dc7cacf41fcfa(); }
 	public static void CheckInstructionsState() { }
 	public static void CloseInstructions() { }
 	public static void CurrentLook() { }
@@ -1241,10 +1242,16 @@ public partial class DFHUD : MonoBehaviour
 	public static void SetIconVisibility(bool hidden) { }
 	public static void SetInvisibleMode(bool on) { }
 	public static void SetNotice(bool hidden) { }
-	public static void SetRadarRadius(float radius) { }
-	public static void SetRadarSize(float size) { }
+	// GameController.StartGame loads the two radar settings through DF325_5f30b149… (default 1, the radius
+	// slider's top) and DF325_8c81b3aa… (default 0.3, inside the size slider's 0..0.6).
+	public static void SetRadarRadius(float radius) { radarRadius = radius; }
+	public static void SetRadarSize(float size) { radarSize = size; }
 	public static void SetupCharacterImage() { }
 	public static void Unpause() { }
+	// SmartFoxHandler applies a remote player's look and refreshes the panel under these names; no piece holds them.
+	public static void Apply(object slot, object lookId, object look) { }
+	public static void Apply(object slot, object lookId, object look, object reload) { }
+	public static void Refresh() { }
 	public static void cancelCommand() { }
 	public static void cancelCommand(object clear) { }
 	public static void DF325_0cc5354d3d9e39e8448b0f97454ccfb61fabdcc4() { }
@@ -1257,13 +1264,13 @@ public partial class DFHUD : MonoBehaviour
 	public static void DF325_352b99fc4af2db441d5cd2115a55f8dcc8fd7bc8() { }
 	public static void DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(object show) { }
 	public static void DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48() { }
-	public static void DF325_5f30b1490af5088934518d2b268704997e4816b4(float value) { }
+	public static void DF325_5f30b1490af5088934518d2b268704997e4816b4(float value) { SetRadarRadius(value); }
 	public static void DF325_60e1507f325d4a364e6ea9d17001b9556df0a840() { }
 	public static void DF325_77de407903cc2878592c7e935ea61709d579b3d4() { }
 	public static void DF325_7881e9cfb1016cfd5b6416df89b77f9e858b429f() { }
 	public static void DF325_83caca6448c81b2cf7d176274e3bbfef9a5750b4() { }
 	public static void DF325_8b6adcfe76d302cfae5d80e5b5773f975a3b8a8a() { }
-	public static void DF325_8c81b3aabccc930ad71ed190b7d17df1cfb95af4(float value) { }
+	public static void DF325_8c81b3aabccc930ad71ed190b7d17df1cfb95af4(float value) { SetRadarSize(value); }
 	public static void DF325_93422ecebbd8d58eea506b143826ccec75d4f40e() { }
 	public static void DF325_a5ed8527a4ed19e8dd7372d87047e0241e2403b0() { }
 	public static void DF325_baf23d82142af14558a31880124ca8e6e37afeed() { }

@@ -1,4 +1,8 @@
-public partial class WorldBuilder : UnityEngine.MonoBehaviour
+// A readable piece of the level loader DF325_dc2200a1…: the same statics and the same nested
+// generators s, u and w; WorldBuilder is its name here.
+using WorldBuilder = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018;
+
+public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngine.MonoBehaviour
 {
     public virtual void StartBuildTile(
         object x, object y, object content,
