@@ -1,6 +1,9 @@
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
+// The objects the stage reset visits: the spawn points (the hashed copy of the reset finds them at
+// the same spot).
+using SoundSource = DF325_b0a3c1027bac903907d934dfd48ab9cc7fd3469f;
 
 public partial class AreaTransition : MonoBehaviour {
 
@@ -47,6 +50,19 @@ public partial class AreaTransition : MonoBehaviour {
 			x = RuntimeServices.InvokeBinaryOperator(StringPool.Get(1701), x, (Util.Rand(1, 1000) - 500) * 0.006f);
 			ChangeArea(0, 1, x, 182, 180);
 		}
+	}
+
+	// The stage counter: the game state's encoded counter, as the hashed copy of the reset reads it.
+	static int counterKey { get { return DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_f22afe0bd930d6095f5d146576b9197dca56905e; } }
+
+	// No file holds a body for these three.
+	static void MoveTo(object mx, object my, object x, object z, object angle, object areaName, object areaX, object areaY, object entranceNum) {
+	}
+
+	static void ClearEnemies() {
+	}
+
+	static void ResetPlayer() {
 	}
 
 	public static void ResetStage() {

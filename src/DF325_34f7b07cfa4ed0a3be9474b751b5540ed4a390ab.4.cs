@@ -3,12 +3,15 @@ using System.Collections;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
+// The district loader's body, written in the copy DF325_34f7b07c… (ga/gb) and missing from the
+// loader callers use: built there as n/o, whose fields it reads; the copy's statics are the loader's.
+using DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018;
 
-public partial class DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab : MonoBehaviour
+public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehaviour
 {
-	internal sealed partial class ga : GenericGenerator<YieldInstruction>
+	internal sealed partial class n : GenericGenerator<YieldInstruction>
 	{
-		internal sealed partial class gb : GenericGeneratorEnumerator<YieldInstruction>, IEnumerator
+		internal sealed partial class o : GenericGeneratorEnumerator<YieldInstruction>, IEnumerator
 		{
 			/// <summary>
 			/// Resumable state machine behind the district-loading coroutine. Each yield stores the
@@ -109,10 +112,10 @@ public partial class DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab : MonoBehavi
 					break;
 				case 5:
 					DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_269058de3397e09c3a9f9f7735f032f7bd475d86 = (float)(-53f);
-					return Yield(6, aqs.StartCoroutine_Auto(aqs.DF325_14a29e7c696f3c1fca2cfd9c63423be207c96c73(RuntimeServices.UnboxInt32(aqo), RuntimeServices.UnboxInt32(aqp), true, true, true, false, 0)));
+					return Yield(6, aqs.StartCoroutine_Auto(aqs.PopulateTile(RuntimeServices.UnboxInt32(aqo), RuntimeServices.UnboxInt32(aqp), true, true, true, false, 0)));
 				case 6:
 					DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_05f31a5da5e86b2360cb5ce6df12f4ce7f4b19ee = (int)(35f - DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_881617a49cc76b407b497662ec0407903ad31e39);
-					aqs.DF325_704e03aad5d1c6489fdbcc9ab78b3cc4d7871d17(aqo, aqp, true, true, false);
+					aqs.StartBuildTile(aqo, aqp, true, true, false);
 					DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_3dfa0f295b1468ad70e341a85ab824b06c7c0941 = (int)(DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_3cb472cc58baf0fbccefb5ef4612e49676738bc3 - DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_7941a8ffd5234696142f2d8bf3f9c22eadccc8c6);
 					// A fixed three-second pause follows before the final state runs.
 					return Yield(7, new global::UnityEngine.WaitForSeconds(3f));
@@ -387,7 +390,7 @@ public partial class DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab : MonoBehavi
 				DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_d09b3faa35eb21e991f018e88d5b58b307c91a3c = (float)(-37f);
 				// The follow-up setup coroutine runs to completion (state 5) before the next one
 				// starts with the district coordinates (state 6).
-				return Yield(5, aqs.StartCoroutine_Auto(aqs.DF325_0762c08947007dec85b644f36c5ca03aecd03ab0(false)));
+				return Yield(5, aqs.StartCoroutine_Auto(aqs.RunSequence(false)));
 			}
 		}
 	}

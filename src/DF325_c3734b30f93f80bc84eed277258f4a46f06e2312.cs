@@ -601,29 +601,25 @@ public partial class DF325_c3734b30f93f80bc84eed277258f4a46f06e2312
 
 	// Members the other scripts call on this store; written from their callers.
 
-	static string ContextKey(string key) {
-		return DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b67cc3f9cae60daded4931950a18aae4e8405caaf()), ":", key);
-	}
-
 	/// <summary>
-	/// Int counterpart of the readers below: the value saved by DF325_139126ad under "<context>:key".
+	/// Read back what DF325_139126ad saved under "<context>:key", as an int, a float or a text.
 	/// </summary>
 	public static int DF325_658645b697f58dd5ababefa45abdf14a206d784c(string key, object hash) {
 		if (RuntimeServices.ToBool(hash))
 			DF325_5d9901e5877d60f49a850ec57fca18747571a70b();
-		return PlayerPrefs.GetInt(ContextKey(key));
+		return PlayerPrefs.GetInt(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b67cc3f9cae60daded4931950a18aae4e8405caaf()), ":", key));
 	}
 
 	public static float DF325_0f6a02cddbd67063836925b348c809ea80f0bf7b(string key, object hash) {
 		if (RuntimeServices.ToBool(hash))
 			DF325_5d9901e5877d60f49a850ec57fca18747571a70b();
-		return PlayerPrefs.GetFloat(ContextKey(key));
+		return PlayerPrefs.GetFloat(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b67cc3f9cae60daded4931950a18aae4e8405caaf()), ":", key));
 	}
 
 	public static string DF325_c12b07230d7d617ee82194660fcc7076fe42c604(string key, object hash) {
 		if (RuntimeServices.ToBool(hash))
 			DF325_5d9901e5877d60f49a850ec57fca18747571a70b();
-		return PlayerPrefs.GetString(ContextKey(key));
+		return PlayerPrefs.GetString(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b67cc3f9cae60daded4931950a18aae4e8405caaf()), ":", key));
 	}
 
 	/// <summary>
@@ -653,7 +649,8 @@ public partial class DF325_c3734b30f93f80bc84eed277258f4a46f06e2312
 	}
 
 	/// <summary>
-	/// Runs before hashed reads and writes. Its check is not in the first commit.
+	/// Called before the hashed reads and writes, around unhashed ones, and before a saved position
+	/// is read (as resetSaveSlot in DF325_5d3f7f7a….3). No file holds its body or tells what it did.
 	/// </summary>
 	public static void DF325_5d9901e5877d60f49a850ec57fca18747571a70b() {
 	}

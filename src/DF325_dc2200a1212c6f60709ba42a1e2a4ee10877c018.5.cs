@@ -4,7 +4,48 @@ using System.Collections.Generic;
 
 public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngine.MonoBehaviour {
     internal sealed partial class l : global::Boo.Lang.GenericGenerator<System.Object> {
+        internal object ns;
+        internal object nt;
+        internal object nu;
+        internal object nv;
+        internal object nw;
+        internal DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 nx;
+
+        public l(object fade, object x, object z, object angle, object option, DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self_) {
+            ns = fade;
+            nt = x;
+            nu = z;
+            nv = angle;
+            nw = option;
+            nx = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<object> GetEnumerator() {
+            return new m(ns, nt, nu, nv, nw, nx);
+        }
+
         internal sealed partial class m : global::Boo.Lang.GenericGeneratorEnumerator<System.Object>, System.Collections.IEnumerator {
+            internal bool ny;
+            internal UnityEngine.GameObject nz;
+            internal float oa;
+            internal float ob;
+            internal int oc;
+            internal object od;
+            internal object oe;
+            internal object of;
+            internal object og;
+            internal object oh;
+            internal DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 oi;
+
+            public m(object fade, object x, object z, object angle, object option, DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self_) {
+                od = fade;
+                oe = x;
+                of = z;
+                og = angle;
+                oh = option;
+                oi = self_;
+            }
+
             /// <summary>
             /// Resumable state machine: state 1 means finished, state 2 polls a ready flag once per
             /// frame, state 3 resumes after the one-frame pause below, and any other state is the
@@ -214,37 +255,37 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
 
         [System.Serializable]
         internal sealed partial class o : global::Boo.Lang.GenericGeneratorEnumerator<global::UnityEngine.YieldInstruction>, System.Collections.IEnumerator {
-            internal UnityEngine.Vector3 op;
-            internal int oq;
-            internal UnityScript.Lang.Array os;
-            internal GlobalExteriorManifest ot;
-            internal int ou;
-            internal int ov;
-            internal string ow;
-            internal string ox;
-            internal int oy;
-            internal string oz;
-            internal int pa;
-            internal UnityEngine.Vector3 pb;
-            internal int pc;
-            internal UnityEngine.Vector3 pd;
-            internal UnityEngine.GameObject pe;
-            internal object pf;
-            internal object pg;
-            internal string ph;
-            internal object pi;
-            internal DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 pj;
+            internal UnityEngine.Vector3 apz;
+            internal int aqa;
+            internal UnityScript.Lang.Array aqb;
+            internal GlobalExteriorManifest aqc;
+            internal int aqd;
+            internal int aqe;
+            internal string aqf;
+            internal string aqg;
+            internal int aqh;
+            internal string aqi;
+            internal int aqj;
+            internal UnityEngine.Vector3 aqk;
+            internal int aql;
+            internal UnityEngine.Vector3 aqm;
+            internal UnityEngine.GameObject aqn;
+            internal object aqo;
+            internal object aqp;
+            internal string aqq;
+            internal object aqr;
+            internal DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 aqs;
 
             /// <summary>
             /// Only the arguments and the owner are set here. The remaining fields keep their
             /// default values until the enumerator runs.
             /// </summary>
             public o(object x, object y, string label, object data, DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 self_) {
-                pf = x;
-                pg = y;
-                ph = label;
-                pi = data;
-                pj = self_;
+                aqo = x;
+                aqp = y;
+                aqq = label;
+                aqr = data;
+                aqs = self_;
             }
         }
     }

@@ -2,7 +2,6 @@ using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
-[Serializable]
 public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngine.MonoBehaviour
 {
 	/// <summary>
@@ -295,6 +294,13 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
 				ro = option2;
 				rp = option3;
 				rq = self;
+			}
+
+			// The body of this routine stands in no file of the first commit (nor in the loader's
+			// copies), so it ends at once.
+			public override bool MoveNext()
+			{
+				return false;
 			}
 		}
 	}

@@ -89,6 +89,124 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 
 	public int[] DF325_2c9ea219e92b743aef0c2b3b46b57227f4c838be;
 
+	static int DF325_05f31a5da5e86b2360cb5ce6df12f4ce7f4b19ee;
+
+	static int DF325_0fb426c5fed780b5de4909a0645d5b13b5b774c6;
+
+	static float DF325_112d2807756d2d4304f8a1bd3cfd64599d86471e;
+
+	static float DF325_15e4b0ed31be5ff0c073291e9df6efd81f540d25;
+
+	static int DF325_172019473554a9f4f9a88c95e5e9a1ebfc0ba977;
+
+	static int DF325_2494a46baa70fe405063d8a42a84e706a1e62040;
+
+	static float DF325_269058de3397e09c3a9f9f7735f032f7bd475d86;
+
+	static int DF325_29cdda101d1e31bf5a31b0d99fb20a2041b03766;
+
+	static int DF325_2d5e5cdca8e76cc4f8970523adf94c637e3aba9b;
+
+	static float DF325_356b75ae9884c692e5e41337b1a7749ed73eeadc;
+
+	static int DF325_35dad80183ae91c1da840b142c6f04b0acf343e6;
+
+	static int DF325_3cb472cc58baf0fbccefb5ef4612e49676738bc3;
+
+	static int DF325_3dfa0f295b1468ad70e341a85ab824b06c7c0941;
+
+	static float DF325_3f965eb7f0fff4e5c3058cd67e026c23586baa97;
+
+	static int DF325_4012973a8dade774329d0f38404383ac545cd6d8;
+
+	static float DF325_45b8d83becd8c83fa1564d242900105765255f1b;
+
+	static int DF325_4d549c93b95f49a2a7692a1f930547aa376aad1a;
+
+	static int DF325_55d8fa602c5b7c965a9494ac8d2ba237baad13f9;
+
+	static int DF325_565b4c791f4875a83f55d6ec74bce3d799237cb9;
+
+	static float DF325_5a821da2a4580078c5a4a686388fa7167dc546ac;
+
+	static float DF325_5e0cc74e81c9d098b2dc59e57ac0004c712512f8;
+
+	static float DF325_66a61d353d05f96e34a8728293bfd6bb7af7bc85;
+
+	static int DF325_7412354e64ac4050a72e2e3325c16e77bee7c1bb;
+
+	static float DF325_771ae6dae287df248c3c2d1547fcc3873726bd98;
+
+	static int DF325_7941a8ffd5234696142f2d8bf3f9c22eadccc8c6;
+
+	static float DF325_7b165be8c5ac4e930fb4f12bac1765de924b5ceb;
+
+	static int DF325_7b22c077a16a2abd94737685844ef1d16fcd565d;
+
+	static float DF325_7ce801f70ae4f98f6c9d082e9bdc52cfd7a38801;
+
+	static int DF325_7f80b6c7f0d93dcda3bee4a220b20cca3c3ebd6d;
+
+	static float DF325_80ac4929fad4f8ebe538d770b2356f6d9233b4cc;
+
+	static float DF325_836f71d4c10a9aef6b26fcd911deb07d9944aa93;
+
+	static int DF325_881617a49cc76b407b497662ec0407903ad31e39;
+
+	static float DF325_88274438f8a52ec73d3eb8829dba351d40509759;
+
+	static float DF325_897238da09e2edc0b3f6d63b1db57463dae31346;
+
+	static int DF325_8bfc9db89fee7fea8a7cd9af4df0b81865a0a7a2;
+
+	static int DF325_99a8ad6838f08127aeb0ec2f7c2cf4e2424c6919;
+
+	static int DF325_99cf9b625032e3690e8fc319034c3745e4ef4889;
+
+	static int DF325_a0680750f0bc4458cb450dd6364432cb7fbb2f78;
+
+	static int DF325_a81c851e0b2fc88e1c4da4ac4fa36d031f1fa956;
+
+	static float DF325_a9759fde0a5ae1cca8c6795f09248b91aaf00813;
+
+	static int DF325_b632cac5012848e042d23923a2bedf9abec3e860;
+
+	static float DF325_c231a9ac54ce9495b51c938e6d5a115981a67290;
+
+	static float DF325_d09b3faa35eb21e991f018e88d5b58b307c91a3c;
+
+	static int DF325_d421fc7df67118e171844b50d19efc25de19db26;
+
+	static int DF325_d4deeaaddc867865984af1be7ad4714a830e9d09;
+
+	static int DF325_d5cf9a315b8c53265a8a8d9f950c14f65499b97b;
+
+	static int DF325_da1daf76aba70ebf6ff8db58038795b968a62311;
+
+	static int DF325_db3b9a7b062648183dc1162cb518f4d7d6a4e7c1;
+
+	static float DF325_e22dfe2904d0934e68d28e69af14d4f43a86b64c;
+
+	static int DF325_e8252ca740332dd0b3033f5afc72783396e1b898;
+
+	static int DF325_ea06db06fe54ab38b3b802a5c06526fa0fbe9681;
+
+	static float DF325_eb997688ff38fccc236580ed3bc981055d5bf890;
+
+	static float DF325_edd639b1b01c687a6db79b22284c15477ebfb9e2;
+
+	static float DF325_edf971a36266d77e2c49eed7f5f433b6c19d0488;
+
+	static int DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f;
+
+	static int DF325_f022496801f7a3700b081addbf13852b6da55c78;
+
+	static float DF325_fbc076d5c393518043a7c70a80477466656fcf51;
+
+	static float DF325_fc489d2debf3de91e1e056f75912d8bf368addf7;
+
+	static int DF325_fd521b521b9493f2739dc8839f8c08cd4e4c834c;
+
 	public DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018()
 	{
 		// The two radii default to 1 until set in the inspector.
@@ -156,19 +274,19 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 		foreach (DF325_da873fc6ba134e7be2aade54f8ee3882b199084c area in array2)
 		{
 			int num;
-			for (num = 0; num < Extensions.get_length((Array)area.inaccesibleBuildings); num++)
+			for (num = 0; num < Extensions.get_length((System.Array)area.inaccesibleBuildings); num++)
 			{
 				// Slots left empty or destroyed in the inspector are skipped, which keeps
 				// GetComponent from being called on them.
 				if ((bool)area.inaccesibleBuildings[num])
 				{
-					((DF325_be0d93240d5a801a89d513e62f6ea07c073e5718)area.inaccesibleBuildings[num].GetComponent(typeof(DF325_be0d93240d5a801a89d513e62f6ea07c073e5718))).DF325_3ae550ccaa29ceae99ad479f793c5984e89f6d11();
+					((level2_building)area.inaccesibleBuildings[num].GetComponent(typeof(level2_building))).Deactivate();
 				}
 			}
 		}
-		DF325_be0d93240d5a801a89d513e62f6ea07c073e5718[] array3 = (DF325_be0d93240d5a801a89d513e62f6ea07c073e5718[])UnityEngine.Object.FindObjectsOfType(typeof(DF325_be0d93240d5a801a89d513e62f6ea07c073e5718));
-		DF325_be0d93240d5a801a89d513e62f6ea07c073e5718[] array4 = array3;
-		foreach (DF325_be0d93240d5a801a89d513e62f6ea07c073e5718 building in array4)
+		level2_building[] array3 = (level2_building[])UnityEngine.Object.FindObjectsOfType(typeof(level2_building));
+		level2_building[] array4 = array3;
+		foreach (level2_building building in array4)
 		{
 			GameObject gameObject = building.gameObject;
 			string name = gameObject.name;
@@ -181,7 +299,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 			bool flag = false;
 			// Exact, case-sensitive name match against interiorsComplete. If the array is empty,
 			// no building qualifies through this test.
-			for (int num2 = 0; num2 < Extensions.get_length((Array)interiorsComplete); num2++)
+			for (int num2 = 0; num2 < Extensions.get_length((System.Array)interiorsComplete); num2++)
 			{
 				if (interiorsComplete[num2] == name)
 				{
@@ -199,11 +317,11 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 			// of key.
 			if (flag && key > 0f && UnityBuiltins.parseInt(key) % 2 == 1 || flag2)
 			{
-				building.DF325_9c85cc515e911248331cc56c768c85e76ad1788e(name, key, rotation);
+				building.InitBuilding(name, key, rotation);
 			}
 			else
 			{
-				building.DF325_3ae550ccaa29ceae99ad479f793c5984e89f6d11();
+				building.Deactivate();
 			}
 		}
 	}

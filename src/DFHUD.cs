@@ -1104,10 +1104,10 @@ public partial class DFHUD : MonoBehaviour
 	public static bool isLoaded;
 	[NonSerialized]
 	public static bool isPaused;
-	[NonSerialized]
-	public static bool isMenuOpen;
-	[NonSerialized]
-	public static bool menuOpen;
+	// The window-open flag the map, join and connecting windows set (DF325_339ae1df…), under the names
+	// AntiHack and InteractionController read it by.
+	public static bool isMenuOpen { get { return DF325_339ae1dfb5578764d1086c0c840034a487120e9d; } set { DF325_339ae1dfb5578764d1086c0c840034a487120e9d = value; } }
+	public static bool menuOpen { get { return DF325_339ae1dfb5578764d1086c0c840034a487120e9d; } set { DF325_339ae1dfb5578764d1086c0c840034a487120e9d = value; } }
 	[NonSerialized]
 	public static float[] messageTimers = new float[30];
 	// The music setting GameController.StartGame loads into DF325_f586885e…, which MusicPlayer reads.
@@ -1138,8 +1138,11 @@ public partial class DFHUD : MonoBehaviour
 	/// Members that the scene's HUD and other classes call and no piece held. Where the project holds
 	/// no state for one, its body is empty.
 	/// </summary>
+	// HUD.Awake hands DFHUD the map and marker prefabs right before this call, and Initialize
+	// (DFHUD.11) is what builds the minimap from them; nothing else calls it.
 	public static void SetupHud()
 	{
+		Initialize();
 	}
 	public static void Load()
 	{
@@ -1212,13 +1215,13 @@ public partial class DFHUD : MonoBehaviour
 	// DF325_ names at the same spots, so each hands on to that one.
 	public static void FlashHit() { DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48(); }
 	public static void HackNo() { }
-	public static void RefreshDamage() { }
+	public static void RefreshDamage() { DF325_93422ecebbd8d58eea506b143826ccec75d4f40e(); }
 	public static void RefreshHealth() { DF325_22c1d069d769cc2bda17878ac69dc7cacf41fcfa(); }
-	public static void RefreshItems() { }
+	public static void RefreshItems() { DF325_eafb5866c03ed0088c04e1f983d5e48151fbfe75(); }
 	public static void RefreshShield() { DF325_93422ecebbd8d58eea506b143826ccec75d4f40e(); }
-	public static void RefreshSpeed() { }
-	public static void RefreshStats() { }
-	public static void Reset() { }
+	public static void RefreshSpeed() { DF325_83caca6448c81b2cf7d176274e3bbfef9a5750b4(); }
+	public static void RefreshStats() { DF325_8b6adcfe76d302cfae5d80e5b5773f975a3b8a8a(); }
+	public static void Reset() { DF325_a5ed8527a4ed19e8dd7372d87047e0241e2403b0(); }
 	public static void SetTitleReady() { }
 	public static void SetTitleWin() { }
 	public static void SetVisible(bool visible) { DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(visible); }
@@ -1262,7 +1265,9 @@ public partial class DFHUD : MonoBehaviour
 	public static void DF325_344f867caf3c5626bb83e6ab89c8efb35089b1e5() { }
 	public static void DF325_345589df72f3424a7685f450ad6ac014566710ae() { }
 	public static void DF325_352b99fc4af2db441d5cd2115a55f8dcc8fd7bc8() { }
-	public static void DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(object show) { }
+	// VolksPlayer's two HUD toggles pass the opposite of these hidden flags, so each sets its flag
+	// to the opposite of what it is given.
+	public static void DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(object show) { DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f = !Boo.Lang.Runtime.RuntimeServices.ToBool(show); }
 	public static void DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48() { }
 	public static void DF325_5f30b1490af5088934518d2b268704997e4816b4(float value) { SetRadarRadius(value); }
 	public static void DF325_60e1507f325d4a364e6ea9d17001b9556df0a840() { }
@@ -1274,7 +1279,7 @@ public partial class DFHUD : MonoBehaviour
 	public static void DF325_93422ecebbd8d58eea506b143826ccec75d4f40e() { }
 	public static void DF325_a5ed8527a4ed19e8dd7372d87047e0241e2403b0() { }
 	public static void DF325_baf23d82142af14558a31880124ca8e6e37afeed() { }
-	public static void DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(object show) { }
+	public static void DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(object show) { DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8 = !Boo.Lang.Runtime.RuntimeServices.ToBool(show); }
 	public static void DF325_c9566f02b7f35d45144cd0f3b2cde9382349e763() { }
 	public static void DF325_eafb5866c03ed0088c04e1f983d5e48151fbfe75() { }
 	public static void DF325_f3c24219647f33317a6c218f71ee2c98ffc06c4b() { }

@@ -6,6 +6,104 @@ using UnityEngine;
 [System.Serializable]
 public partial class Example : MonoBehaviour
 {
+    static float filler01;
+    static float filler02;
+    static int filler03;
+    static int filler04;
+    static float filler05;
+    static float filler06;
+    static int filler07;
+    static int filler08;
+    static float filler09;
+    static int filler10;
+    static int filler11;
+    static int filler12;
+    static int filler13;
+    static float filler14;
+    static int filler15;
+    static int filler16;
+    static float filler17;
+    static float filler18;
+    static int filler19;
+    static float filler20;
+    static float filler21;
+    static int filler22;
+    static float filler23;
+    static float filler24;
+    static float filler25;
+    static float filler26;
+    static int filler27;
+    static int filler28;
+    static int filler29;
+    static int filler30;
+    static int filler31;
+    static int filler32;
+    static int filler33;
+    static float filler34;
+    static int filler35;
+    static int filler36;
+    static float filler37;
+    static float filler38;
+    static int filler39;
+    static float filler40;
+    static float filler41;
+    static float filler42;
+    static int filler43;
+    static int filler44;
+    static int filler45;
+    static float filler46;
+    static float filler47;
+    // Each table holds, by id, that id's entries by profile key; the slot arrays below are its slots.
+    static Hashtable primaryTable = new Hashtable();
+    static Hashtable secondaryTable = new Hashtable();
+    static Stack keyStack = new Stack();
+    static int[] primarySlots = new int[200];
+    static int[] primaryFlagsA = new int[200];
+    static int[] primaryFlagsB = new int[200];
+    static int[] primaryFlagsC = new int[200];
+    static int[] primaryFlagsD = new int[200];
+    static int[] primaryFlagsE = new int[200];
+    static int[] primaryFlagsF = new int[200];
+    static int[] primaryFlagsG = new int[200];
+    static int[] primaryFlagsH = new int[200];
+    static int[] primaryFlagsI = new int[200];
+    static int[] primaryFlagsJ = new int[200];
+    static int[] primaryValuesA = new int[200];
+    static int[] primaryValuesB = new int[200];
+    static int[] primaryValuesC = new int[200];
+    static int[] primaryValuesD = new int[200];
+    static int[] primaryValuesE = new int[200];
+    static int[] primaryValuesF = new int[200];
+    static int[] primaryValuesG = new int[200];
+    static string[] primaryTextsA = new string[200];
+    static string[] primaryTextsB = new string[200];
+    static string[] primaryTextsC = new string[200];
+    static GameObject[] primaryObjects = new GameObject[200];
+    static int[] secondarySlots = new int[200];
+    static int[] secondaryFlagsA = new int[200];
+    static int[] secondaryFlagsB = new int[200];
+    static int[] secondaryFlagsC = new int[200];
+    static int[] secondaryFlagsD = new int[200];
+    static int[] secondaryFlagsE = new int[200];
+    static int[] secondaryFlagsF = new int[200];
+    static int[] secondaryFlagsG = new int[200];
+    static int[] secondaryFlagsH = new int[200];
+    static int[] secondaryFlagsI = new int[200];
+    static int[] secondaryFlagsJ = new int[200];
+    static int[] secondaryValuesA = new int[200];
+    static int[] secondaryValuesB = new int[200];
+    static int[] secondaryValuesC = new int[200];
+    static int[] secondaryValuesD = new int[200];
+    static int[] secondaryValuesE = new int[200];
+    static int[] secondaryValuesF = new int[200];
+    static int[] secondaryValuesG = new int[200];
+    static int[] secondaryValuesH = new int[200];
+    static int[] secondaryValuesI = new int[200];
+    static string[] secondaryTextsA = new string[200];
+    static string[] secondaryTextsB = new string[200];
+    static string[] secondaryTextsC = new string[200];
+    static GameObject[] secondaryObjects = new GameObject[200];
+
     private static void Function1(object a, object b, object c, object d, object e)
     {
         float seed = 90.25f;
@@ -294,6 +392,48 @@ public partial class Example : MonoBehaviour
             filler46 = 16.25f + filler20;
             filler28 = (int)seed;
         }
+    }
+
+    private static object GetPrimaryEntry(int id, string key)
+    {
+        Hashtable entries = primaryTable[id] as Hashtable;
+        return entries == null ? null : entries[key];
+    }
+
+    private static void SetPrimaryEntry(int id, string key, object entry)
+    {
+        ((Hashtable)primaryTable[id])[key] = entry;
+    }
+
+    private static object GetSecondaryEntry(int id, string key)
+    {
+        Hashtable entries = secondaryTable[id] as Hashtable;
+        return entries == null ? null : entries[key];
+    }
+
+    private static void SetSecondaryEntry(int id, string key, object entry)
+    {
+        ((Hashtable)secondaryTable[id])[key] = entry;
+    }
+
+    // The ghost of a value, made as the game's other classes make theirs (DF325.pc.cs,
+    // DF325_efb5898f…): the value combined with the store's key, then with 5.
+    [Boo.Lang.DuckTyped]
+    private static object Ghost(object value)
+    {
+        int key = SecureValue.Key;
+        return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(StringTable.Get(1701), Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(StringTable.Get(165), key, value), 5);
+    }
+
+    // The ids a table held are dropped before its slots are emptied.
+    private static void PreparePrimary()
+    {
+        primaryTable.Clear();
+    }
+
+    private static void PrepareSecondary()
+    {
+        secondaryTable.Clear();
     }
 }
 #pragma warning restore CS0219

@@ -8,6 +8,11 @@ public partial class LevelManager : MonoBehaviour
         DoFindPrev();
     }
 
+    // Called by FindPrev; no file holds a body for it.
+    static void DoFindPrev()
+    {
+    }
+
     public static void TryNext(object pStairNum)
     {
         TryNextStair(pStairNum);
@@ -18,7 +23,7 @@ public partial class LevelManager : MonoBehaviour
     /// </summary>
     static void TryNextStair(object pStairNum)
     {
-        var stairs = FindObjectsOfType<Stair>();
+        var stairs = FindObjectsOfType<DF325_a100a651e0d6b458c160cb543321237e478504cd>();
         foreach(var stair in stairs)
         {
             // Boo's runtime equality lets an untyped stair number match a typed field; a plain
@@ -40,7 +45,7 @@ public partial class LevelManager : MonoBehaviour
 
     static void TryNextLevelStair(object pStairNum)
     {
-        var stairs = FindObjectsOfType<LevelStair>();
+        var stairs = FindObjectsOfType<DF325_e1793e7c478a34ca4da93bbbc563eb91d96a862a>();
         foreach(var stair in stairs)
         {
             if (RuntimeServices.EqualityOperator(stair.stairNum, pStairNum))

@@ -2,6 +2,31 @@ using UnityEngine;
 
 public partial class LoginScreen : MonoBehaviour {
 
+	public bool wDbg;
+	public int playerNum;
+	public int currentSlot;
+	public string panelName;
+	public string[] panelLabels = new string[4];
+	public string[] playerPasswords = new string[4];
+	GameObject targetIcon;
+	GlobalPlayerManifest localPlayer;
+	UILayoutManager layoutManager;
+	Animation animationMesh;
+	float storedValue1;
+	float storedValue2;
+	int storedValue3;
+	float storedValue4;
+	int storedValue5;
+	float ghostFloat1;
+	float ghostFloat2;
+	int[] storedValues = new int[4];
+	int[] playerGhostValues = new int[4];
+	int[] playerValues = new int[4];
+	static float layoutFloat1, layoutFloat2, layoutFloat3, layoutFloat4, layoutFloat5, layoutFloat6, layoutFloat7, layoutFloat8;
+	static float layoutFloat9, layoutFloat10, layoutFloat11, layoutFloat12, layoutFloat13, layoutFloat14, layoutFloat15, layoutFloat16;
+	static int layoutInt1, layoutInt2, layoutInt3, layoutInt4, layoutInt5, layoutInt6, layoutInt7, layoutInt8;
+	static int layoutInt9, layoutInt10, layoutInt11, layoutInt12, layoutInt13, layoutInt14, layoutInt15;
+
 	void loadLoginScreen() {
 		// Casting to int truncates toward zero, so 151.5f becomes 151 and -60.5f becomes -60.
 		var loopValue = 151.5f;
@@ -21,28 +46,28 @@ public partial class LoginScreen : MonoBehaviour {
 		// throws.
 		localPlayer = (GlobalPlayerManifest) GameObject.Find(GlobalStrings.GameEngineName()).GetComponent(typeof(GlobalPlayerManifest));
 		layoutFloat4 = -49.75f;
-		storedValue1 = ValueConverter.FromNumber(0f);
+		storedValue1 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0f);
 		layoutFloat1 = 53f - layoutInt14;
 		ghostFloat1 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Ghost(0f));
 		layoutFloat5 = -2.75f;
-		storedValue2 = ValueConverter.FromNumber(0f);
+		storedValue2 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0f);
 		layoutFloat6 = 168.75f;
 		ghostFloat2 = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Ghost(0f));
 		layoutFloat7 = -29.5f;
-		storedValue3 = ValueConverter.FromNumber(0);
+		storedValue3 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 		layoutFloat6 = 62.5f;
-		storedValue4 = ValueConverter.FromNumber(0f);
+		storedValue4 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0f);
 		layoutInt4 = 119;
-		storedValue5 = ValueConverter.FromNumber(0);
+		storedValue5 = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 		layoutFloat8 = 23.25f;
 		// storedValues needs at least four entries, one per player slot.
-		storedValues[0] = ValueConverter.FromNumber(0);
+		storedValues[0] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 		layoutFloat4 = 65 + layoutFloat9;
-		storedValues[1] = ValueConverter.FromNumber(0);
+		storedValues[1] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 		layoutFloat10 = layoutFloat11 + layoutInt5;
-		storedValues[2] = ValueConverter.FromNumber(0);
+		storedValues[2] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 		layoutFloat6 = 162.25f;
-		storedValues[3] = ValueConverter.FromNumber(0);
+		storedValues[3] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(0);
 		layoutInt2 = layoutInt6 + layoutInt7;
 		// The bound is inclusive, so slots 0 to 3 (four slots) are filled.
 		for (var i = 0; i <= 3; i++)
@@ -50,7 +75,7 @@ public partial class LoginScreen : MonoBehaviour {
 			// Each slot gets 99999 in both its ghost and plain form.
 			playerGhostValues[i] = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Ghost(99999));
 			layoutFloat12 = 6f - layoutInt5;
-			playerValues[i] = ValueConverter.FromNumber(99999);
+			playerValues[i] = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(99999);
 			layoutInt8 = (int) loopValue;
 		}
 		if (wDbg)
@@ -60,8 +85,8 @@ public partial class LoginScreen : MonoBehaviour {
 			// With playerNum 98 this gives prefix + "98" + suffix.
 			panelName = GlobalStrings.Join3(GlobalStrings.PanelPrefix(), playerNum.ToString(), GlobalStrings.PanelSuffix());
 			layoutInt4 = (int) debugValue;
-			// playerPanelNames must have at least 99 entries for index 98.
-			PanelRegistry.playerPanelNames[playerNum] = GlobalStrings.EmptyString();
+			// The players' name list (DF325_3af90faf…) holds 99 entries, so index 98 is its last.
+			DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_78b3cbc2cc3e6fcb602ca9a812b9998c257f13bd[playerNum] = GlobalStrings.EmptyString();
 			layoutInt9 = layoutInt6 + layoutInt10;
 			// SendMessage requires a receiver by default and logs an error when no component
 			// handles the method.
@@ -139,8 +164,8 @@ public partial class LoginScreen : MonoBehaviour {
 	public virtual void Start() {
 		if(!wDbg)
 		{
-			// This throws if the object has no MeshAnimator.
-			animationMesh = ((MeshAnimator) gameObject.GetComponent(typeof(MeshAnimator))).animationMesh;
+			// This throws if the object has no DF325_36b7bdc0… (the component the AI classes take animationMesh from).
+			animationMesh = ((DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3) gameObject.GetComponent(typeof(DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3))).animationMesh;
 			layoutFloat4 = 157;
 		}
 		// MainRoutine runs to its first yield before SecondaryRoutine starts.
@@ -263,6 +288,46 @@ public partial class LoginScreen : MonoBehaviour {
 		{
 			layoutInt4 = (int) (layoutFloat3 - layoutInt3);
 		}
+	}
+
+	/// <summary>
+	/// Members the methods above call and no piece holds, written from their callers. Ghost is the
+	/// shadow value the other classes keep beside each encoded one (same body as DF325_117809…'s).
+	/// </summary>
+	[Boo.Lang.DuckTyped]
+	object Ghost(object input) {
+		int offset = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_521f4d2bd0f2b678d4e6366ac209f4923deba357;
+		return Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(StringTable.Get(1701), Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(StringTable.Get(165), offset, input), 5);
+	}
+
+	// A slot's value is kept encoded (playerValues); this gives it back decoded.
+	int GetSlotValue(int slot) {
+		return DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(playerValues[slot]);
+	}
+
+	// The first slot from start on that has a password and a value; start itself when none has.
+	int FindSlot(int start, object temp) {
+		for (var i = start; i <= 3; i++)
+			if (!string.IsNullOrEmpty(playerPasswords[i]) && GetSlotValue(i) != 0) return i;
+		return start;
+	}
+
+	void SelectSlot(int slot, object temp) {
+		currentSlot = slot;
+	}
+
+	// ConfirmPassword goes through the same gate as SubmitPassword.
+	void ApplyPassword(object password, object temp) {
+		CheckPassword(password, temp);
+	}
+
+	// Start runs these two; no piece holds their loops.
+	System.Collections.IEnumerator MainRoutine() {
+		yield break;
+	}
+
+	System.Collections.IEnumerator SecondaryRoutine() {
+		yield break;
 	}
 
 }

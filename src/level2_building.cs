@@ -37,7 +37,7 @@ public class level2_building : UnityEngine.MonoBehaviour
         for (int i = 0; i < ((System.Array) entranceBoxes).Length; i++)
             if ((bool) ((UnityEngine.Object) entranceBoxes[i]))
             {
-                EntranceBox c = (EntranceBox) entranceBoxes[i].GetComponent(typeof(EntranceBox));
+                ExpandedPhysicsCollider c = (ExpandedPhysicsCollider) entranceBoxes[i].GetComponent(typeof(ExpandedPhysicsCollider));
                 if ((bool) ((UnityEngine.Object) c))
                 {
                     // The arguments are untyped objects: buildingType must coerce to string, and

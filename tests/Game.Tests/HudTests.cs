@@ -46,13 +46,16 @@ public class HudTests
 	}
 
 	[Fact]
-	public void HudSetsUpOnceAndDrawsAShownMessageUntilItsTimeRunsOut()
+	public void HudSetsUpAndDrawsAShownMessageUntilItsTimeRunsOut()
 	{
 		Engine.Reset();
 		GameObject hud = new GameObject("HUD");
 		hud.AddComponent<HUD>();
-		Assert.True(DFHUD.isLoaded);
-		DFHUD.ShowHint("searching", 1f);
+		// Awake builds the minimap (DFHUD.Initialize): the camera object is made, and the components
+		// it is given are named by hidden strings, so setup stops there, before Load.
+		Assert.Contains(Engine.Log, line => line.StartsWith("Exception in HUD.Awake"));
+		Assert.False(DFHUD.isLoaded);
+		DFHUD.DF325_0e8e5f750e6594a1c8968100140a31b14572bbe0("searching", 1f);
 		Engine.Run(1);
 		Assert.Contains(GUI.Drawn, line => line.StartsWith("Label") && line.EndsWith("searching"));
 		Engine.Run((int)(1f / Time.deltaTime) + 1);
@@ -85,5 +88,36 @@ public class HudTests
 		// without the string table it stops there, before any level is applied.
 		Assert.ThrowsAny<System.Exception>(() => GameQualitySettings.ApplyQuality(1, true));
 		Assert.Equal(3, GameQualitySettings.qualityLevel);
+	}
+
+	[Fact]
+	public void LoginGateRefusesAWrongPassword()
+	{
+		Engine.Reset();
+		LoginScreen login = new GameObject("Login").AddComponent<LoginScreen>();
+		login.currentSlot = 2;
+		login.playerPasswords[2] = string.Empty;
+		// With the right password an empty slot would be given up for another; a wrong one is
+		// turned away before any slot is touched.
+		login.SubmitPassword("not the password", 0);
+		login.ConfirmPassword("not the password", 0);
+		Assert.Equal(2, login.currentSlot);
+	}
+
+	[Fact]
+	public void HudDrawsAPlayersSpeechLineOverThem()
+	{
+		Engine.Reset();
+		new GameObject("Main Camera", typeof(Camera)).tag = "MainCamera";
+		new GameObject("HUD").AddComponent<HUD>();
+		GameObject player = new GameObject("Player1");
+		player.transform.position = new Vector3(1f, 0f, 1f);
+		MatchState.players[1] = player;
+		// DF325_0a2df1ec… fills these per slot; its display time goes through an operator named by a
+		// hidden string, so the line and its time are set here as it would leave them.
+		DFHUD.speechTexts[1] = "over here";
+		DFHUD.speechTimers[1] = 2f;
+		Engine.Run(1);
+		Assert.Contains(GUI.Drawn, line => line.StartsWith("Label") && line.EndsWith("over here"));
 	}
 }

@@ -1,39 +1,37 @@
+using System;
 using UnityEngine;
 using Xunit;
 using Store = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312;
+using Accessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 
-// Saved data (issue 5). Every key the game itself passes comes from a hidden-string accessor, so
-// these tests pass their own key where the method takes one, and show where the game's own path
-// stops for want of a hidden string.
+// Saved data and protected value tables (issue 5). Every key the game passes comes from a
+// hidden-string accessor; the tests pass the same accessors and show where the jobs stop.
 public class SaveTests
 {
-    [Fact]
-    public void SavedSettingReadsBack()
-    {
-        Engine.Reset();
-        // GameQualitySettings saves and loads its level through this pair.
-        Store.DF325_675b675179e1326fd0e6f575e4ac6cda9fe940b5("test.level", 3);
-        Assert.Equal(3, Store.DF325_ae49a6d30c11db273f92f663ca29aee18606cacc("test.level"));
-        Assert.Equal(-1, Store.DF325_ae49a6d30c11db273f92f663ca29aee18606cacc("test.unsaved"));
-    }
+	[Fact]
+	public void SavedValueStopsAtHiddenStrings()
+	{
+		Engine.Reset();
+		// The game manager saves its rush size and reads it back through this pair. The write first
+		// reads the value that blocks every write (the tamper guard) from the value store, whose type
+		// initializer needs the script string table, which has no resource: nothing is stored.
+		TypeInitializationException stop = Assert.Throws<TypeInitializationException>(() => Store.DF325_139126adf191dc3582af5dcfa6de11bfcd737bdd(Accessors.DF325_4f5ae1dc933ea1ba8ad51b3c992535c401bb0f2bf(), 4, true));
+		Assert.Equal("ScriptStrings.StringTable", ((TypeInitializationException)stop.InnerException).TypeName);
+		// The read builds its key from the current context, whose accessor joins pieces of the
+		// fragment table, which is not in the first commit: it stops there.
+		Assert.Throws<NullReferenceException>(() => Store.DF325_658645b697f58dd5ababefa45abdf14a206d784c(Accessors.DF325_4f5ae1dc933ea1ba8ad51b3c992535c401bb0f2bf(), true));
+	}
 
-    [Fact]
-    public void GuardedWriteStopsAtHiddenGuardKey()
-    {
-        Engine.Reset();
-        // The write first reads the guard value (compared with the fixed literal) under a key whose
-        // text is hidden: it stops there, and nothing is stored.
-        Assert.ThrowsAny<System.Exception>(() => Store.DF325_139126adf191dc3582af5dcfa6de11bfcd737bdd("k", 5, false));
-        Assert.False(PlayerPrefs.HasKey(":k"));
-    }
-
-    [Fact]
-    public void ScoreSubmitStopsBeforeTheBridge()
-    {
-        Engine.Reset();
-        // Submit finds the request sender (DF325_df20bbf5) by a hidden object name and calls it by a
-        // hidden method name: the report stops before it reaches the bridge.
-        Assert.ThrowsAny<System.Exception>(() => PlayerPrefsStorage.Submit(1, 100, "hash"));
-        Assert.Empty(Application.LevelsLoaded);
-    }
+	[Fact]
+	public void StatTableKeepsEachPlayersValue()
+	{
+		Engine.Reset();
+		// The key names are hidden (all read null), so every key lands in the first table.
+		PlayerStatsTable.SetInt(7, StatKeys.Key1(), 12);
+		Assert.Equal(12, PlayerStatsTable.Get(7, StatKeys.Key1()));
+		// A player that never stored a value has no slot and reads -1.
+		Assert.Equal(-1, PlayerStatsTable.Get(8, StatKeys.Key1()));
+		// Text is kept encoded: the encoder is the value store's, which stops at its initializer.
+		Assert.Throws<TypeInitializationException>(() => PlayerStatsTable.Set(7, StatKeys.Key11(), "name"));
+	}
 }

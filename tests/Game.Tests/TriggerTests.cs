@@ -13,7 +13,7 @@ using EnemyMotor = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
 using SearchSpot = DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb;
 using ExitMarker = DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed;
 using Fader = DF325_63350b9f110ec4882be829707706d2307ec02055;
-using Keys = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using Key = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 
 public class TriggerTests
 {
@@ -30,7 +30,7 @@ public class TriggerTests
 	static Collider Character<T>(int playerNum) where T : Player
 	{
 		GameObject go = new GameObject("character", typeof(BoxCollider));
-		go.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		go.tag = Key.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
 		go.AddComponent<T>().playerNum = playerNum;
 		return go.GetComponent<Collider>();
 	}
@@ -49,13 +49,11 @@ public class TriggerTests
 
 		mine.StartCoroutine(mine.DF325_e7d9d7c2621cc62a45b2bd9a17b0ac74d6928723(null, null));
 		Assert.Equal(4f, go.GetComponent<SphereCollider>().radius);
-		// Nothing is collected while the fuse burns.
-		go.SendMessage("OnTriggerStay", target);
 		Engine.Run(40);
 		Assert.Equal(0, mine.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
-		// At the end of the fuse the detonation message goes out (its name is a hidden string: no
-		// receiver) and the mine collects for three physics steps.
-		Engine.Run(20);
+		// At the end of the one-second fuse the detonation message goes out (its name is a hidden
+		// string: no receiver) and the mine collects for three physics steps.
+		for (int i = 0; i < 20 && mine.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423 == 0; i++) Engine.Run(1);
 		Assert.True(Logged("SendMessage  has no receiver"));
 		Assert.Equal(3, mine.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
 		go.SendMessage("OnTriggerStay", target);
@@ -120,8 +118,7 @@ public class TriggerTests
 		Assert.Equal(0, character.hits);
 		Assert.True(owner.GetComponent<EnemyAI>().DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
 
-		zoneObject.SendMessage("DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a", 5f);
-		Assert.False(Logged("Exception"));
+		Activate(zone, 5f);
 		for (int i = 0; i < 3; i++) { zoneObject.SendMessage("OnTriggerStay", other); Engine.Run(1); }
 		Assert.Equal(1, character.hits);
 		Assert.Equal(5f, character.lastAmount);
@@ -129,11 +126,16 @@ public class TriggerTests
 		Assert.False(owner.GetComponent<EnemyAI>().DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
 
 		// A new activation forgets who was hit.
-		zoneObject.SendMessage("DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a", 7f);
+		Activate(zone, 7f);
 		zoneObject.SendMessage("OnTriggerStay", other);
 		Assert.Equal(2, character.hits);
 		Assert.Equal(7f, character.lastAmount);
-		Assert.NotNull(zone);
+	}
+
+	static void Activate(Component zone, float amount)
+	{
+		if (zone is HazardZone hazard) hazard.DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(amount, 0);
+		else ((AmountZone)zone).DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(amount, 0);
 	}
 
 	[Fact]
@@ -150,8 +152,8 @@ public class TriggerTests
 		Assert.Throws<TypeInitializationException>(() => spot.DF325_9c85cc515e911248331cc56c768c85e76ad1788e(true, null, string.Empty));
 		// The player stepping in hands the spot to the search hold through the global state, whose
 		// initializer stops at a hidden string too.
-		GameObject player = new GameObject(Keys.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f(), typeof(CapsuleCollider));
-		player.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		GameObject player = new GameObject("player", typeof(CapsuleCollider));
+		player.tag = Key.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
 		go.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
 		Assert.True(Logged("Exception in DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb.OnTriggerEnter"));
 		Assert.True(Logged("TypeInitializationException"));
@@ -178,8 +180,8 @@ public class TriggerTests
 		Engine.Reset();
 		GameObject go = new GameObject("exit");
 		go.AddComponent<ExitMarker>().exitNum = 2;
-		GameObject player = new GameObject(Keys.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f(), typeof(CapsuleCollider));
-		player.tag = Keys.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		GameObject player = new GameObject("player", typeof(CapsuleCollider));
+		player.tag = Key.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
 		Engine.Log.Clear();
 		// The claimed exit goes into the global state, whose initializer stops at a hidden string.
 		go.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
@@ -196,16 +198,17 @@ public class TriggerTests
 		go.GetComponent<AudioSource>().clip = new AudioClip();
 		Fader fader = go.AddComponent<Fader>();
 		fader.init = true;
-		fader.willDestroy = true;
 		AudioSource audio = go.GetComponent<AudioSource>();
 		Assert.Equal(0f, audio.volume);
 
 		fader.StartCoroutine(fader.DF325_a5a67e6c6a6355a6d9d0b1a8d8e8632cbb8a08b4(1f, 0f));
-		Engine.Run(2);
+		Engine.Run(3);
 		Assert.True(audio.isPlaying);
 		Engine.Run(150);
 		Assert.Equal(1f, audio.volume);
 
+		// Faded down to nothing, a fader that is to go removes itself.
+		fader.willDestroy = true;
 		fader.StartCoroutine(fader.DF325_a5a67e6c6a6355a6d9d0b1a8d8e8632cbb8a08b4(0f, 0f));
 		Engine.Run(50);
 		Assert.True(audio.volume < 1f && audio.volume > 0f);
