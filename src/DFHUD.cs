@@ -1259,7 +1259,10 @@ public partial class DFHUD : MonoBehaviour
 	public static void cancelCommand(object clear) { }
 	public static void DF325_0cc5354d3d9e39e8448b0f97454ccfb61fabdcc4() { }
 	public static void DF325_1384d4ac49d1dbc806dd3523479683d689b51259() { }
-	public static void DF325_1cc88a35d7a92370248a11a6f7759024dcd84cfe(object slot) { }
+	// DF325_3af90faf… calls this for every slot but the local player's once the slot's avatar is set
+	// up; AddMP (DFHUD.11) is the minimap marker for such a player, kept in the list SmartFoxHandler
+	// destroys when it clears the slots, and nothing else calls it.
+	public static void DF325_1cc88a35d7a92370248a11a6f7759024dcd84cfe(object slot) { AddMP(slot); }
 	public static void DF325_22c1d069d769cc2bda17878ac69dc7cacf41fcfa() { }
 	public static void DF325_29dd981b5802ef4f6e74554f45144c29b41cf325() { }
 	public static void DF325_344f867caf3c5626bb83e6ab89c8efb35089b1e5() { }

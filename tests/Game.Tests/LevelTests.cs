@@ -1,0 +1,187 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+using Loader = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018;
+using Manager = DF325_8c321936457db8841c385870969d6960c6e950f8;
+using Exit = DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed;
+using LowerCorner = DF325_41b9b4430ce4164c350ec7fc054e14fd7f7816c4;
+using UpperCorner = DF325_7db1a7cd7b2801206882ecbbe7f35f1a230b0a8e;
+using World = DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52;
+using ClosedList = DF325_da873fc6ba134e7be2aade54f8ee3882b199084c;
+
+public class LevelTests
+{
+	static Loader NewLoader()
+	{
+		return (Loader)new GameObject("loader").AddComponent(typeof(Loader));
+	}
+
+	[Fact]
+	public void AreaTransitionStopsAtItsHiddenOperatorName()
+	{
+		Engine.Reset();
+		// While a move is under way no edge is crossed: nothing is compared.
+		GameState.busy = true;
+		AreaTransition.CheckEdge(200f, 50f);
+		GameState.busy = false;
+		// Past the east edge the position is compared with 189 through an operator whose name is a
+		// hidden string: the crossing stops there, before the neighbour area, the lane and the
+		// south gate check.
+		Assert.Throws<TypeInitializationException>(() => AreaTransition.CheckEdge(200f, 50f));
+	}
+
+	[Fact]
+	public void LevelLoadStopsAtTheMapRootsHiddenNameAndPlacesBesideTheMarker()
+	{
+		Engine.Reset();
+		Application.LevelsLoaded.Clear();
+		Loader loader = NewLoader();
+		// The level is loaded beside the scene; the next frame looks for its root by a hidden name
+		// and stops there, before the placement routine.
+		loader.DF325_490c4acdf687393a9a09fb1ecd2af424ce2d0fef(3, 4, "level", 90);
+		Assert.Contains("level", Application.LevelsLoaded);
+		Engine.Run(1);
+		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".LoadLevelEnumerator") && line.Contains("NullReferenceException"));
+		// The placement routine finds the player by a hidden name and stops there too.
+		loader.StartCoroutine_Auto(loader.RunSequence(true));
+		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".v") && line.Contains("NullReferenceException"));
+		// What it does with the matching marker: the player goes beside it, 0.1 above the ground
+		// plus the marker's height bonus, before the turn message, whose name is hidden.
+		GameObject exitObject = new GameObject("exit");
+		exitObject.transform.position = new Vector3(40f, 3f, 60f);
+		Exit exit = (Exit)exitObject.AddComponent(typeof(Exit));
+		exit.exitNum = 2;
+		exit.yHeightBonus = 0.5f;
+		GameObject player = new GameObject("player");
+		player.AddComponent(typeof(Rigidbody));
+		Assert.Throws<TypeInitializationException>(() => loader.PlacePlayerAtSpawn(exit, player, 1f));
+		Assert.InRange(player.transform.position.x, 39.5f, 40.5f);
+		Assert.Equal(0.6f, player.transform.position.y, 3);
+		Assert.Equal(60f, player.transform.position.z, 3);
+	}
+
+	[Fact]
+	public void MapTileStopsAtItsRootsHiddenName()
+	{
+		Engine.Reset();
+		Application.LevelsLoaded.Clear();
+		Loader loader = NewLoader();
+		// The tile's base scene is loaded first; the next frame turns the tile root, found by a
+		// hidden name: the build stops there, before the tile scene and its four blocks.
+		loader.DF325_c3d6e0a9aa257cf9681ba20efce7dba1f2093492(1, 2, "base", 90);
+		Assert.Equal(new[] { "base" }, Application.LevelsLoaded.ToArray());
+		Engine.Run(1);
+		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".o ") && line.Contains("NullReferenceException"));
+		Assert.Equal(new[] { "base" }, Application.LevelsLoaded.ToArray());
+	}
+
+	[Fact]
+	public void TileCountsScaleWithTheFieldTheCornersBound()
+	{
+		Engine.Reset();
+		Loader loader = NewLoader();
+		new GameObject("lower").AddComponent(typeof(LowerCorner));
+		GameObject upper = new GameObject("upper");
+		upper.transform.position = new Vector3(80f, 0f, 80f);
+		upper.AddComponent(typeof(UpperCorner));
+		loader.DF325_7b6d46dbaa990bb612323f33b42b7c9f403bf4b0();
+		Assert.Equal(0f, World.DF325_3be5403a3421b910def9a51e16d8f24c7c9b727a);
+		Assert.Equal(80f, World.DF325_3d5751cbaf79da9b236dd06b471b60004b53667e);
+		// Off a custom tile the count stands as asked; on one it scales by the field's area times
+		// 1.5 over 25600: 80 * 80 * 1.5 / 25600 = 0.375, so 10 becomes Round(3.75) = 4.
+		World.DF325_7d297acc7afc7c3a123a74ede51393a49a0c59b3 = false;
+		Assert.Equal(10f, loader.DF325_f3cd4d2a12dce0580e5f18b07159f4de430c7818(10f));
+		World.DF325_7d297acc7afc7c3a123a74ede51393a49a0c59b3 = true;
+		Assert.Equal(4f, loader.DF325_f3cd4d2a12dce0580e5f18b07159f4de430c7818(10f));
+		// Below one it is none.
+		Assert.Equal(0f, loader.DF325_f3cd4d2a12dce0580e5f18b07159f4de430c7818(1f));
+		World.DF325_7d297acc7afc7c3a123a74ede51393a49a0c59b3 = false;
+	}
+
+	[Fact]
+	public void RespawnStopsAtItsFirstHiddenKeyBeforeTheRushPenalty()
+	{
+		Engine.Reset();
+		Loader loader = NewLoader();
+		Manager.rushSize = 50;
+		// More than 15 s since the last respawn would cost 30 of the rush size; first the respawn
+		// reads a stored value under a hidden key, and it stops there.
+		Time.realtimeSinceStartup = 20f;
+		loader.DF325_f9eb34a4f2afd40026d99bf0f6362b85d874435e(false, 0, 0, 0, false);
+		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".m ") && line.Contains("ArgumentNullException"));
+		Assert.Equal(50, Manager.rushSize);
+		Manager.rushSize = 0;
+	}
+
+	[Fact]
+	public void StairClaimStopsAtThePlayersHiddenTag()
+	{
+		Engine.Reset();
+		StairManager.activeStair = 0;
+		StairManager.stairsEnabled = 1;
+		GameObject stairObject = new GameObject("stair");
+		StairTrigger stair = (StairTrigger)stairObject.AddComponent(typeof(StairTrigger));
+		stair.stairNum = 3;
+		// The player's body is told from others by its tag and name, hidden strings: a body coming
+		// in claims nothing, and going out releases nothing.
+		GameObject player = new GameObject("player");
+		Collider body = (Collider)player.AddComponent(typeof(Collider));
+		stair.OnTriggerEnter(body);
+		stair.OnTriggerStay(body);
+		Assert.Equal(0, StairManager.activeStair);
+		StairManager.activeStair = 5;
+		stair.OnTriggerExit(body);
+		Assert.Equal(5, StairManager.activeStair);
+		StairManager.activeStair = 0;
+		StairManager.stairsEnabled = 0;
+	}
+
+	static level2_building NewBuilding(string name, Vector3 position, GameObject barricade, GameObject box)
+	{
+		GameObject buildingObject = new GameObject(name);
+		buildingObject.transform.position = position;
+		level2_building building = (level2_building)buildingObject.AddComponent(typeof(level2_building));
+		building.entranceBarricades = new[] { barricade.transform };
+		building.miscBarricades = new Transform[0];
+		building.entranceBoxes = new[] { box.transform };
+		box.AddComponent(typeof(ExpandedPhysicsCollider));
+		return building;
+	}
+
+	[Fact]
+	public void BuildingsOpenOrCloseByTheirInteriorAndPlace()
+	{
+		Engine.Reset();
+		Loader loader = NewLoader();
+		loader.interiorsComplete = new[] { "house" };
+		// Listed and at an odd place key (12 * 1000 + 39): opened, its barricades go and its
+		// entrance box is told the building, key and angle.
+		GameObject openBarricade = new GameObject("barricade");
+		GameObject openBox = new GameObject("box");
+		NewBuilding("house", new Vector3(12f, 0f, 39f), openBarricade, openBox);
+		// Listed but at an even key: closed, its entrance box goes and its barricade stays.
+		GameObject evenBarricade = new GameObject("barricade");
+		GameObject evenBox = new GameObject("box");
+		level2_building even = NewBuilding("house", new Vector3(12f, 0f, 38f), evenBarricade, evenBox);
+		// Listed, odd, but on an area's closed list: closed first, and an opening after that is
+		// skipped.
+		GameObject closedBarricade = new GameObject("barricade");
+		GameObject closedBox = new GameObject("box");
+		level2_building closedHouse = NewBuilding("house", new Vector3(14f, 0f, 41f), closedBarricade, closedBox);
+		ClosedList area = (ClosedList)new GameObject("area").AddComponent(typeof(ClosedList));
+		area.inaccesibleBuildings = new[] { closedHouse.gameObject };
+		loader.DF325_d2f2485e525455eb95caa47528a9de0bce30438b();
+		Engine.Run(1);
+		ExpandedPhysicsCollider entrance = (ExpandedPhysicsCollider)openBox.GetComponent(typeof(ExpandedPhysicsCollider));
+		Assert.False((bool)openBarricade);
+		Assert.Equal("house", entrance.buildingType);
+		Assert.Equal(12039, entrance.buildingID);
+		Assert.True(even.isDeactivated);
+		Assert.False((bool)evenBox);
+		Assert.True((bool)evenBarricade);
+		Assert.True(closedHouse.isDeactivated);
+		Assert.False((bool)closedBox);
+		Assert.True((bool)closedBarricade);
+	}
+}
