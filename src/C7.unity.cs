@@ -275,7 +275,7 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478:UnityEngine.
                 // throws.
                 DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_61f8e85d6b016e1697056c6b79385a35052398ea[self.playerNum] = true;
                 DF325_117809f46edabfec26aee1f606d936fd74032478.DF325_e2e9fd2d1d0dbb66e02a202e20877216f6be841b = 85 - DF325_117809f46edabfec26aee1f606d936fd74032478.DF325_a114ef6dd4c6789c3d26a1e1872ccd30b8ae9420;
-                DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_a35e64fb2e138983775fc0c5cc10736f73392018[self.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.Ghost(((object)(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b4de002367922e0f40022e5d8d743ccd834aaad9f()))))));
+                DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_a35e64fb2e138983775fc0c5cc10736f73392018[self.playerNum] = Boo.Lang.Runtime.RuntimeServices.UnboxInt64(DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.Ghost(((UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b4de002367922e0f40022e5d8d743ccd834aaad9f()))))));
                 DF325_117809f46edabfec26aee1f606d936fd74032478.DF325_383f83a032791716808dae774f8c0c9178004118 = -36;
                 // Only player 0 waits and goes on to the HUD updates in state 2. Every other
                 // player finishes here, right after the swap.

@@ -26,6 +26,10 @@ public class DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3 : MonoBehaviour
     {
         Debug.LogError(string.Concat(message, detail));
     }
+    public static void LogError(object message)
+    {
+        Debug.LogError(message);
+    }
     // The digests behind HexDigestHelper: a 16-byte digest (padded to 32 hex digits) and the
     // alternate one.
     public static byte[] DF325_cce621c5917767d27c291824808a0d5fa3827702(byte[] data)

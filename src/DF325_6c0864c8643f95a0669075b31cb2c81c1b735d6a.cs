@@ -9,8 +9,11 @@ public partial class DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a : MonoBehavi
 {
     // The seed position and the table of the seeded roll. The table's values are not in the first
     // commit.
-    private static int DF325_8c916c38e03e931d5d12f739533195392c027b1f;
+    public static int DF325_8c916c38e03e931d5d12f739533195392c027b1f;
     private static int[] DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678;
+    public static void DF325_963b229be3c1cd58324787bb4d6bf3cfc7ab6f35()
+    {
+    }
     public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed)
     {
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;

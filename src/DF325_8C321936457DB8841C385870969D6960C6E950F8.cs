@@ -468,7 +468,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     /// Returns the first free copy of the requested part, or null. partType must be one of the keys
     /// used when the part tables were filled.
     /// </summary>
-    static GameObject DF325_6bcc21b4299e7cfe6f19295a0db179fc4521c739(object partType)
+    public static GameObject DF325_6bcc21b4299e7cfe6f19295a0db179fc4521c739(object partType)
     {
         GameObject[] objects = DF325_b8dd43e773da55421f6e037b53b44cc1c4642155[partType] as GameObject[];
         DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad[] parts = DF325_53aab93e803e2c6af950f15c1b1ba56eeb9888c9[partType] as DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad[];

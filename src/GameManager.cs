@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 using rnd = RandomUtil;
-using BarricadeCheck = exitTrigger;
+using BarricadeCheck = DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed;
 public partial class GameManager : MonoBehaviour
 {
     public static void SpawnRush(int rsize)

@@ -1,8 +1,8 @@
+using routine = DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3;
 public partial class ScriptCore : UnityEngine.MonoBehaviour
 {
 	static string[] joinParts = new string[7];
 	int callCount;
-	DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3 routine;
 	static float noise1;
 	static float noise2;
 	static int noise3;
@@ -368,6 +368,11 @@ public partial class ScriptCore : UnityEngine.MonoBehaviour
 		noise11 = noise10 - noise4;
 		noise7 = 96;
 		noise24 = -46.75f;
+	}
+
+	// The setup steps that Run counts stand in no file of the first commit.
+	public virtual void Prepare()
+	{
 	}
 
 	public virtual void Run()

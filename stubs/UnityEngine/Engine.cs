@@ -49,7 +49,8 @@ namespace UnityEngine
 			Time.time = 0f; Time.frameCount = 0; Time.realtimeSinceStartup = 0f;
 			PlayerPrefs.DeleteAll();
 			GUI.Drawn.Clear();
-			Application.loadedLevelName = string.Empty; Application.loadedLevel = 0;
+			Application.loadedLevelName = string.Empty; Application.loadedLevel = 0; Application.LevelsLoaded.Clear(); Application.Quitted = false;
+			WWW.Requests.Clear();
 		}
 
 		public static void Write(string line)

@@ -18,17 +18,14 @@ public class LevelTests
 	}
 
 	[Fact]
-	public void AreaTransitionStopsAtItsHiddenOperatorName()
+	public void AreaTransitionStopsAtTheGameStatesHiddenStrings()
 	{
 		Engine.Reset();
-		// While a move is under way no edge is crossed: nothing is compared.
-		GameState.busy = true;
-		AreaTransition.CheckEdge(200f, 50f);
-		GameState.busy = false;
-		// Past the east edge the position is compared with 189 through an operator whose name is a
-		// hidden string: the crossing stops there, before the neighbour area, the lane and the
-		// south gate check.
-		Assert.Throws<TypeInitializationException>(() => AreaTransition.CheckEdge(200f, 50f));
+		// Past the east edge the crossing first asks the game state whether a move is under way;
+		// the game state's own fields start from hidden strings, so it stops there, before the
+		// edge tests, the neighbour area, the lane and the south gate check.
+		TypeInitializationException stop = Assert.Throws<TypeInitializationException>(() => AreaTransition.CheckEdge(200f, 50f));
+		Assert.Equal("GameState", stop.TypeName);
 	}
 
 	[Fact]
@@ -45,7 +42,7 @@ public class LevelTests
 		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".LoadLevelEnumerator") && line.Contains("NullReferenceException"));
 		// The placement routine finds the player by a hidden name and stops there too.
 		loader.StartCoroutine_Auto(loader.RunSequence(true));
-		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".v") && line.Contains("NullReferenceException"));
+		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".v ") && line.Contains("NullReferenceException"));
 		// What it does with the matching marker: the player goes beside it, 0.1 above the ground
 		// plus the marker's height bonus, before the turn message, whose name is hidden.
 		GameObject exitObject = new GameObject("exit");
@@ -97,19 +94,24 @@ public class LevelTests
 		// Below one it is none.
 		Assert.Equal(0f, loader.DF325_f3cd4d2a12dce0580e5f18b07159f4de430c7818(1f));
 		World.DF325_7d297acc7afc7c3a123a74ede51393a49a0c59b3 = false;
+		World.DF325_3be5403a3421b910def9a51e16d8f24c7c9b727a = 20f;
+		World.DF325_ed72991c83c878c9abea2403869ad4da83a0f668 = 20f;
+		World.DF325_b686f45bd620cb295ebdeb120e76fcd18f188f37 = 180f;
+		World.DF325_3d5751cbaf79da9b236dd06b471b60004b53667e = 180f;
 	}
 
 	[Fact]
-	public void RespawnStopsAtItsFirstHiddenKeyBeforeTheRushPenalty()
+	public void RespawnStopsAtTheValueStoreBeforeTheRushPenalty()
 	{
 		Engine.Reset();
 		Loader loader = NewLoader();
 		Manager.rushSize = 50;
 		// More than 15 s since the last respawn would cost 30 of the rush size; first the respawn
-		// reads a stored value under a hidden key, and it stops there.
+		// clears an encoded value through the value store, whose own fields start from hidden
+		// strings: it stops there.
 		Time.realtimeSinceStartup = 20f;
 		loader.DF325_f9eb34a4f2afd40026d99bf0f6362b85d874435e(false, 0, 0, 0, false);
-		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".m ") && line.Contains("ArgumentNullException"));
+		Assert.Contains(Engine.Log, line => line.Contains("Exception in " + typeof(Loader).Name + ".m ") && line.Contains("TypeInitializationException"));
 		Assert.Equal(50, Manager.rushSize);
 		Manager.rushSize = 0;
 	}
@@ -150,38 +152,40 @@ public class LevelTests
 	}
 
 	[Fact]
-	public void BuildingsOpenOrCloseByTheirInteriorAndPlace()
+	public void BuildingsCloseByTheirAreaListAndOpenByTheirBarricades()
 	{
 		Engine.Reset();
 		Loader loader = NewLoader();
 		loader.interiorsComplete = new[] { "house" };
-		// Listed and at an odd place key (12 * 1000 + 39): opened, its barricades go and its
-		// entrance box is told the building, key and angle.
-		GameObject openBarricade = new GameObject("barricade");
-		GameObject openBox = new GameObject("box");
-		NewBuilding("house", new Vector3(12f, 0f, 39f), openBarricade, openBox);
-		// Listed but at an even key: closed, its entrance box goes and its barricade stays.
-		GameObject evenBarricade = new GameObject("barricade");
-		GameObject evenBox = new GameObject("box");
-		level2_building even = NewBuilding("house", new Vector3(12f, 0f, 38f), evenBarricade, evenBox);
-		// Listed, odd, but on an area's closed list: closed first, and an opening after that is
-		// skipped.
+		// A building on an area's closed list is closed first: its entrance box goes, its
+		// barricade stays.
 		GameObject closedBarricade = new GameObject("barricade");
 		GameObject closedBox = new GameObject("box");
 		level2_building closedHouse = NewBuilding("house", new Vector3(14f, 0f, 41f), closedBarricade, closedBox);
 		ClosedList area = (ClosedList)new GameObject("area").AddComponent(typeof(ClosedList));
 		area.inaccesibleBuildings = new[] { closedHouse.gameObject };
-		loader.DF325_d2f2485e525455eb95caa47528a9de0bce30438b();
+		GameObject barricade = new GameObject("barricade");
+		GameObject box = new GameObject("box");
+		level2_building house = NewBuilding("house", new Vector3(12f, 0f, 39f), barricade, box);
+		// Then each building is checked against seven special names, hidden strings: the pass
+		// stops at the first one read from the fragment table, before any building is opened.
+		Assert.Throws<NullReferenceException>(() => loader.DF325_d2f2485e525455eb95caa47528a9de0bce30438b());
 		Engine.Run(1);
-		ExpandedPhysicsCollider entrance = (ExpandedPhysicsCollider)openBox.GetComponent(typeof(ExpandedPhysicsCollider));
-		Assert.False((bool)openBarricade);
-		Assert.Equal("house", entrance.buildingType);
-		Assert.Equal(12039, entrance.buildingID);
-		Assert.True(even.isDeactivated);
-		Assert.False((bool)evenBox);
-		Assert.True((bool)evenBarricade);
 		Assert.True(closedHouse.isDeactivated);
 		Assert.False((bool)closedBox);
+		Assert.True((bool)closedBarricade);
+		Assert.True((bool)barricade);
+		// Opening, as the pass does for a listed building at an odd place key (12 * 1000 + 39):
+		// its barricades go and its entrance box is told the name, the key and the angle. A
+		// closed building is not opened again.
+		house.InitBuilding("house", 12039f, 90f);
+		closedHouse.InitBuilding("house", 14041f, 0f);
+		Engine.Run(1);
+		ExpandedPhysicsCollider entrance = (ExpandedPhysicsCollider)box.GetComponent(typeof(ExpandedPhysicsCollider));
+		Assert.False((bool)barricade);
+		Assert.Equal("house", entrance.buildingType);
+		Assert.Equal(12039, entrance.buildingID);
+		Assert.Equal(90, entrance.buildingAngle);
 		Assert.True((bool)closedBarricade);
 	}
 }

@@ -77,4 +77,21 @@ public class StringHelperTests
 		// The table of text pieces is hidden data that this project does not hold.
 		Assert.Throws<NullReferenceException>(() => TextPool.GetText8101());
 	}
+
+	[Fact]
+	public void ScriptCoreJoinsSevenPiecesAndItsCountGateFires()
+	{
+		Engine.Reset();
+		Assert.Equal("abcdefg", ScriptCore.Join7("a", "b", "c", "d", "e", "f", "g"));
+		// No setup step counts up, so the gate hands over to the tamper handler, which ends the session.
+		new GameObject("Core").AddComponent<ScriptCore>().Run();
+		Assert.True(Application.Quitted);
+	}
+
+	[Fact]
+	public void StandAloneBoundaryStopsAtItsHiddenPropertyNames()
+	{
+		Engine.Reset();
+		Assert.Throws<TypeInitializationException>(() => Microsoft.MixedReality.Input.StandAloneBoundary.CheckPlacement(Vector3.one, Vector3.one));
+	}
 }

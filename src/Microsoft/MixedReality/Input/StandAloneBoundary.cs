@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Logger = DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3;
 
 namespace Microsoft.MixedReality.Input
 {
