@@ -10,8 +10,11 @@ static class Program
 		int frames = 300;
 		if (args.Length > 0 && int.TryParse(args[0], out int asked)) frames = asked;
 
-		GameObject camera = new GameObject("Main Camera", typeof(Camera));
+		GameObject camera = new GameObject("Main Camera", typeof(Camera), typeof(AudioSource));
 		camera.tag = "MainCamera";
+		// The boot components; GameController reads the launcher argument from this program's command line.
+		new GameObject("GameController").AddComponent<GameController>();
+		new GameObject("HUD").AddComponent<HUD>();
 
 		Engine.Run(frames);
 

@@ -144,7 +144,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     public static int[] DF325_c5481e533e1de44fc10109e1c3bcd74ede56c275 = new int[100];
     public static bool[] DF325_75404321d358b627d19676acb06fddc1ae207d86 = new bool[100];
     // Enemies in play with their movers, recorded flag, velocity and encoded x and z.
-    private static GameObject[] DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192 = new GameObject[100];
+    public static GameObject[] DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192 = new GameObject[100];
     private static DF325_03c6e4dad98256b8da98db2679d8958221cda4a9[] DF325_03beaf670be894f3881879d640fbf9704348a2d2 = new DF325_03c6e4dad98256b8da98db2679d8958221cda4a9[100];
     private static bool[] DF325_b6a334eccc37a75e678abff5dee74eba2b8aee75 = new bool[100];
     private static Vector3[] DF325_d3d203017ae24824cbe118b2bd4508ce1f6319a1 = new Vector3[100];
@@ -153,12 +153,12 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     // Per-player tables: local values, values received for other players, and the Ghost copies
     // the value-table check compares them with.
     public static Hashtable DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8 = new Hashtable();
-    private static Hashtable DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e = new Hashtable();
+    public static Hashtable DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e = new Hashtable();
     private static Hashtable localGhosts = new Hashtable();
     private static Hashtable remoteGhosts = new Hashtable();
     // Rings of recent player numbers.
     private static int[] DF325_660a590af9d91bd9bfbe5d15a7639cb7d3a97694 = new int[50];
-    private static int[] DF325_b4737895a5e996b6adf202251f7248d3f9cb06e5 = new int[100];
+    public static int[] DF325_b4737895a5e996b6adf202251f7248d3f9cb06e5 = new int[100];
     // Slot store (_cs.cs).
     private static int DF325_3b310edad08c4572c78dddef06dfba51c8816b25;
     private static int[] DF325_b67528b42850c9daa107336efb745884cb2b01d4 = new int[100];
@@ -624,6 +624,27 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
         SetPlayerValue(DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e, mpnum, key, value);
     }
 
+    // The Ghost copy of a received value, which 9387f6df reads back for the value check; the sync
+    // handler (SmartFoxHandler.8) writes one after each received value. No hashed writer exists.
+    public static void SetGhostValue(int mpnum, string key, object ghost)
+    {
+        SetPlayerValue(remoteGhosts, mpnum, key, ghost);
+    }
+
+    // A received value replaced after the fact (the sync handler's smoothed health): written with
+    // its Ghost copy, so the value check still finds the two equal.
+    public static void SetSmoothedValue(int mpnum, string key, int value)
+    {
+        DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(mpnum, key, value);
+        SetGhostValue(mpnum, key, Ghost(value));
+    }
+
+    // An enemy type the sync handler may spawn: one whose pool was built.
+    public static bool IsValidType(int eType)
+    {
+        return DF325_c78b6a6212d39c7e5b249aeef494e79a9af4be96[eType] != null;
+    }
+
     public static int DF325_10407bf05a499c2c84c1a90bebf933643677e49f(int mpnum, string key) => PlayerNumber(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key);
     public static object DF325_51afa3c6f1d852cf6948d6486be7ee836e92859b(int mpnum, string key) => PlayerValue(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key);
     public static GameObject DF325_0e4c4932f28f6232b16e671d6e74b72bb659844f(int mpnum, string key) => PlayerValue(DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8, mpnum, key) as GameObject;
@@ -664,11 +685,14 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     {
     }
 
+    // Drops the player's received values: ConvertAllToLocal and the stale-user sweep
+    // (SmartFoxHandler.11) reach this through DF325_ecb749f1 while they walk a copy of the keys.
     static void DF325_c2595b17881a7fd7e8e20b9f9e5ebdeea6d84d3e(object mpnum)
     {
+        DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e.Remove(mpnum);
     }
 
-    static void DF325_5d11a6792ca561a40f34891f25b64c012e12f89b()
+    public static void DF325_5d11a6792ca561a40f34891f25b64c012e12f89b()
     {
     }
 

@@ -56,17 +56,17 @@ public partial class SmartFoxHandler : MonoBehaviour
 			removed = new Array();
 			// Keys are only collected here and changed in the loops below, because altering
 			// userdata while enumerating its keys would break the foreach.
-			foreach (int o in gameSettings.userdata.Keys)
+			foreach (int o in gameSettings.DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e.Keys)
 			{
 				// A user is stale once more than 4 seconds of real time have passed since its
 				// stored expiry value; realtimeSinceStartup keeps counting while the game is
 				// paused.
-				if (Time.realtimeSinceStartup>gameSettings.GetFloat(o,StringTable.ExpiryKey())+4f)
+				if (Time.realtimeSinceStartup>gameSettings.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(o,StringTable.ExpiryKey())+4f)
 				{
 					// Stale users that still hold an object with a positive count are flagged and
 					// marked expired instead of removed.
-					if (gameSettings.GetObject(o,StringTable.ObjectKey()) as Object)
-					if (gameSettings.GetInt(o,StringTable.CountKey())>0)
+					if (gameSettings.DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(o,StringTable.ObjectKey()) as Object)
+					if (gameSettings.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(o,StringTable.CountKey())>0)
 					{
 						expired.Push(o);
 						continue;
@@ -76,23 +76,23 @@ public partial class SmartFoxHandler : MonoBehaviour
 			}
 			foreach (int o in expired)
 			{
-				gameSettings.SetInt(o,StringTable.FlagKey(),1);
-				gameSettings.MarkExpired(o);
+				gameSettings.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(o,StringTable.FlagKey(),1);
+				gameSettings.DF325_43f33186390305af234aaeb2dda93b5fd516af31(o);
 				pendingDelay=(int)(22+pendingDuration);
 				added=true;
 				pendingDuration=0.5f;
 			}
 			foreach (int o in removed)
 			{
-				gameSettings.ClearUser(o);
+				gameSettings.DF325_ecb749f15da541fc847342527bc56380c4cdfd9a(o);
 				DF325_d366cd49566e8c4d73f3d8bf2ffaa7a024b7d828=-24.5f;
 				// Any seat still holding a removed user's id is set to 0, which frees that seat.
-				for (i=0;i<gameSettings.seatIds.Length;i++) if (Equals(gameSettings.seatIds[i],o)) gameSettings.seatIds[i]=0;
+				for (i=0;i<gameSettings.DF325_c5481e533e1de44fc10109e1c3bcd74ede56c275.Length;i++) if (Equals(gameSettings.DF325_c5481e533e1de44fc10109e1c3bcd74ede56c275[i],o)) gameSettings.DF325_c5481e533e1de44fc10109e1c3bcd74ede56c275[i]=0;
 				added=true;
 				playerDelay=62+playerDelayExtra;
 			}
 			// Seats are refreshed once per pass, and only if some user was expired or removed.
-			if (added) gameSettings.RefreshSeats();
+			if (added) gameSettings.DF325_5d11a6792ca561a40f34891f25b64c012e12f89b();
 		}
 	}
 

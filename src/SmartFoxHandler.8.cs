@@ -39,7 +39,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			return;
 		}
 		
-		EnemyManager.BeginUpdate();
+		EnemyManager.DF325_68f64eae800d28e40a3efe9abcdfdacb0f13a7aa();
 		if (NetworkData.callbackPlayerArray[cbID] != null) {
 			if (!String.IsNullOrEmpty(NetworkData.callbackPlayerArray[cbID][0])) {
 				if (NetworkData.callbackPlayerArray[cbID][0].Length > 0) {
@@ -80,72 +80,72 @@ public partial class SmartFoxHandler : MonoBehaviour {
 								break;
 							}
 							
-							EnemyManager.SetValue(g, Keys.LastUpdate(), Time.realtimeSinceStartup);	
-							if (EnemyManager.GetInt(g, Keys.Status()) == 1) {
-								if (UnityBuiltins.parseInt(sender.GetId()) < EnemyManager.GetInt(g, Keys.OwnerId()) && EnemyManager.GetInt(g, Keys.OwnerId()) > 0) {
+							EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, Keys.LastUpdate(), Time.realtimeSinceStartup);	
+							if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Status()) == 1) {
+								if (UnityBuiltins.parseInt(sender.GetId()) < EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.OwnerId()) && EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.OwnerId()) > 0) {
 									break;
 								}
 							}
 						}
 						
 						if (object.Equals(enemyPropertyKeys[e], Keys.EnemyText()) || object.Equals(enemyPropertyKeys[e], Keys.EnemyText2())) {
-							EnemyManager.SetValue(g, (string)enemyPropertyKeys[e], NetworkData.callbackEnemyArray[cbID][b]);	
+							EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, (string)enemyPropertyKeys[e], NetworkData.callbackEnemyArray[cbID][b]);	
 							EnemyManager.SetGhostValue(g, (string)enemyPropertyKeys[e], EnemyManager.Ghost(NetworkData.callbackEnemyArray[cbID][b]));							
 						}
 						else {							
 							y = UnityBuiltins.parseInt(NetworkData.callbackEnemyArray[cbID][b]);							
-							EnemyManager.SetValue(g, (string)enemyPropertyKeys[e], y);	
+							EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, (string)enemyPropertyKeys[e], y);	
 							EnemyManager.SetGhostValue(g, (string)enemyPropertyKeys[e], EnemyManager.Ghost(y));														
 						}						
 					}
 				}	
 				
-				EnemyManager.SetValue(g, Keys.OwnerName(), a);
-				EnemyManager.SetValue(g, Keys.OwnerId(), UnityBuiltins.parseInt(sender.GetId()));						
-				if (EnemyManager.GetPreviousInt(g, Keys.Status()) > -1) {
-					if (!(UnityEngine.Object)EnemyManager.GetInstance(g, Keys.Instance()) || (EnemyManager.GetPreviousInt(g, Keys.Status()) == 0 || (UnityEngine.Object)EnemyManager.GetInstance(g, Keys.Instance()) && EnemyManager.GetInt(g, Keys.OwnerId()) > UnityBuiltins.parseInt(NetworkData.mainUserObj.GetId()))) {
-						EnemyManager.Revert(g);
-						EnemyManager.EndUpdate();
+				EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, Keys.OwnerName(), a);
+				EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, Keys.OwnerId(), UnityBuiltins.parseInt(sender.GetId()));						
+				if (EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.Status()) > -1) {
+					if (!(UnityEngine.Object)EnemyManager.DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(g, Keys.Instance()) || (EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.Status()) == 0 || (UnityEngine.Object)EnemyManager.DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(g, Keys.Instance()) && EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.OwnerId()) > UnityBuiltins.parseInt(NetworkData.mainUserObj.GetId()))) {
+						EnemyManager.DF325_43f33186390305af234aaeb2dda93b5fd516af31(g);
+						EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();
 						break;
 					}
 					else {
-						if (EnemyManager.GetInt(g, Keys.Health()) > 0) {
-							if (EnemyManager.GetInt(g, Keys.Health()) < EnemyManager.GetPreviousInt(g, Keys.Health())) {
-								EnemyManager.SetSmoothedValue(g, Keys.Health(), Mathf.RoundToInt((UnityBuiltins.parseFloat(EnemyManager.GetInt(g, Keys.Health())) + UnityBuiltins.parseFloat(EnemyManager.GetPreviousInt(g, Keys.Health()))) / 2.0f));
+						if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Health()) > 0) {
+							if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Health()) < EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.Health())) {
+								EnemyManager.SetSmoothedValue(g, Keys.Health(), Mathf.RoundToInt((UnityBuiltins.parseFloat(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Health())) + UnityBuiltins.parseFloat(EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.Health()))) / 2.0f));
 							}							
 						}
 						
-						EnemyManager.UpdateEnemy(g);
-						EnemyManager.EndUpdate();						
+						EnemyManager.DF325_1f70cbc222f2b07547c5da16ee6d0ea7481fee02(g);
+						EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();						
 						break;
 					}
 				}								
 				
-				if (EnemyManager.GetInt(g, Keys.Status()) == 0) {
-					if ((UnityEngine.Object)EnemyManager.GetPreviousInstance(g, Keys.Instance())) {
-						if (EnemyManager.GetInt(g, Keys.Health()) > 0) {
-							EnemyManager.SetValue(g, Keys.Status(), 1);
-							EnemyManager.ActivateEnemy(g);
-							EnemyManager.EndUpdate();												
+				if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Status()) == 0) {
+					if ((UnityEngine.Object)EnemyManager.DF325_0e4c4932f28f6232b16e671d6e74b72bb659844f(g, Keys.Instance())) {
+						if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Health()) > 0) {
+							EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, Keys.Status(), 1);
+							EnemyManager.DF325_ce7c6ebc413357976491bd926e83deb4bfa6bd72(g);
+							EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();												
 							break;	
 						}
 					}
 					
 					z = false;
 					
-					if (EnemyManager.GetInt(g, Keys.Removed()) != 1) {
-						if((UnityEngine.Object)EnemyManager.GetInstance(g, Keys.Instance()) == null) {
-							if((UnityEngine.Object)EnemyManager.GetPreviousInstance(g, Keys.Instance()) == null) {
-								if (EnemyManager.GetInt(g, Keys.Pending()) == -1) {
-									if (EnemyManager.GetPreviousInt(g, Keys.Pending()) == -1) {
-										if (EnemyManager.GetInt(g, Keys.Health()) > 0 && Util.IndexOf(EnemyManager.removedEnemies, g) == -1) {
-											if(EnemyManager.IsValidType(EnemyManager.GetInt(g, Keys.EnemyType()))) {
-												EnemyManager.SetValue(g, Keys.OwnerName(), a);
+					if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Removed()) != 1) {
+						if((UnityEngine.Object)EnemyManager.DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(g, Keys.Instance()) == null) {
+							if((UnityEngine.Object)EnemyManager.DF325_0e4c4932f28f6232b16e671d6e74b72bb659844f(g, Keys.Instance()) == null) {
+								if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Pending()) == -1) {
+									if (EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.Pending()) == -1) {
+										if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Health()) > 0 && Util.IndexOf(EnemyManager.DF325_b4737895a5e996b6adf202251f7248d3f9cb06e5, g) == -1) {
+											if(EnemyManager.IsValidType(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.EnemyType()))) {
+												EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, Keys.OwnerName(), a);
 												rotation = Quaternion.identity;
 												if (!mainPlayer) { mainPlayer = GameObject.Find(Keys.MainPlayerName()); }
-												posX = UnityBuiltins.parseFloat(EnemyManager.GetInt(g, Keys.PositionX())) * 0.1f;
-												posZ = UnityBuiltins.parseFloat(EnemyManager.GetInt(g, Keys.PositionZ())) * 0.1f;
-												EnemyManager.RegisterEnemy(g);
+												posX = UnityBuiltins.parseFloat(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.PositionX())) * 0.1f;
+												posZ = UnityBuiltins.parseFloat(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.PositionZ())) * 0.1f;
+												EnemyManager.DF325_f32d8c698a7e1a4eb9bc8c3141c81752105b2c6e(g);
 												if (mainPlayer) {
 													var go = mainPlayer.transform.position;
 													var hp = 30;
@@ -156,9 +156,9 @@ public partial class SmartFoxHandler : MonoBehaviour {
 													
 													if (Mathf.Abs(go.x - posX) < 25) {
 														if (Mathf.Abs(go.z - posZ) < 20) {
-															if (EnemyManager.activeCount < hp || EnemyManager.GetPreviousInt(g, Keys.EnemyType()) >= id && EnemyManager.GetPreviousInt(g, Keys.EnemyType()) <= 58) {
+															if (EnemyManager.DF325_cf2a45e04272b0a1650ad2d0b7c8c0f1c4787f0a < hp || EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.EnemyType()) >= id && EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.EnemyType()) <= 58) {
 																z = true;
-																EnemyManager.SpawnNear(EnemyManager.GetInt(g, Keys.EnemyType()), new Vector3(posX, 0, posZ), rotation, EnemyManager.GetString(g, Keys.EnemyText()), g, true);
+																EnemyManager.DF325_cde69a17d94fdb60ba68269b413d0e91360c444b(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.EnemyType()), new Vector3(posX, 0, posZ), rotation, EnemyManager.DF325_431464f181f845fa3803ff5ad872b75f407bd73a(g, Keys.EnemyText()), g, true);
 															}
 														}
 													}
@@ -166,8 +166,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 											}
 											
 											if (!z) {
-												if (EnemyManager.IsValidType(EnemyManager.GetInt(g, Keys.EnemyType()))) {
-													EnemyManager.SpawnEnemy(EnemyManager.GetInt(g, Keys.EnemyType()), new Vector3(posX, 0, posZ), rotation, EnemyManager.GetString(g, Keys.EnemyText()), g, true, 0, false, false);
+												if (EnemyManager.IsValidType(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.EnemyType()))) {
+													EnemyManager.DF325_6f5348dae1a55f721de9cb2907670f269dbaf32d(EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.EnemyType()), new Vector3(posX, 0, posZ), rotation, EnemyManager.DF325_431464f181f845fa3803ff5ad872b75f407bd73a(g, Keys.EnemyText()), g, true, 0, false, false, 0);
 												}
 											}																				
 										}
@@ -180,7 +180,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			}
 		}
 		
-		EnemyManager.EndUpdate();
+		EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();
 		if (message.IndexOf(Keys.ReplyRequest()) > -1) {
 			c = new Hashtable();
 			c[Keys.Name()] = a;

@@ -78,7 +78,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 			joined = string.Join(StringTable.Get(6840), values);
 			message = ProtocolKeys.Join3(message, ProtocolKeys.StateTag(), joined);
 		}
-		System.Collections.Hashtable items = ItemRegistry.Items;
+		System.Collections.Hashtable items = ItemRegistry.DF325_75c9c2677f3ad9b9f15baa58a2005a667720aad8;
 		UnityScript.Lang.Array itemValues;
 		int itemIndex;
 		object itemId;
@@ -92,12 +92,12 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 			{
 				itemId = enumerator.Current;
 				// Items whose active value is below zero are left out of the message entirely.
-				if (ItemRegistry.GetInt(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(itemId), ProtocolKeys.ItemActiveKey()) > -1)
+				if (ItemRegistry.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(itemId), ProtocolKeys.ItemActiveKey()) > -1)
 				{
-					if (ItemRegistry.GetInt(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(itemId), ProtocolKeys.ItemChangeKey()) < 2)
+					if (ItemRegistry.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(itemId), ProtocolKeys.ItemChangeKey()) < 2)
 					{
 						// A change value below 2 is reset to 0 on each send.
-						ItemRegistry.SetInt(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(itemId), ProtocolKeys.ItemChangeKey(), 0);
+						ItemRegistry.DF325_ab57782917de7cc23a348ae2a6055588ec75a1ba(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(itemId), ProtocolKeys.ItemChangeKey(), 0);
 						UnityScript.Lang.UnityRuntimeServices.Update(enumerator, itemId);
 					}
 					index = 0;
@@ -110,7 +110,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 						object textKey = itemKeys[index];
 						if (!(textKey is string))
 						textKey = Boo.Lang.Runtime.RuntimeServices.Coerce(textKey, typeof(string));
-						if (!string.IsNullOrEmpty(ItemRegistry.GetString(textItemId, (string) textKey)))
+						if (!string.IsNullOrEmpty(ItemRegistry.DF325_51afa3c6f1d852cf6948d6486be7ee836e92859b(textItemId, (string) textKey) as string))
 						{
 							UnityScript.Lang.Array textTarget = itemValues;
 							// Each active item owns a block of itemKeys.length slots, so the slot
@@ -121,7 +121,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 							object textValueKey = itemKeys[index];
 							if (!(textValueKey is string))
 							textValueKey = Boo.Lang.Runtime.RuntimeServices.Coerce(textValueKey, typeof(string));
-							textTarget[textSlot] = (object)ItemRegistry.GetString(textValueId, (string) textValueKey).ToString();
+							textTarget[textSlot] = (object)ItemRegistry.DF325_51afa3c6f1d852cf6948d6486be7ee836e92859b(textValueId, (string) textValueKey).ToString();
 							UnityScript.Lang.UnityRuntimeServices.Update(enumerator, itemId);
 						}
 					}
@@ -131,7 +131,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 						object numberKey = itemKeys[index];
 						if (!(numberKey is string))
 						numberKey = Boo.Lang.Runtime.RuntimeServices.Coerce(numberKey, typeof(string));
-						if (ItemRegistry.GetInt(numberItemId, (string) numberKey) != -1)
+						if (ItemRegistry.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(numberItemId, (string) numberKey) != -1)
 						{
 							UnityScript.Lang.Array numberTarget = itemValues;
 							int numberSlot = itemIndex * itemKeys.length + index;
@@ -139,7 +139,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 							object numberValueKey = itemKeys[index];
 							if (!(numberValueKey is string))
 							numberValueKey = Boo.Lang.Runtime.RuntimeServices.Coerce(numberValueKey, typeof(string));
-							numberTarget[numberSlot] = (object)ItemRegistry.GetInt(numberValueId, (string) numberValueKey).ToString();
+							numberTarget[numberSlot] = (object)ItemRegistry.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(numberValueId, (string) numberValueKey).ToString();
 							UnityScript.Lang.UnityRuntimeServices.Update(enumerator, itemId);
 						}
 					}
@@ -152,7 +152,7 @@ public partial class SmartFoxHandler : UnityEngine.MonoBehaviour
 			message = ProtocolKeys.Join3(message, ProtocolKeys.ItemTag(), joined);
 			// The cursor advances once per send and wraps to 0 at the Slots length.
 			itemCursor++;
-			if (itemCursor >= UnityScript.Lang.Extensions.get_length((System.Array)ItemRegistry.Slots))
+			if (itemCursor >= UnityScript.Lang.Extensions.get_length((System.Array)ItemRegistry.DF325_b4e9f9c257ba622c82ec0c1039d109ae2d759192))
 			itemCursor = 0;
 		}
 		if (leave)

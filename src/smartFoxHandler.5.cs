@@ -21,7 +21,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	{
 		// While the barricade handler's status is 0 the whole update is ignored, including the
 		// player data.
-		if (barricadeHandler.status == 0)
+		if (barricadeHandler.DF325_445c8543ecf0fe5b1f74f809572e40d6fcfff1c6 == 0)
 		{
 		}
 		else
@@ -31,7 +31,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			{
 				a = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(((object) data[NetKeys.BarricadeKey()]));
 				filler01 = filler02 - filler02;
-				if (a > 0 && settings.logBarricades)
+				if (a > 0 && settings.DF325_ca6dbcfa965a068c15fd9267bf3e2bd33320fbe5)
 				{
 					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeKey()]).ToString()))] = ((object) Util.Rand(1, 9999));
 					barricadeHandler.DF325_956cbe98ce160b1401c4faccb7561b03bef83cc1();
@@ -48,7 +48,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 			{
 				a = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(((object) data[NetKeys.BarricadeRemoveKey()]));
 				filler03 = 7.25f;
-				if (a > 0 && settings.logBarricades)
+				if (a > 0 && settings.DF325_ca6dbcfa965a068c15fd9267bf3e2bd33320fbe5)
 				{
 					barricadeHandler.barricadeLog[NetKeys.Join7(secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartA()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartB()), "::", secureStore.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(NetKeys.LogPartC()), "::", ((data[NetKeys.BarricadeRemoveKey()]).ToString()))] = ((object) 0);
 					barricadeHandler.DF325_956cbe98ce160b1401c4faccb7561b03bef83cc1();

@@ -272,7 +272,7 @@ namespace UnityEngine
 			if (!source.activeSelf) go.SetActive(false);
 			foreach (Component c in source.components.Skip(1))
 			{
-				Component copy = (Component)Activator.CreateInstance(c.GetType());
+				Component copy = Construct(c.GetType());
 				copy.gameObject = go;
 				go.components.Add(copy);
 				map[c] = copy;
@@ -291,9 +291,27 @@ namespace UnityEngine
 				}
 		}
 
+		/// <summary>Makes a component as the engine does: an exception in its constructor or field initialisers is logged
+		/// and the component stays, with the fields set before the exception.</summary>
+		internal static Component Construct(Type type)
+		{
+			Component c = (Component)System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+			try { type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(c, null); }
+			catch (TargetInvocationException e)
+			{
+				Write("Exception in " + type.Name + " constructor: " + e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+				// The script's initialisers run before the engine's base constructor: that one still runs.
+				Type engineBase = type;
+				while (engineBase.Assembly != typeof(Component).Assembly) engineBase = engineBase.BaseType;
+				engineBase.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(c, null);
+			}
+			return c;
+		}
+
 		/// <summary>A script class by its short name, as AddComponent("Name") and GetComponent("Name") look it up.</summary>
 		public static Type TypeByName(string name)
 		{
+			if (name == null) return null;
 			if (!types.TryGetValue(name, out Type type))
 			{
 				type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })

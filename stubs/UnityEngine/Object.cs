@@ -95,14 +95,19 @@ namespace UnityEngine
 
 		public Component AddComponent(Type type)
 		{
-			Component c = (Component)Activator.CreateInstance(type);
+			Component c = Engine.Construct(type);
 			c.gameObject = this;
 			components.Add(c);
 			if (c is Transform == false) Engine.Added(c);
 			return c;
 		}
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-		public Component AddComponent(string className) { return AddComponent(Engine.TypeByName(className)); }
+		public Component AddComponent(string className)
+		{
+			Type type = Engine.TypeByName(className);
+			if (type == null) { Debug.LogError("Can't add component because class '" + className + "' doesn't exist!"); return null; }
+			return AddComponent(type);
+		}
 		public Component GetComponent(Type type) { return components.FirstOrDefault(c => !c.destroyed && type.IsInstanceOfType(c)); }
 		public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
 		public Component GetComponent(string type) { Type t = Engine.TypeByName(type); return t == null ? null : GetComponent(t); }

@@ -65,4 +65,52 @@ public class BehaviourTests
 		Assert.Equal(156, pieces[0].GetComponent<MeshFilter>().mesh.vertices.Length);
 		Assert.Contains(Engine.Log, l => l.StartsWith("Exception in SelfSimilarity.Start") && l.Contains("NullReferenceException"));
 	}
+
+	[Fact]
+	public void HeightJitterLiftsByAtMostOneHundredth()
+	{
+		Engine.Reset();
+		GameObject crate = new GameObject("Crate");
+		crate.transform.position = new Vector3(1, 2, 3);
+		crate.AddComponent<HeightJitter>();
+		Assert.InRange(crate.transform.position.y, 2f, 2.01f);
+		Assert.Equal(1f, crate.transform.position.x);
+	}
+
+	[Fact]
+	public void SnapToGroundDropsOnlyWhatIsAboveTheGround()
+	{
+		Engine.Reset();
+		GameObject above = new GameObject("Above");
+		above.transform.position = new Vector3(4, 7, 4);
+		above.AddComponent<SnapToGround>();
+		GameObject below = new GameObject("Below");
+		below.transform.position = new Vector3(4, -2, 4);
+		below.AddComponent<SnapToGround>();
+		Assert.Equal(new Vector3(4, 0, 4), above.transform.position);
+		Assert.Equal(-2f, below.transform.position.y);
+	}
+
+	[Fact]
+	public void OrbitAroundPointCirclesItsFixedPointEachFrame()
+	{
+		Engine.Reset();
+		GameObject orbiter = new GameObject("Orbiter");
+		Vector3 centre = new Vector3(100.6f, 0, 100.1f);
+		orbiter.transform.position = centre + new Vector3(10, 0, 0);
+		orbiter.AddComponent<OrbitAroundPoint>();
+		Engine.Run(18);
+		Assert.Equal(10f, Vector3.Distance(orbiter.transform.position, centre), 3);
+		Assert.Equal(90f, Vector3.Angle(orbiter.transform.position - centre, Vector3.right), 1);
+	}
+
+	[Fact]
+	public void StrongNameValidationRefusesAnAssemblyWithoutTheToken()
+	{
+		// The build carries no strong-name key, so the check fails as written.
+		System.Type validator = typeof(OrbitAroundPoint).Assembly.GetType("Integrity.StrongNameValidator");
+		System.Reflection.TargetInvocationException e = Assert.Throws<System.Reflection.TargetInvocationException>(
+			() => validator.GetMethod("Validate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null));
+		Assert.Contains("Strong name validation", e.InnerException.Message);
+	}
 }

@@ -19,7 +19,7 @@ public class BootTests
     }
 
     [Fact]
-    public void Start_stops_at_the_string_table_before_the_launcher_gate()
+    public void Start_stops_at_the_first_hidden_settings_key_before_the_launcher_gate()
     {
         Engine.Reset();
         Application.platform = RuntimePlatform.WindowsPlayer;
@@ -27,7 +27,8 @@ public class BootTests
         new GameObject("GameController").AddComponent(typeof(GameController));
         Engine.Run(1);
         Assert.False(Application.Quitted);
-        Assert.Contains(Engine.Log, l => l.Contains("GameController") && l.Contains("Start"));
+        // Seeding the stored settings, its first key is joined from the fragment table, which holds no text.
+        Assert.Contains(Engine.Log, l => l.StartsWith("Exception in GameController.Start") && l.Contains("NullReferenceException") && l.Contains("DF325_598af03800e2e798413446671f28fa78d413c8b7f"));
         Application.platform = RuntimePlatform.LinuxPlayer;
     }
 
@@ -48,10 +49,18 @@ public class BootTests
     }
 
     [Fact]
-    public void Preloader_cannot_be_made_without_the_string_table()
+    public void Preloader_is_made_without_its_texts_and_StartLoader_stops_at_the_licence_check()
     {
         Engine.Reset();
-        Assert.ThrowsAny<Exception>(() => new GameObject("loader").AddComponent(typeof(Preloader)));
+        var loader = (Preloader)new GameObject("loader").AddComponent(typeof(Preloader));
+        // Its constructor reads the bundle address and status text from the string table, which has
+        // no resource: the component stays without them.
+        Assert.Contains("Exception in Preloader constructor: TypeInitializationException: The type initializer for 'ScriptStrings.StringTable' threw an exception.", Engine.Log);
+        // The page then starts the loader: Caching.Authorize (the licence check) refuses, so no
+        // download starts and no level loads.
+        loader.StartLoader(null);
+        Engine.Run(2);
+        Assert.Empty(WWW.Requests);
         Assert.Empty(Application.LevelsLoaded);
     }
 

@@ -1,5 +1,5 @@
 using System;
-using System.Reflection;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using EnemyAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
@@ -8,6 +8,7 @@ using Receiver = DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3;
 using BodyPart = DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad;
 using Corpse = DF325_5b9f8b9a94ca518818072a0be00eb321a89c719a;
 using Manager = DF325_8c321936457db8841c385870969d6960c6e950f8;
+using KeyAccessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 
 // The enemies (issue 12). Each test builds what the game's pools and scenes would hold, calls what
 // the game calls, and shows where the job stops for want of a hidden string.
@@ -19,38 +20,54 @@ public class EnemyTests
 	}
 
 	// The enemy AI's constructor reads a key accessor built from the fragment table, which holds no
-	// content: the component cannot be made, so no trigger, check or attack of it runs.
+	// content: the engine logs it and the AI stays. Its melee check runs from Update every frame and
+	// stops at its first gate, a property of the mover read under a hidden name: the string table
+	// has no resource, so the check never reaches the reach flag and no attack starts.
 	[Fact]
-	public void MeleeAttackStopsWhenTheEnemyIsMade()
+	public void MeleeCheckStopsEveryFrameAtItsHiddenPropertyName()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody), typeof(Mover));
+		zombie.AddComponent<EnemyAI>();
+		Assert.True(Logged(typeof(EnemyAI).Name + " constructor", "NullReferenceException"));
+		Assert.NotNull(zombie.GetComponent<EnemyAI>());
+		Engine.Run(3);
+		Assert.Equal(3, Engine.Log.Count(l => l.Contains(typeof(EnemyAI).Name + ".Update (Zombie)") && l.Contains("TypeInitializationException") && l.Contains("ScriptStrings.StringTable")));
+	}
+
+	// The spray and the charge are started by the AI's periodic check, which its Awake starts at
+	// the end of its setup. Awake first looks the shared controller up by a hidden name (an
+	// accessor no file defines) and stops there, so the check never runs: the reach mark that a
+	// trigger zone sets, and that every pass of the check clears, stays set.
+	[Fact]
+	public void SprayAndChargeNeverStartBecauseAwakeStopsAtTheControllersHiddenName()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody), typeof(Mover));
+		EnemyAI ai = zombie.AddComponent<EnemyAI>();
+		Assert.True(Logged(typeof(EnemyAI).Name + ".Awake (Zombie)", "NullReferenceException"));
+		ai.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904 = true;
+		Engine.Run(100);
+		Assert.True(ai.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904);
+	}
+
+	// The mover's starting state is a key accessor built from the fragment table: making it logs
+	// the exception and the mover stays, its state unset. Its wander starts in its reset (marker
+	// placed around it, search/return/random-action routines started; no file of the build calls
+	// it, so the test does), which first looks the player up by a name from the fragment table and
+	// stops there, before it puts its network number back to 0.
+	[Fact]
+	public void MoverResetStopsAtThePlayersHiddenNameBeforeItWanders()
 	{
 		Engine.Reset();
 		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody));
-		TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => zombie.AddComponent<EnemyAI>());
-		Assert.IsType<NullReferenceException>(stop.InnerException);
-		Assert.Null(zombie.GetComponent<EnemyAI>());
-	}
-
-	// The spray and the charge are routines of the same component, started by its periodic check:
-	// they stop at the same place.
-	[Fact]
-	public void SprayAndChargeStopWhenTheEnemyIsMade()
-	{
-		Engine.Reset();
-		GameObject zombie = new GameObject("Zombie");
-		Assert.Throws<TargetInvocationException>(() => zombie.AddComponent<EnemyAI>());
-		Engine.Run(20);
-		Assert.Empty(zombie.GetComponents<EnemyAI>());
-	}
-
-	// The mover's starting state is a key accessor built from the fragment table: the mover cannot
-	// be made, so it neither wanders nor syncs.
-	[Fact]
-	public void MoverStopsWhenItIsMade()
-	{
-		Engine.Reset();
-		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody));
-		TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => zombie.AddComponent<Mover>());
-		Assert.IsType<NullReferenceException>(stop.InnerException);
+		Mover mover = zombie.AddComponent<Mover>();
+		Assert.True(Logged(typeof(Mover).Name + " constructor", "NullReferenceException"));
+		Assert.Null(mover.state);
+		mover.MPNum = 7;
+		NullReferenceException stop = Assert.Throws<NullReferenceException>(() => mover.DF325_9cf57d6b32f71b02a7d455059e64bcff00853f1e());
+		Assert.Equal(typeof(KeyAccessors), stop.TargetSite.DeclaringType);
+		Assert.Equal(7, mover.MPNum);
 	}
 
 	// A rush first looks the player up by name; the name is hidden, so the rush stops before its

@@ -142,14 +142,16 @@ public class MultiplayerTests
     }
 
     // A player slot spawned and released: the spawn looks up the player manifest by a hidden name
-    // and stops there, leaving the slot empty. Releasing a slot through the handler empties both of
+    // (a key the fragment table cannot join) and stops there, leaving the free slot empty. Releasing a slot through the handler empties both of
     // its names; a slot the slot manager has flagged also has its guarded values reset, which goes
     // through the value store and stops at its hidden string.
     [Fact]
     public void SlotSpawnStopsAtTheHiddenManifestAndReleaseClearsTheSlot()
     {
         Engine.Reset();
-        Assert.Throws<System.NullReferenceException>(() => Slots.DF325_46424e4df77c202ed02928cde167602f4b7ac5e3(3, 1f, 2f, 0f));
+        Slots.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[3] = null;
+        System.Exception e = Assert.Throws<System.NullReferenceException>(() => Slots.DF325_46424e4df77c202ed02928cde167602f4b7ac5e3(3, 1f, 2f, 0f));
+        Assert.Contains("DF325_8394de2c20210fea1376dc09665ab704955827fff", e.StackTrace);
         Assert.Null(Slots.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[3]);
 
         SmartFoxHandler handler = MakeHandler(MakeMultiplayer(new[] { "a" }, new[] { "1" }));

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using Avatar = DF325_117809f46edabfec26aee1f606d936fd74032478;
 using Appearance = DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd;
-using Keys = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using Accessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 using Players = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
 
 // The player (issue 10). The game reaches these classes on a spawned player object; each test
@@ -49,8 +49,9 @@ public class PlayerTests
 		Assert.False(Logged("DeathEnumerator", "Exception"));
 		// With the game's pass it plays the death voice first, whose audio member is named by a
 		// hidden string: it stops there, before the ragdoll is swapped in.
-		avatar.DF325_700f3313eb9cdedef3c224af91ba8a7c998c5f11(Keys.DF325_62126944c9fc76a081400c950f5295718c953eb5f());
+		avatar.DF325_700f3313eb9cdedef3c224af91ba8a7c998c5f11(Accessors.DF325_62126944c9fc76a081400c950f5295718c953eb5f());
 		Engine.Run(1);
+		Players.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[3] = null;
 		Assert.True(Logged("DeathEnumerator", "TypeInitializationException"));
 		Assert.NotNull(body.rigidbody);
 		Assert.False(avatar.DF325_22c3682cfa62549c491f17eea5ef96695b19f7f5);
@@ -70,6 +71,7 @@ public class PlayerTests
 		// Once another object holds that number, this one removes itself on its next physics step.
 		Players.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[3] = new GameObject("Other");
 		Engine.Run(2);
+		Players.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[3] = null;
 		Assert.DoesNotContain(body, Engine.Objects);
 	}
 
@@ -91,23 +93,45 @@ public class PlayerTests
 	}
 
 	[Fact]
-	public void InputControllerCannotBeMadeWithoutTheStringTable()
+	public void InputCountdownStopsAtTheGlobalStateInitialiser()
 	{
 		Engine.Reset();
-		// The input controller's display name is a field set from the string table as it is
-		// made: it stops there, so no countdown can start or be cancelled.
-		Exception made = Assert.Throws<TargetInvocationException>(() => Player().AddComponent<VolksPlayer>());
-		Assert.IsType<TypeInitializationException>(made.InnerException);
+		VolksPlayer input = Player().AddComponent<VolksPlayer>();
+		// Its display name is read from the string table as it is made: the rest of its field setup
+		// stops there.
+		Assert.True(Logged("VolksPlayer constructor", "'ScriptStrings.StringTable'"));
+		// A countdown (the cancel button starts this one) first checks the shared countdown guard in
+		// the global game state, whose static texts come from the string table: it stops there,
+		// before any tick is shown or the guard is taken, so there is nothing to cancel.
+		input.StartCountdownA();
+		Assert.True(Logged("VolksPlayer.<CountdownA>", "TypeInitializationException: The type initializer for 'DF325_741ff261ba27f2c38fd6204e620f32379d1ed072'"));
 	}
 
 	[Fact]
-	public void AppearanceCannotBeMadeWithoutTheStringTable()
+	public void AppearanceSetupStopsAtTheValueStoreInitialiser()
 	{
 		Engine.Reset();
-		// The appearance component's label is a field set from the string table as it is made:
-		// it stops there, before any saved choice is read.
-		Exception made = Assert.Throws<TargetInvocationException>(() => Player().AddComponent<Appearance>());
-		Assert.IsType<TypeInitializationException>(made.InnerException);
+		GameObject body = Player();
+		Appearance appearance = body.AddComponent<Appearance>();
+		// Its label is read from the string table as it is made: the rest of its field setup stops
+		// there.
+		Assert.True(Logged("DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd constructor", "'ScriptStrings.StringTable'"));
+		// The local player's model waits inactive in slot 0 for its spawn-time setup, which activates
+		// it, then reads the saved outfit choice through the value store, whose setup reads the string
+		// table: it stops there, before any part is dressed or the setup flag is set.
+		body.SetActiveRecursively(false);
+		Players.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[0] = body;
+		try
+		{
+			TypeInitializationException e = Assert.Throws<TypeInitializationException>(() => appearance.DF325_1e511f929e75c7bf83f682dafa2ac3ed8e6555cb(0));
+			Assert.Equal("DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574", e.TypeName);
+			Assert.True(body.active);
+			Assert.False(appearance.DF325_e00ca7f94bf38d0b8dc67ce3a3f2f1445dfaee56);
+		}
+		finally
+		{
+			Players.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[0] = null;
+		}
 	}
 
 	[Fact]
@@ -121,15 +145,14 @@ public class PlayerTests
 	}
 
 	[Fact]
-	public void IdleCheckStopsBeforeTurningExperienceOff()
+	public void IdleCheckStopsAtTheHiddenPlayerName()
 	{
 		Engine.Reset();
-		Player();
-		PlayerExperience.expOn = true;
-		// The idle check finds the player object by a hidden name: it stops there, and experience
-		// stays on.
-		Assert.ThrowsAny<Exception>(() => AntiHack.CheckIdleState());
-		Assert.True(PlayerExperience.expOn);
+		// No menu or loading screen is up, so the idle check goes on to find the player object by its
+		// name, a key the fragment table cannot join: it stops there, before any move is recorded or
+		// experience is turned on or off.
+		Exception e = Assert.Throws<NullReferenceException>(() => AntiHack.CheckIdleState());
+		Assert.Contains("DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f", e.StackTrace);
 	}
 
 	[Fact]

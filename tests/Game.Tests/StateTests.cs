@@ -1,9 +1,7 @@
 using UnityEngine;
 using Xunit;
 using S = DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708;
-using K = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 using Rush = DF325_8c321936457db8841c385870969d6960c6e950f8;
-using Store = DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695;
 
 public class StateTests
 {
@@ -24,20 +22,15 @@ public class StateTests
     }
 
     [Fact]
-    public void ConfigEntryCountIsRaisedForTheMatchingId()
+    public void ConfigEntryCountStopsAtTheValueStoreInitialiser()
     {
         Engine.Reset();
-        // The entry keys are joined from hidden key parts; they are not in this build (null), so
-        // the keys come down to the entry index and the field name. The code and this test build
-        // them the same way.
-        string prefix = K.DF325_6a3927dc7928f83c9ae45c1ce35e966ac239a140f();
-        string idPart = K.DF325_5b743cb7986a81851a2f12fa669bae7b6459ba3cf();
-        Store.DF325_3ae62c84e027daac730420a5f70e95108806e729(K.Join3(prefix, "0", idPart), 5);
-        Store.DF325_3ae62c84e027daac730420a5f70e95108806e729(K.Join3(prefix, "1", idPart), -1);
-        string countKey = K.Join3(prefix, "0", "count");
-        Store.DF325_3ae62c84e027daac730420a5f70e95108806e729(countKey, 4);
-        S.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(5, "count");
-        Assert.Equal(5, UnityScript.Lang.UnityBuiltins.parseInt(Store.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(countKey)));
+        // The count scan reads each entry's stored id through the stored read/write, which is the
+        // value store; the store's static fields start from a hidden string of the string table
+        // (no resource), so the scan stops at its first read, before any count is raised.
+        var e = Assert.Throws<System.TypeInitializationException>(() => S.DF325_2be49e5f4b88eb8ec9b0273b81601e3c2f8263c2(5, "count"));
+        Assert.Equal("DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574", e.TypeName);
+        Assert.Equal("ScriptStrings.StringTable", ((System.TypeInitializationException)e.InnerException).TypeName);
     }
 
     [Fact]

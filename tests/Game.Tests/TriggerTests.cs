@@ -14,28 +14,27 @@ using SearchSpot = DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb;
 using ExitMarker = DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed;
 using Fader = DF325_63350b9f110ec4882be829707706d2307ec02055;
 using Key = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using Tally = DF325_741ff261ba27f2c38fd6204e620f32379d1ed072;
+using Registry = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
+using ValueStore = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
 
-public class TriggerTests
+public class TriggerTests : IDisposable
 {
-	// A character that records the amounts a zone hands it through its hit method.
-	public class HitRecorder : Player
-	{
-		public int hits;
-		public object lastAmount;
-		public override void DF325_9d155019a633f97eb7090d299ee196bf60537636(object first, object second, object third, object id) { hits++; lastAmount = first; }
-	}
+	public void Dispose() { Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[0] = Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[1] = null; }
 
 	// A solid collider on an object with the player's tag (the tag accessor answers what the game
-	// compares against) and a character component.
+	// compares against) and a character component, in its player slot as the game registers
+	// players (a character missing from its slot removes itself on its next physics step).
 	static Collider Character<T>(int playerNum) where T : Player
 	{
 		GameObject go = new GameObject("character", typeof(BoxCollider));
 		go.tag = Key.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
 		go.AddComponent<T>().playerNum = playerNum;
+		Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[playerNum] = go;
 		return go.GetComponent<Collider>();
 	}
 
-	static bool Logged(string text) { return Engine.Log.Any(l => l.Contains(text)); }
+	static bool Logged(string text, string stop = "") { return Engine.Log.Any(l => l.Contains(text) && l.Contains(stop)); }
 
 	[Fact]
 	public void MineArmedCountsDownCollectsAndIsDestroyed()
@@ -81,7 +80,7 @@ public class TriggerTests
 		Engine.Run(5);
 		// The credit is read and written through the value store, whose initializer stops at a
 		// hidden string: the pass ends there and the mine stays.
-		Assert.True(Logged("TypeInitializationException"));
+		Assert.Contains(Engine.Log, l => l.Contains(typeof(Mine).Name + ".DamageEnumerator (mine)") && l.Contains("TypeInitializationException") && l.Contains(typeof(ValueStore).Name));
 		Engine.Run(200);
 		Assert.True(go);
 	}
@@ -94,11 +93,16 @@ public class TriggerTests
 		Trap trap = go.AddComponent<Trap>();
 		trap.DF325_e7d9d7c2621cc62a45b2bd9a17b0ac74d6928723(null, null);
 		// The trap sets its collider's radius by a property name that is a hidden string.
-		Assert.True(Logged("TypeInitializationException"));
+		Assert.True(Logged("Exception in " + typeof(Trap).Name, "ScriptStrings.StringTable"));
 		Engine.Run(100);
 		Assert.Equal(0, trap.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
 	}
 
+	// Switched off, a touch only tells the owner, until the zone's next physics step. Switched on,
+	// the first touch remembers the character and hands it the amount through its hit method, which
+	// stops where it resets the tally's guard counter (the tally's static initializer reads the
+	// string table): that touch ends before telling the owner. Further touches find the character
+	// remembered; a new activation forgets it.
 	[Theory]
 	[InlineData(typeof(HazardZone))]
 	[InlineData(typeof(AmountZone))]
@@ -106,30 +110,31 @@ public class TriggerTests
 	{
 		Engine.Reset();
 		GameObject owner = new GameObject("enemy", typeof(EnemyAI), typeof(EnemyMotor));
+		EnemyAI ai = owner.GetComponent<EnemyAI>();
 		GameObject zoneObject = new GameObject("zone");
 		zoneObject.transform.parent = owner.transform;
 		Component zone = zoneObject.AddComponent(zoneType);
 		Assert.Equal(10, zoneObject.layer);
-		HitRecorder character = (HitRecorder)Character<HitRecorder>(1).GetComponent(typeof(HitRecorder));
-		Collider other = character.GetComponent<Collider>();
+		Collider other = Character<Player>(1);
+		Player character = other.GetComponent<Player>();
 
-		// Switched off, a touch only tells the owner.
 		zoneObject.SendMessage("OnTriggerStay", other);
-		Assert.Equal(0, character.hits);
-		Assert.True(owner.GetComponent<EnemyAI>().DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
+		Assert.Equal(0, character.hitWasRun);
+		Assert.True(ai.DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
+		Engine.Run(1);
+		Assert.False(ai.DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
 
 		Activate(zone, 5f);
-		for (int i = 0; i < 3; i++) { zoneObject.SendMessage("OnTriggerStay", other); Engine.Run(1); }
-		Assert.Equal(1, character.hits);
-		Assert.Equal(5f, character.lastAmount);
-		// The owner's flag lasts until the zone's next physics step.
-		Assert.False(owner.GetComponent<EnemyAI>().DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
+		zoneObject.SendMessage("OnTriggerStay", other);
+		Assert.Equal(1, character.hitWasRun);
+		Assert.Contains(Engine.Log, l => l.Contains(zoneType.Name + ".OnTriggerStay (zone)") && l.Contains("TypeInitializationException") && l.Contains(typeof(Tally).Name));
+		Assert.False(ai.DF325_6a1b84f3ca1e33a01787afdca84d6e55461a70d0);
+		for (int i = 0; i < 2; i++) { zoneObject.SendMessage("OnTriggerStay", other); Engine.Run(1); }
+		Assert.Equal(1, character.hitWasRun);
 
-		// A new activation forgets who was hit.
 		Activate(zone, 7f);
 		zoneObject.SendMessage("OnTriggerStay", other);
-		Assert.Equal(2, character.hits);
-		Assert.Equal(7f, character.lastAmount);
+		Assert.Equal(2, character.hitWasRun);
 	}
 
 	static void Activate(Component zone, float amount)
@@ -155,8 +160,7 @@ public class TriggerTests
 		GameObject player = new GameObject("player", typeof(CapsuleCollider));
 		player.tag = Key.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
 		go.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
-		Assert.True(Logged("Exception in DF325_340c63fda52a8f6f1aa40250a0298cae25aec1eb.OnTriggerEnter"));
-		Assert.True(Logged("TypeInitializationException"));
+		Assert.True(Logged("Exception in " + typeof(SearchSpot).Name + ".OnTriggerEnter", "TypeInitializationException"));
 	}
 
 	[Fact]
@@ -185,8 +189,7 @@ public class TriggerTests
 		Engine.Log.Clear();
 		// The claimed exit goes into the global state, whose initializer stops at a hidden string.
 		go.SendMessage("OnTriggerEnter", player.GetComponent<Collider>());
-		Assert.True(Logged("Exception in DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed.OnTriggerEnter"));
-		Assert.True(Logged("TypeInitializationException"));
+		Assert.True(Logged("Exception in " + typeof(ExitMarker).Name + ".OnTriggerEnter", "TypeInitializationException"));
 	}
 
 	[Fact]
@@ -243,10 +246,11 @@ public class TriggerTests
 		MainCamera camera = go.AddComponent<MainCamera>();
 		camera.angleMover = mover.transform;
 		Engine.Run(3);
-		// The camera finds what it follows by a name that is a hidden string, so it finds nothing
-		// and stays where it is; its loop stops at the game state's hidden strings.
-		Assert.True(Logged("Exception in MainCamera.LateUpdate"));
-		Assert.True(Logged("TypeInitializationException"));
+		// The camera looks up what it follows by a hidden name (the accessor answers null) and stops
+		// at that lookup every frame, staying where it is; its loop stops at the game state's
+		// initializer, which reads hidden strings.
+		Assert.True(Logged("Exception in MainCamera.LateUpdate", "GameObject.Find"));
+		Assert.True(Logged("Exception in MainCamera.<Loop>", "'GameState'"));
 		Assert.Equal(Vector3.zero, go.transform.position);
 	}
 }

@@ -13,9 +13,15 @@ using PlayerAvatar = DF325_117809f46edabfec26aee1f606d936fd74032478;
 using EnemyDamage = DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3;
 using EnemyMotor = DF325_03c6e4dad98256b8da98db2679d8958221cda4a9;
 using EnemyAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
+using Tally = DF325_741ff261ba27f2c38fd6204e620f32379d1ed072;
+using Registry = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
 
-public class WeaponTests
+public class WeaponTests : IDisposable
 {
+	// Characters go into their player slot as the game registers players (one missing from its slot
+	// removes itself on its next physics step); the slot is emptied after each test.
+	public void Dispose() { Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[1] = null; }
+
 	[Fact]
 	public void ShotFromTheNozzleHitsNothingInTheStandInAndTheTallyStopsAtTheStoresHiddenString()
 	{
@@ -32,21 +38,13 @@ public class WeaponTests
 		Assert.Equal(typeof(ValueStore).FullName, stop.TypeName);
 	}
 
-	// The enemy's damage receiver, counting the hits it is given.
-	class CountingZombie : EnemyDamage
-	{
-		public int hits;
-		public float damage;
-
-		public override void DF325_9d155019a633f97eb7090d299ee196bf60537636(float damage, Vector3 dir, float source, object crit, object hitInfo, object count, object extra, object fromPlayer)
-		{
-			hits++;
-			this.damage += damage;
-		}
-	}
-
+	// The local player's swing. The zone records the enemy that touches it; on its third physics
+	// step it hits the nearest one it recorded, once: the receiver takes the hit (its damage routine
+	// then stops at the value store's hidden key, see EnemyTests), and the zone reports the hit to
+	// the tally, whose static initializer reads the string table. The expiry stops there, before the
+	// zone switches off.
 	[Fact]
-	public void MeleeZoneArmedForThreeStepsRecordsTheEnemyThatTouchesItThenHitsItOnceAndSwitchesOff()
+	public void MeleeZoneArmedForThreeStepsHitsTheEnemyItRecordedThenStopsAtTheTally()
 	{
 		Engine.Reset();
 		GameObject player = new GameObject("Player");
@@ -58,30 +56,34 @@ public class WeaponTests
 		Assert.False(zoneObject.activeSelf);
 		Assert.Equal(10, zoneObject.layer);
 
+		// A zombie as its prefab holds it: the damage receiver and the mover, whose number the
+		// zone reports.
 		GameObject enemy = new GameObject("Zombie");
 		enemy.tag = KeyAccessors.DF325_6a6edef33bb4155764a222504a393e8f27314d05f();
 		enemy.transform.position = new Vector3(1, 0, 2);
-		CountingZombie hurt = enemy.AddComponent<CountingZombie>();
+		enemy.AddComponent<EnemyDamage>();
 		enemy.AddComponent<EnemyMotor>().MPNum = 7;
 		Collider body = enemy.AddComponent<CapsuleCollider>();
 
-		// The local player's swing: amount, position, ids, flag, source, pvp, player, member,
-		// second amount, chainsaw, no ray, weapon.
+		// Amount, position, ids, flag, source, pvp, player, member, second amount, chainsaw, no
+		// ray, weapon.
 		zone.DF325_9c85cc515e911248331cc56c768c85e76ad1788e(20f, Vector3.zero, 0, 1, true, null, 0, 0, 0, 1f, 0, true, 2);
 		Assert.True(zoneObject.activeSelf);
 		zoneObject.SendMessage("OnTriggerStay", body);
 		zoneObject.SendMessage("OnTriggerStay", body);
 		Engine.Run(2);
 		Assert.True(zoneObject.activeSelf);
-		Assert.Equal(0, hurt.hits);
+		Assert.DoesNotContain(Engine.Log, line => line.Contains("DamageRoutine") || line.Contains("(Swing)"));
 		Engine.Run(1);
-		// On its third step the zone hits the nearest enemy it recorded, once, and switches off.
-		Assert.False(zoneObject.activeSelf);
-		Assert.Equal(1, hurt.hits);
-		Assert.Equal(20f, hurt.damage);
-		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Swing)"));
+		Assert.Single(Engine.Log, line => line.Contains("DamageRoutine"));
+		Assert.Contains(Engine.Log, line => line.Contains(typeof(MeleeHitZone).Name + ".FixedUpdate (Swing)") && line.Contains("TypeInitializationException") && line.Contains(typeof(Tally).Name));
+		Assert.True(zoneObject.activeSelf);
 	}
 
+	// The window remembers a character once, so it is hit once however long it stays. The hit
+	// goes into the character's hit handler, which stops where it resets the tally's guard counter
+	// (the tally's static initializer reads the string table): that touch ends before it marks the
+	// owner touched; the next touch marks it, until the owner's next physics step.
 	[Fact]
 	public void DamageWindowHitsACharacterOnceAndMarksItsOwnerTouchedWhileInContact()
 	{
@@ -95,20 +97,24 @@ public class WeaponTests
 
 		GameObject target = new GameObject("Player");
 		target.tag = KeyAccessors.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
-		target.AddComponent<PlayerAvatar>().playerNum = 1;
+		PlayerAvatar character = target.AddComponent<PlayerAvatar>();
+		character.playerNum = 1;
+		Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[1] = target;
 		Collider body = target.AddComponent<CapsuleCollider>();
 
 		box.DF325_6202c02bc071bdddf1e16c9d4d5718d5dd23458a(25f, 0);
 		boxObject.SendMessage("OnTriggerStay", body);
+		Assert.Equal(1, character.hitWasRun);
+		Assert.Contains(Engine.Log, line => line.Contains(typeof(DamageBox).Name + ".OnTriggerStay (Claw)") && line.Contains("TypeInitializationException") && line.Contains(typeof(Tally).Name));
+		Assert.False(ai.DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890);
 		boxObject.SendMessage("OnTriggerStay", body);
-		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Claw)"));
-		// The window remembers the character once, so it is hit once however long it stays.
-		GameObject[] hit = (GameObject[])typeof(DamageBox).GetField("DF325_677266bb105637d4b93c2338c41ce4001e62c166", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
-		Assert.Single(hit, g => g == target);
+		Assert.Equal(1, character.hitWasRun);
 		Assert.True(ai.DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890);
 		Engine.Run(1);
 		Assert.False(ai.DF325_7f4751e976c0d7bc2a257ca29d275f94c8e9a890);
 		// The characters' reset empties it.
+		GameObject[] hit = (GameObject[])typeof(DamageBox).GetField("DF325_677266bb105637d4b93c2338c41ce4001e62c166", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+		Assert.Single(hit, g => g == target);
 		box.DF325_9cf57d6b32f71b02a7d455059e64bcff00853f1e();
 		Assert.All(hit, g => Assert.Null(g));
 	}
@@ -175,6 +181,7 @@ public class WeaponTests
 		GameObject target = new GameObject("Player");
 		target.tag = KeyAccessors.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
 		target.AddComponent<PlayerAvatar>().playerNum = 1;
+		Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[1] = target;
 		Collider body = target.AddComponent<CapsuleCollider>();
 
 		// Armed by name as its starter is called; it sizes its sphere, waits its delay, then opens
