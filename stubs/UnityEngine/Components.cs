@@ -10,9 +10,6 @@ namespace UnityEngine
 	public enum LightShadows { None, Hard, Soft }
 	public enum LightRenderMode { Auto, ForcePixel, ForceVertex }
 	public enum AudioVelocityUpdateMode { Auto, Fixed, Dynamic }
-	public enum WrapMode { Default = 0, Once = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
-	public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
-	public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
 
 	public partial class Texture : Object
 	{
@@ -22,8 +19,6 @@ namespace UnityEngine
 	public sealed partial class Texture2D : Texture
 	{
 		public Texture2D(int width, int height) { this.width = width; this.height = height; }
-		public void SetPixel(int x, int y, Color color) { }
-		public Color GetPixel(int x, int y) { return Color.clear; }
 		public void Apply() { }
 	}
 
@@ -44,11 +39,8 @@ namespace UnityEngine
 		public Material(Shader shader) { this.shader = shader; }
 		public Material(Material source) { shader = source.shader; color = source.color; mainTexture = source.mainTexture; }
 		public void SetColor(string propertyName, Color value) { properties[propertyName] = value; if (propertyName == "_Color") color = value; }
-		public Color GetColor(string propertyName) { return properties.TryGetValue(propertyName, out object v) ? (Color)v : propertyName == "_Color" ? color : Color.clear; }
 		public void SetFloat(string propertyName, float value) { properties[propertyName] = value; }
 		public float GetFloat(string propertyName) { return properties.TryGetValue(propertyName, out object v) ? (float)v : 0f; }
-		public void SetTexture(string propertyName, Texture value) { properties[propertyName] = value; if (propertyName == "_MainTex") mainTexture = value; }
-		public Texture GetTexture(string propertyName) { return properties.TryGetValue(propertyName, out object v) ? (Texture)v : propertyName == "_MainTex" ? mainTexture : null; }
 	}
 
 	public sealed partial class Mesh : Object
@@ -58,7 +50,6 @@ namespace UnityEngine
 		public Vector2[] uv = new Vector2[0];
 		public int[] triangles = new int[0];
 		public void RecalculateBounds() { }
-		public void RecalculateNormals() { }
 		public void Clear() { vertices = new Vector3[0]; normals = new Vector3[0]; uv = new Vector2[0]; triangles = new int[0]; }
 	}
 
@@ -73,27 +64,19 @@ namespace UnityEngine
 	{
 		Material materialValue;
 		public bool enabled = true;
-		public bool castShadows = true;
-		public bool receiveShadows = true;
 		public Material sharedMaterial;
-		public Material[] sharedMaterials = new Material[0];
 		public Material material
 		{
 			get { return materialValue ?? (materialValue = sharedMaterial == null ? new Material((Shader)null) : new Material(sharedMaterial)); }
 			set { materialValue = value; sharedMaterial = value; }
 		}
 		public Material[] materials { get { return new[] { material }; } set { if (value.Length > 0) material = value[0]; } }
-		public bool isVisible { get { return false; } }
 	}
 
 	public sealed partial class MeshRenderer : Renderer { }
 	public sealed partial class SkinnedMeshRenderer : Renderer { public Mesh sharedMesh; }
 	public sealed partial class LineRenderer : Renderer
 	{
-		public void SetPosition(int index, Vector3 position) { }
-		public void SetVertexCount(int count) { }
-		public void SetWidth(float start, float end) { }
-		public void SetColors(Color start, Color end) { }
 	}
 	public sealed partial class TrailRenderer : Renderer { public float time; }
 	public sealed partial class ParticleRenderer : Renderer { }
@@ -116,9 +99,6 @@ namespace UnityEngine
 		public float height = 2f, radius = 0.5f, slopeLimit = 45f, stepOffset = 0.3f;
 		public Vector3 center;
 		public Vector3 velocity;
-		public bool isGrounded;
-		public CollisionFlags Move(Vector3 motion) { transform.position += motion; velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero; return CollisionFlags.None; }
-		public bool SimpleMove(Vector3 speed) { return Move(speed * Time.deltaTime) == CollisionFlags.None; }
 	}
 
 	public partial struct Bounds
@@ -137,7 +117,6 @@ namespace UnityEngine
 		public GameObject gameObject { get { return collider == null ? null : collider.gameObject; } }
 		public Transform transform { get { return collider == null ? null : collider.transform; } }
 		public Rigidbody rigidbody { get { return collider == null ? null : collider.attachedRigidbody; } }
-		public Vector3 relativeVelocity;
 	}
 
 	public sealed partial class Rigidbody : Component
@@ -148,15 +127,8 @@ namespace UnityEngine
 		public Vector3 position { get { return transform.position; } set { transform.position = value; } }
 		public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
 		public void MovePosition(Vector3 position) { transform.position = position; }
-		public void MoveRotation(Quaternion rotation) { transform.rotation = rotation; }
 		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
 		public void AddForce(Vector3 force, ForceMode mode) { velocity += mode == ForceMode.Impulse || mode == ForceMode.VelocityChange ? force / (mode == ForceMode.Impulse ? mass : 1f) : force * Time.fixedDeltaTime / (mode == ForceMode.Force ? mass : 1f); }
-		public void AddExplosionForce(float force, Vector3 position, float radius) { }
-		public void AddExplosionForce(float force, Vector3 position, float radius, float upwards) { }
-		public void AddTorque(Vector3 torque) { }
-		public void AddRelativeForce(Vector3 force) { AddForce(transform.TransformDirection(force)); }
-		public void Sleep() { velocity = Vector3.zero; }
-		public void WakeUp() { }
 	}
 
 	public sealed partial class Camera : Behaviour
@@ -178,7 +150,6 @@ namespace UnityEngine
 			if (p.z == 0f) return new Vector3(pixelRect.width * 0.5f, pixelRect.height * 0.5f, 0f);
 			return new Vector3(pixelRect.x + pixelRect.width * 0.5f + p.x * f / p.z, pixelRect.y + pixelRect.height * 0.5f + p.y * f / p.z, p.z);
 		}
-		public Ray ScreenPointToRay(Vector3 position) { return new Ray(transform.position, transform.forward); }
 		public Vector3 ScreenToWorldPoint(Vector3 position) { return transform.position + transform.forward * position.z; }
 		public void Render() { }
 	}
@@ -207,7 +178,6 @@ namespace UnityEngine
 		public void Play() { playing = clip != null; }
 		public void Play(ulong delay) { Play(); }
 		public void Stop() { playing = false; }
-		public void Pause() { playing = false; }
 		public void PlayOneShot(AudioClip clip) { }
 		public void PlayOneShot(AudioClip clip, float volumeScale) { }
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
@@ -224,7 +194,6 @@ namespace UnityEngine
 		public string name;
 		public float speed = 1f, weight, time, normalizedTime, length = 1f;
 		public bool enabled;
-		public WrapMode wrapMode;
 		public int layer;
 		public void AddMixingTransform(Transform mix) { }
 		public void AddMixingTransform(Transform mix, bool recursive) { }
@@ -235,9 +204,6 @@ namespace UnityEngine
 	{
 		readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
 		public AnimationClip clip;
-		public WrapMode wrapMode;
-		public bool playAutomatically = true;
-		public bool animatePhysics;
 		public AnimationState this[string name]
 		{
 			get
@@ -251,20 +217,14 @@ namespace UnityEngine
 		public bool IsPlaying(string name) { return states.TryGetValue(name, out AnimationState s) && s.enabled; }
 		public bool Play() { return true; }
 		public bool Play(string name) { foreach (AnimationState s in states.Values) s.enabled = false; this[name].enabled = true; this[name].weight = 1f; return true; }
-		public bool Play(string name, PlayMode mode) { return Play(name); }
 		public void CrossFade(string name) { Play(name); }
 		public void CrossFade(string name, float fadeLength) { Play(name); }
-		public void CrossFade(string name, float fadeLength, PlayMode mode) { Play(name); }
 		public void Blend(string name) { this[name].enabled = true; }
 		public void Blend(string name, float targetWeight) { this[name].enabled = true; this[name].weight = targetWeight; }
 		public void Blend(string name, float targetWeight, float fadeLength) { Blend(name, targetWeight); }
 		public void Stop() { foreach (AnimationState s in states.Values) s.enabled = false; }
 		public void Stop(string name) { this[name].enabled = false; }
-		public void Rewind(string name) { this[name].time = 0f; }
-		public void Sample() { }
 		public AnimationState PlayQueued(string name) { return this[name]; }
-		public AnimationState CrossFadeQueued(string name) { return this[name]; }
-		public AnimationState CrossFadeQueued(string name, float fadeLength) { return this[name]; }
 	}
 
 	public sealed partial class AnimationClip : Object { public float length; }
@@ -293,8 +253,6 @@ namespace UnityEngine
 		}
 		public void ClearParticles() { particles = new Particle[0]; }
 	}
-	public sealed partial class EllipsoidParticleEmitter : ParticleEmitter { public Vector3 ellipsoid = Vector3.one; }
-	public sealed partial class ParticleAnimator : Component { public bool autodestruct; public bool doesAnimateColor; }
 
 	public sealed partial class Projector : Behaviour { public Material material; public float orthographicSize = 2f; }
 }

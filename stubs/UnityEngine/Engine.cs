@@ -197,7 +197,6 @@ namespace UnityEngine
 
 		internal static void Schedule(MonoBehaviour owner, string method, float delay, float repeat) { timers.Add((owner, method, Time.time + delay, repeat)); }
 		internal static void CancelSchedule(MonoBehaviour owner, string method) { timers.RemoveAll(t => t.owner == owner && (method == null || t.method == method)); }
-		internal static bool IsScheduled(MonoBehaviour owner, string method) { return timers.Any(t => t.owner == owner && t.method == method); }
 
 		static void RunTimers()
 		{

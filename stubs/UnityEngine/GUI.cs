@@ -39,7 +39,6 @@ namespace UnityEngine
 		public GUIStyle(GUIStyle other) { font = other.font; alignment = other.alignment; fontSize = other.fontSize; wordWrap = other.wordWrap; }
 		/// <summary>No text layout: one line of a fixed height.</summary>
 		public float CalcHeight(GUIContent content, float width) { return 20f; }
-		public Vector2 CalcSize(GUIContent content) { return new Vector2((content.text ?? string.Empty).Length * 8f, 20f); }
 	}
 
 	public sealed partial class GUISkin : Object
@@ -48,7 +47,6 @@ namespace UnityEngine
 		public GUIStyle label = new GUIStyle();
 		public GUIStyle button = new GUIStyle();
 		public GUIStyle box = new GUIStyle();
-		public GUIStyle textField = new GUIStyle();
 		public GUIStyle window = new GUIStyle();
 	}
 
@@ -59,7 +57,6 @@ namespace UnityEngine
 		public static GUISkin skin = new GUISkin();
 		public static Color color = Color.white;
 		public static Color backgroundColor = Color.white;
-		public static Color contentColor = Color.white;
 		public static bool enabled = true;
 		public static int depth;
 		static string focused = string.Empty;
@@ -91,6 +88,5 @@ namespace UnityEngine
 		public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue) { Draw("VerticalSlider", position, value); return value; }
 		public static void SetNextControlName(string name) { }
 		public static void FocusControl(string name) { focused = name; }
-		public static string GetNameOfFocusedControl() { return focused; }
 	}
 }

@@ -27,7 +27,6 @@ namespace UnityEngine
 		public static void Log(object message) { Engine.Write(message == null ? "Null" : message.ToString()); }
 		public static void LogWarning(object message) { Engine.Write("Warning: " + message); }
 		public static void LogError(object message) { Engine.Write("Error: " + message); }
-		public static void LogException(Exception e) { Engine.Write("Exception: " + e); }
 	}
 
 	/// <summary>Stored settings, kept in memory for the run.</summary>
@@ -54,15 +53,9 @@ namespace UnityEngine
 		public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
 		public static bool isEditor;
 		public static bool isLoadingLevel;
-		public static bool isWebPlayer;
 		public static int targetFrameRate = -1;
 		public static string loadedLevelName = string.Empty;
 		public static int loadedLevel;
-		public static bool runInBackground;
-		public static string absoluteURL = string.Empty;
-		public static string srcValue = string.Empty;
-		public static string dataPath = string.Empty;
-		public static ThreadPriority backgroundLoadingPriority = ThreadPriority.Normal;
 		/// <summary>Levels asked for, in order; scenes are not part of this project, so nothing is loaded.</summary>
 		public static readonly List<string> LevelsLoaded = new List<string>();
 		public static bool Quitted;
@@ -70,14 +63,9 @@ namespace UnityEngine
 		public static void LoadLevel(int index) { Engine.Write("LoadLevel " + index); LevelsLoaded.Add(index.ToString()); loadedLevel = index; }
 		public static void LoadLevelAdditive(string name) { Engine.Write("LoadLevelAdditive " + name); LevelsLoaded.Add(name); }
 		public static void LoadLevelAdditive(int index) { Engine.Write("LoadLevelAdditive " + index); LevelsLoaded.Add(index.ToString()); }
-		public static AsyncOperation LoadLevelAdditiveAsync(string name) { LoadLevelAdditive(name); return new AsyncOperation(); }
-		public static AsyncOperation LoadLevelAsync(string name) { LoadLevel(name); return new AsyncOperation(); }
-		public static bool CanStreamedLevelBeLoaded(string name) { return false; }
-		public static float GetStreamProgressForLevel(string name) { return 1f; }
 		public static void Quit() { Engine.Write("Application.Quit"); Quitted = true; }
 		public static void OpenURL(string url) { Engine.Write("OpenURL " + url); }
 		public static void ExternalEval(string script) { Engine.Write("ExternalEval " + script); }
-		public static void ExternalCall(string functionName, params object[] args) { Engine.Write("ExternalCall " + functionName); }
 	}
 
 	public sealed partial class AsyncOperation : YieldInstruction
@@ -91,9 +79,7 @@ namespace UnityEngine
 		public static int width = 1024;
 		public static int height = 768;
 		public static bool showCursor = true;
-		public static bool lockCursor;
 		public static bool fullScreen;
-		public static void SetResolution(int width, int height, bool fullscreen) { Screen.width = width; Screen.height = height; fullScreen = fullscreen; }
 	}
 
 	/// <summary>No device: nothing is pressed, axes rest at zero.</summary>
@@ -101,9 +87,6 @@ namespace UnityEngine
 	{
 		public static Vector3 mousePosition;
 		public static bool eatKeyPressOnTextFieldFocus = true;
-		public static bool anyKey { get { return false; } }
-		public static bool anyKeyDown { get { return false; } }
-		public static string inputString { get { return string.Empty; } }
 		public static bool GetKey(KeyCode key) { return false; }
 		public static bool GetKey(string name) { return false; }
 		public static bool GetKeyDown(KeyCode key) { return false; }
@@ -111,20 +94,13 @@ namespace UnityEngine
 		public static bool GetKeyUp(KeyCode key) { return false; }
 		public static bool GetKeyUp(string name) { return false; }
 		public static bool GetButton(string name) { return false; }
-		public static bool GetButtonDown(string name) { return false; }
-		public static bool GetButtonUp(string name) { return false; }
-		public static bool GetMouseButton(int button) { return false; }
-		public static bool GetMouseButtonDown(int button) { return false; }
-		public static bool GetMouseButtonUp(int button) { return false; }
 		public static float GetAxis(string name) { return 0f; }
-		public static float GetAxisRaw(string name) { return 0f; }
 	}
 
 	public partial struct Ray
 	{
 		public Vector3 origin, direction;
 		public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
-		public Vector3 GetPoint(float distance) { return origin + direction * distance; }
 	}
 
 	public partial struct RaycastHit
@@ -151,7 +127,6 @@ namespace UnityEngine
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance, int layerMask) { hitInfo = default(RaycastHit); return false; }
 		public static bool Linecast(Vector3 start, Vector3 end) { return false; }
 		public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo) { hitInfo = default(RaycastHit); return false; }
-		public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float distance) { return new RaycastHit[0]; }
 		public static Collider[] OverlapSphere(Vector3 position, float radius) { return new Collider[0]; }
 		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask) { return new Collider[0]; }
 		public static void IgnoreCollision(Collider a, Collider b) { }
@@ -165,7 +140,6 @@ namespace UnityEngine
 		public static FogMode fogMode = FogMode.ExponentialSquared;
 		public static float fogDensity;
 		public static float fogStartDistance;
-		public static float fogEndDistance = 300f;
 		public static Color ambientLight;
 		public static Material skybox;
 	}
@@ -208,7 +182,6 @@ namespace UnityEngine
 		internal readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
 		public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
 		public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-		public void AddBinaryData(string fieldName, byte[] contents) { fields.Add(new KeyValuePair<string, string>(fieldName, Convert.ToBase64String(contents))); }
 	}
 
 	/// <summary>A web request. There is no server behind this stand-in: every request ends at once with an error.</summary>
@@ -228,16 +201,13 @@ namespace UnityEngine
 		public Texture2D texture { get { return new Texture2D(1, 1); } }
 		public AssetBundle assetBundle { get { return null; } }
 		public void Dispose() { }
-		public static string EscapeURL(string s) { return Uri.EscapeDataString(s); }
 		public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s); }
 		public static WWW LoadFromCacheOrDownload(string url, int version) { return new WWW(url); }
 	}
 
 	public sealed partial class AssetBundle : Object
 	{
-		public Object mainAsset { get { return null; } }
 		public Object Load(string name) { return null; }
 		public Object Load(string name, Type type) { return null; }
-		public void Unload(bool unloadAllLoadedObjects) { }
 	}
 }
