@@ -408,4 +408,13 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
 	{
 		DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430 = prefix;
 	}
+	/// <summary>
+	/// The init the spawner (DF325_3af90faf….2) gives each component of a spawned character with
+	/// {slot, 0}, under the name the avatar and DF325_895a8255… hold it. No piece under this name
+	/// holds it; its body is the readable copy's (CharacterAppearance.SetPlayerNumber).
+	/// </summary>
+	public virtual void DF325_e957727749c9e8875e3b621852a0d134de218e46(object temp, object temp2)
+	{
+		playerNum = RuntimeServices.UnboxInt32(temp);
+	}
 }

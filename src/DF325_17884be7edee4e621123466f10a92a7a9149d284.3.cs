@@ -27,6 +27,9 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : global::Un
                 case 2:
                     // The (int) cast truncates the float sum toward zero.
                     DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = (int)(DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094 + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_51fb3cc1bbb72df2d08dd920daffebf19b727751);
+                    // The stamp that Update checks is refreshed on every pass, as in this routine's
+                    // copy (TitanAttackAnim.state.cs).
+                    aer.DF325_7bb33c4f19b2424b58396fba59d953e60a4db1d8 = UnityEngine.Time.realtimeSinceStartup;
                     // Reset on every pass, so the count below reflects only this pass.
                     aeq = 0;
                     // The checks below run only while this object is active; otherwise the else

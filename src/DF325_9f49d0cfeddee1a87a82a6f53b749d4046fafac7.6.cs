@@ -6,13 +6,15 @@ using UnityEngine;
 // two Ghost overloads stand in the class's copies that stay out of the build (Update in
 // DF325_8d918ceb….cs and Enemy.cs, Ghost(float) in DF325_73070f1a….2.cs, Ghost(object) in
 // DF325_17884be7….2.cs, each in a file whose other members this class already holds);
-// DF325_2d859da3 stands nowhere and is written from its callers.
+// DF325_2d859da3 is the readable copy's ApplyLoadout (WeaponController.cs), which stands where
+// the reset and the setup call it.
 public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehaviour
 {
     /// <summary>
     /// Runs the melee check every frame. The check raises the counter three times on every path.
     /// Outside the editor, an active enemy whose time stamp (refreshed by the periodic check every
-    /// 0.35 s) is more than 10 s old also calls the guard, as in the readable copy Enemy.cs.
+    /// 0.35 s, DF325_17884be7….3) is more than 10 s old also calls the guard, as in the readable
+    /// copy Enemy.cs.
     /// </summary>
     public virtual void Update()
     {
@@ -36,15 +38,31 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
     }
 
     /// <summary>
-    /// Takes over the target and its player slot from the mover, where the game manager's Aggro
-    /// writes them, before the trigger handler, the periodic check and the attacks read them.
+    /// Sets the target, its player slot, the nozzle, the speed factor and the auto flag: the
+    /// player's avatar found in Awake and slot 98 by default, the mover's target, slot and nozzle
+    /// when the object has a mover, the agent's speed factor when it has an agent. The copy also
+    /// takes a fire mode from the agent, which holds no such member.
     /// </summary>
     private void DF325_2d859da39500334d281ea22daf42c64fe0955f67()
     {
+        DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53 = DF325_4d8474ee5d0259b1840e3c0194c96bade6d25e42;
+        DF325_70ea41a39d7438dba63dfe190f11882cc332f808 = 98;
+        DF325_59cd2f796bfb169b0bcd218369e338ac78c07716 = 1f;
+        DF325_f685568d9e4241a27a9346832b6fcee2b15f0840 = 0;
+        DF325_e00e2fb364f1b5de7aa0d08872d7d33a6ec62c1b = true;
         if (DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662)
         {
             DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53 = DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53;
             DF325_70ea41a39d7438dba63dfe190f11882cc332f808 = DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662.DF325_70ea41a39d7438dba63dfe190f11882cc332f808;
+            lookNozzle = DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662.lookNozzle;
+        }
+        if (DF325_928bd3128f8f34b33680596947b071c47f781a84)
+        {
+            DF325_59cd2f796bfb169b0bcd218369e338ac78c07716 = DF325_928bd3128f8f34b33680596947b071c47f781a84.DF325_59cd2f796bfb169b0bcd218369e338ac78c07716;
+        }
+        if (!wDbg)
+        {
+            DF325_e00e2fb364f1b5de7aa0d08872d7d33a6ec62c1b = DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_39decf94815a5727c0520515138fb353641d28a3 == 1;
         }
     }
 }

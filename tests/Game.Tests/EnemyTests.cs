@@ -52,10 +52,12 @@ public class EnemyTests
 	}
 
 	// The mover's starting state is a key accessor built from the fragment table: making it logs
-	// the exception and the mover stays, its state unset. Its wander starts in its reset (marker
-	// placed around it, search/return/random-action routines started; no file of the build calls
-	// it, so the test does), which first looks the player up by a name from the fragment table and
-	// stops there, before it puts its network number back to 0.
+	// the exception and the mover stays, its state unset. Its Awake, which makes the wander marker,
+	// first looks the network object up by a hidden name (an accessor no file defines) and stops
+	// there, before the marker is made. Its wander starts in its reset (marker placed around it,
+	// search/return/random-action routines started; no file of the build calls it, so the test
+	// does), which first looks the player up by a name from the fragment table and stops there,
+	// before it puts its network number back to 0.
 	[Fact]
 	public void MoverResetStopsAtThePlayersHiddenNameBeforeItWanders()
 	{
@@ -63,6 +65,7 @@ public class EnemyTests
 		GameObject zombie = new GameObject("Zombie", typeof(Rigidbody));
 		Mover mover = zombie.AddComponent<Mover>();
 		Assert.True(Logged(typeof(Mover).Name + " constructor", "NullReferenceException"));
+		Assert.True(Logged(typeof(Mover).Name + ".Awake (Zombie)", "NullReferenceException"));
 		Assert.Null(mover.state);
 		mover.MPNum = 7;
 		NullReferenceException stop = Assert.Throws<NullReferenceException>(() => mover.DF325_9cf57d6b32f71b02a7d455059e64bcff00853f1e());
