@@ -487,4 +487,28 @@ public partial class DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b : MonoBehavi
     static string DF325_fef7ba5e5ffcdeeb0a73e61f8d1433a06edc0dda; public static string DF325_fef7ba5e5ffcdeeb0a73e61f8d1433a06edc0ddaf() { return DF325_fef7ba5e5ffcdeeb0a73e61f8d1433a06edc0dda; }
     static string DF325_ffcd4390a1b0f3457cb5a8f99d6ac9e2c794253b; public static string DF325_ffcd4390a1b0f3457cb5a8f99d6ac9e2c794253bf() { return DF325_ffcd4390a1b0f3457cb5a8f99d6ac9e2c794253b; }
     static string DF325_fffde1f0a272df1a1c2535bccc9083c1a78de6b6; public static string DF325_fffde1f0a272df1a1c2535bccc9083c1a78de6b6f() { return DF325_fffde1f0a272df1a1c2535bccc9083c1a78de6b6; }
+    /// <summary>
+    /// The keys the weapon-stat check (DF325_f979a4….lu.lv) reads and no hashed accessor is known for, under the
+    /// names its readable copy (Gem) calls them by: each returns its own field.
+    /// </summary>
+    static string rateMultiplierKey; public static string RateMultiplierKey() { return rateMultiplierKey; }
+    static string weaponKeyPrefix; public static string WeaponKeyPrefix() { return weaponKeyPrefix; }
+    static string idSuffix; public static string IdSuffix() { return idSuffix; }
+    static string pelletsSuffix; public static string PelletsSuffix() { return pelletsSuffix; }
+    static string damageSuffix; public static string DamageSuffix() { return damageSuffix; }
+    static string clipSizeSuffix; public static string ClipSizeSuffix() { return clipSizeSuffix; }
+    static string fireDelaySuffix; public static string FireDelaySuffix() { return fireDelaySuffix; }
+    static string maxAmmoSuffix; public static string MaxAmmoSuffix() { return maxAmmoSuffix; }
+    static string reloadSuffix; public static string ReloadSuffix() { return reloadSuffix; }
+    static string unlimitedAmmoSuffix; public static string UnlimitedAmmoSuffix() { return unlimitedAmmoSuffix; }
+    static string penetrationSuffix; public static string PenetrationSuffix() { return penetrationSuffix; }
+    static string knockbackSuffix; public static string KnockbackSuffix() { return knockbackSuffix; }
+    static string accuracySuffix; public static string AccuracySuffix() { return accuracySuffix; }
+    static string recoilSuffix; public static string RecoilSuffix() { return recoilSuffix; }
+    static string bonusDamageSuffix; public static string BonusDamageSuffix() { return bonusDamageSuffix; }
+    static string labelSuffix; public static string LabelSuffix() { return labelSuffix; }
+    static string upgradedSuffix; public static string UpgradedSuffix() { return upgradedSuffix; }
+    static string reloadSkillKey; public static string ReloadSkillKey() { return reloadSkillKey; }
+    static string accuracySkillKey; public static string AccuracySkillKey() { return accuracySkillKey; }
+    static string damageSkillKey; public static string DamageSkillKey() { return damageSkillKey; }
 }

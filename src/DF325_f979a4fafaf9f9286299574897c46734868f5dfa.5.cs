@@ -419,6 +419,8 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
         }
     }
 
+    // The weapon-stat check (Gem's VerifyStats is its readable copy). No file holds the method that
+    // returns this generator, and nothing starts it.
     [Serializable]
     internal sealed partial class lu : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
@@ -452,10 +454,127 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
                 bpd = self_;
             }
 
-            // The body of this run is in none of the files, and nothing starts lu: it ends at once.
+            /// <summary>
+            /// Rechecks the equipped weapon every five seconds until the object is destroyed
+            /// (VerifyStats of Gem, this routine's readable copy). The first call only schedules
+            /// the wait, so nothing is checked during the first five seconds; each resume in state
+            /// 2 runs one pass and schedules the next wait. When several checks fail in one pass,
+            /// the code reported is the one from the last check that failed, because each check
+            /// overwrites bou.
+            /// </summary>
             public override bool MoveNext()
             {
-                return false;
+                switch (_state)
+                {
+                    case 1:
+                        return false;
+                    case 2:
+                        bou = 0;
+                        bov = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(1F);
+                        // The rate multiplier defaults to an encoded 1. It is replaced only when
+                        // the saved string differs from the unset marker.
+                        if (DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(bpd.DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.RateMultiplierKey())).ToString() != DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_d3558c14454f89aad6791b6fa7ab566d830f4044f())
+                            bov = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseFloat(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(bpd.DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.RateMultiplierKey()))));
+                        // Slot 0 must hold fixed defaults: empty strings, a 60 degree spread, a
+                        // clip of 20, a 0.5 fire delay and unlimited ammo, with everything else at
+                        // zero or one.
+                        if (bpd.DF325_172a3c929c7ecee13310ebe30087f3e0b9afc19d == 0)
+                        {
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.wType) != string.Empty) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_50a33e29dedfd4a8bd4bec4e7249cef6038d8c1c) != string.Empty) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f418be9e4eb2110ea8b4b9b6201e3c5f3901b4d8) != string.Empty) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_d576c21d39f37034dc02434536a2a1232b1e9960) != 60F) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_18c8eb941c91dac8ba2b65d7043d1cc386f52c7a) != 1) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_1e5f1cb222e5c76af8a82606dbd13f8249d3bbb2) != 0) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_1c1e7b65fe0fe22d5481eedec16757011e7efd56) != 20) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_95819747f67c282343f85a045c439f29031d8c5b) != 0.5F) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f8a52ec47b436e9aa7bb7db5abc83225ef00a877) != 0) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_608bbc9b83f81b3cd7d714906e8c6f7788e04c9f) != 0) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_9aa0a6229e845649e94793d81870c7d65f6a26f4) != 1) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_abd175d8eb3ed240dd1281da3cf9e0352c3a8fb9) != 0) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_5a708d2b85a11510dd5151351cf7fd29eb3ad0f5) != 0) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f560af2e14010ff36570fc4f577d7d7c2fc7e7d7) != 1F) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_2ac9c741ddc9fecf761dbc614c6a3b992f4de677) != 0) bou = 1;
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_9102f5363d9cf00405ad26fcd25fe9a33161fb03) != 0) bou = 1;
+                        }
+                        else
+                        {
+                            // The saved slot entry is compared only when the player's shared
+                            // entry is empty.
+                            if (DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_78b3cbc2cc3e6fcb602ca9a812b9998c257f13bd[bpd.playerNum].Length == 0) if (bpd.wType != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join4(bpd.DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_bd5b21fdcaf5e9e4b91b78afce9712f9b0543a04f(), bpd.DF325_02f1fce0739081ffa909e559258e81dea0da2962[bpd.DF325_172a3c929c7ecee13310ebe30087f3e0b9afc19d].ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_21513db98f469b989ab7df921ce04fd001dcc28ef())))) bou = 1;
+                            // Every saved value below is keyed by this catalog index, so a wrong
+                            // wType makes all the lookups after it point at the wrong weapon.
+                            bow = WeaponCatalog.IndexOf(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.wType));
+                            // Stored fields are compared in encoded form, so the encoding must
+                            // give the same output for the same input.
+                            if (bpd.DF325_f418be9e4eb2110ea8b4b9b6201e3c5f3901b4d8 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.IdSuffix())))) bou = 2;
+                            if (bpd.DF325_18c8eb941c91dac8ba2b65d7043d1cc386f52c7a != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.PelletsSuffix()))))) bou = 4;
+                            if (bpd.DF325_1e5f1cb222e5c76af8a82606dbd13f8249d3bbb2 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DamageSuffix()))))) bou = 5;
+                            if (bpd.DF325_1c1e7b65fe0fe22d5481eedec16757011e7efd56 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.ClipSizeSuffix()))))) bou = 6;
+                            box = UnityScript.Lang.UnityBuiltins.parseFloat(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.FireDelaySuffix()))) * DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bov);
+                            // The fire delay may differ from the saved delay times the rate
+                            // multiplier by up to 10%. For example, 0.5 × 1.2 = 0.6 accepts values
+                            // from 0.54 to 0.66. The negated >= also fails the check when the
+                            // expected delay is NaN.
+                            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_95819747f67c282343f85a045c439f29031d8c5b) > box * 1.1F || !(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_95819747f67c282343f85a045c439f29031d8c5b) >= box * 0.9F)) bou = 7;
+                            if (bpd.DF325_f8a52ec47b436e9aa7bb7db5abc83225ef00a877 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.MaxAmmoSuffix()))))) bou = 8;
+                            if (bpd.DF325_608bbc9b83f81b3cd7d714906e8c6f7788e04c9f != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseFloat(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.ReloadSuffix()))))) bou = 9;
+                            if (bpd.DF325_9aa0a6229e845649e94793d81870c7d65f6a26f4 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.UnlimitedAmmoSuffix()))))) bou = 10;
+                            if (bpd.DF325_abd175d8eb3ed240dd1281da3cf9e0352c3a8fb9 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.PenetrationSuffix()))))) bou = 11;
+                            if (bpd.DF325_5a708d2b85a11510dd5151351cf7fd29eb3ad0f5 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.KnockbackSuffix()))))) bou = 12;
+                            if (bpd.DF325_f560af2e14010ff36570fc4f577d7d7c2fc7e7d7 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseFloat(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.AccuracySuffix()))))) bou = 13;
+                            if (bpd.DF325_2ac9c741ddc9fecf761dbc614c6a3b992f4de677 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.RecoilSuffix()))))) bou = 14;
+                            if (bpd.DF325_9102f5363d9cf00405ad26fcd25fe9a33161fb03 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.BonusDamageSuffix()))))) bou = 15;
+                            if (bpd.DF325_50a33e29dedfd4a8bd4bec4e7249cef6038d8c1c != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.LabelSuffix())))) bou = 16;
+                            boy = DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.WeaponKeyPrefix(), bow.ToString(), DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.UpgradedSuffix()));
+                            boz = 0;
+                            // A missing or empty upgraded entry counts as 0.
+                            if (!string.IsNullOrEmpty(boy)) boz = UnityScript.Lang.UnityBuiltins.parseInt(boy);
+                            if (bpd.DF325_390435f4fe3c013e2f5f44d9433f13eb9c873799 != DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(boz)) bou = 99;
+                        }
+                        bpa = 0;
+                        bpb = 0F;
+                        bpc = 0;
+                        // Reload is 15 plus the reload skill times the factor, for example 15 +
+                        // 10 × 0.5 = 20. It stays 0 when the factor is zero or negative.
+                        if (!(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_608bbc9b83f81b3cd7d714906e8c6f7788e04c9f) <= 0)) bpb = UnityScript.Lang.UnityBuiltins.parseFloat(15 + UnityScript.Lang.UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(bpd.DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.ReloadSkillKey()))) * DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_608bbc9b83f81b3cd7d714906e8c6f7788e04c9f));
+                        // Accuracy is the skill times the factor, truncated to an integer, then
+                        // capped at 80 on the next line.
+                        if (!(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f560af2e14010ff36570fc4f577d7d7c2fc7e7d7) <= 0)) bpa = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(bpd.DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.AccuracySkillKey()))) * UnityScript.Lang.UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f560af2e14010ff36570fc4f577d7d7c2fc7e7d7)));
+                        if (bpa > 80) bpa = 80;
+                        // This key is built with the Boo addition operator rather than Join2, so
+                        // its format may differ from the other skill keys.
+                        bpc = UnityScript.Lang.UnityBuiltins.parseInt(UnityScript.Lang.UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(Boo.Lang.Runtime.RuntimeServices.op_Addition(bpd.DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DamageSkillKey()))) + UnityScript.Lang.UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_9102f5363d9cf00405ad26fcd25fe9a33161fb03)));
+                        // Negative bonus damage is clamped to 0 before it is compared.
+                        if (bpc < 0) bpc = 0;
+                        if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bpa) != bpd.effectiveAccuracy) bou = 17;
+                        // The reload check allows a band of ±0.1 around the stored value,
+                        // applied to the encoded value.
+                        if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bpb) > bpd.effectiveReload + 0.1F || !(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bpb) >= bpd.effectiveReload - 0.1F)) bou = 18;
+                        if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(bpc) != bpd.effectiveDamage) bou = 19;
+                        // Ammo above the maximum is a fault only when ammo is not unlimited.
+                        if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_20b6a310273241af1f87110bf31855819b6a6966[bpd.DF325_172a3c929c7ecee13310ebe30087f3e0b9afc19d]) > DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f8a52ec47b436e9aa7bb7db5abc83225ef00a877)) if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_9aa0a6229e845649e94793d81870c7d65f6a26f4) == 0) bou = 20;
+                        // Only player 0 is checked against the per-weapon saved ammo cap.
+                        // Unlimited or upgraded weapons are exempt.
+                        if (bpd.playerNum == 0) if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_20b6a310273241af1f87110bf31855819b6a6966[bpd.DF325_172a3c929c7ecee13310ebe30087f3e0b9afc19d]) > UnityScript.Lang.UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_167fe0ef57776bc55d370d72372dc2e4e072c64df(), DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_f418be9e4eb2110ea8b4b9b6201e3c5f3901b4d8))))) if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_9aa0a6229e845649e94793d81870c7d65f6a26f4) == 0 && DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(bpd.DF325_390435f4fe3c013e2f5f44d9433f13eb9c873799) != 1) bou = 21;
+                        if (bou > 0)
+                        {
+                            // The error message ends with the numeric fault code. The player then
+                            // leaves to the exit scene.
+                            DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(42294) + bou, string.Empty);
+                            DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
+                        }
+                        break;
+                    default:
+                        // With wDbg set, the routine ends before its first wait, so no checks run.
+                        if (bpd.wDbg)
+                        {
+                            YieldDefault(1);
+                            return false;
+                        }
+                        break;
+                }
+                return Yield(2, new UnityEngine.WaitForSeconds(5));
             }
         }
     }

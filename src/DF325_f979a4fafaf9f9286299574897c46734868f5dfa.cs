@@ -158,6 +158,14 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa
 	[System.NonSerialized]
 	public int 
 	DF325_c63b3060361f8c3dc3dcf0c2df44bdec6743bf90;
+	// The stored accuracy, reload and damage the weapon-stat check (lv) compares against, under the
+	// names of its readable copy (Gem); no file writes them.
+	private int 
+	effectiveAccuracy;
+	private float 
+	effectiveReload;
+	private int 
+	effectiveDamage;
 	private static string[] 
 	DF325_01243807b60ff3c72a37368cb43331fdc5f482c6 = new string[3];
 	private static float 
@@ -283,5 +291,11 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa
 		// matching the other slot arrays.
 		DF325_c6f205a463237e006d689910a8e0cb458055dbba = new long[4];
 		DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430 = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b128bea97ec18a72b95f47941f27ee7c8e5027baf();
+	}
+
+	// The per-slot init that the player manager sends to each component of a spawned player, as its siblings hold it.
+	public virtual void DF325_e957727749c9e8875e3b621852a0d134de218e46(object temp, object temp2)
+	{
+		playerNum = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
 	}
 }
