@@ -654,16 +654,19 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     public static GameObject DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(int mpnum, string key) => PlayerValue(DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e, mpnum, key) as GameObject;
     static int DF325_9387f6df5d2373a46a0ef34abd42838b60633bde(int mpnum, string key) => PlayerNumber(remoteGhosts, mpnum, key);
 
-    // Callers exist (GameController, the enemies, the level loaders, the slot store) but no file holds
-    // a body for these. The rush request and its release are likely GameManager.cs's SpawnRush and
-    // ReleaseQueuedRush, a readable piece of this class that is not in the build.
+    // The rush request and its release stand under readable names in GameManager.cs.
     public static void DF325_0db465770423d23282fbb9e024ba3de89f119819(int rush)
     {
+        GameManager.SpawnRush(rush);
     }
 
     public static void DF325_c5b85b7b5a33535a6879b7320281e6840d3f8457()
     {
+        GameManager.ReleaseQueuedRush();
     }
+
+    // Callers exist (GameController, the enemies, the level loaders, the slot store) but no file holds
+    // a body for these.
 
     public static void DF325_27c2e52ad91299e211b9e67342ef320c08ca7020()
     {

@@ -81,7 +81,7 @@ public class EnemyTests
 		Engine.Reset();
 		new GameObject("Player").transform.position = new Vector3(100, 0, 100);
 		int before = Manager.rushSize;
-		Assert.Throws<NullReferenceException>(() => GameManager.SpawnRush(3));
+		Assert.Throws<NullReferenceException>(() => Manager.DF325_0db465770423d23282fbb9e024ba3de89f119819(3));
 		Assert.Equal(before, Manager.rushSize);
 	}
 

@@ -11,12 +11,12 @@ public class StateTests
         Engine.Reset();
         S.DF325_68268dda1a10003fc0215d312aa4c8867724edd2(0);
         Rush.rushSize = 20;
-        // 0 -> 3 wakes the session: the pending rush is scaled, handed on and cleared.
-        S.DF325_68268dda1a10003fc0215d312aa4c8867724edd2(3);
+        // 0 -> 3 wakes the session: the pending rush is scaled and handed on to the rush spawner,
+        // which stops at the player's hidden name, so the pending rush is not cleared.
+        Assert.Throws<System.NullReferenceException>(() => S.DF325_68268dda1a10003fc0215d312aa4c8867724edd2(3));
         Assert.Equal(3, S.DF325_8abc529215abc80501b0802d0f0f58c3c837bbdc);
-        Assert.Equal(0, Rush.rushSize);
-        // A repeated positive level does not wake it again, so a new rush stays pending.
-        Rush.rushSize = 20;
+        Assert.Equal(20, Rush.rushSize);
+        // A repeated positive level does not wake it again: nothing is handed on.
         S.DF325_68268dda1a10003fc0215d312aa4c8867724edd2(3);
         Assert.Equal(20, Rush.rushSize);
     }
