@@ -1,6 +1,29 @@
 using System;
 [Serializable]
-public partial class DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1: UnityEngine.MonoBehaviour {
+public partial class IceburnThrow: UnityEngine.MonoBehaviour {
+private DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 DF325_45568a65d52da0584b100993f42e2cf7083bdc0c;
+private DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 DF325_541af7dcf61b330c3cb615d22684117a0eb35a1d;
+private UnityScript.Lang.Array DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77=new UnityScript.Lang.Array();
+private UnityScript.Lang.Array DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe=new UnityScript.Lang.Array();
+private bool DF325_e1bcb3d8400ed32248653e4ad082567ca2d5826a;
+static int DF325_0577c993069b6c4833908ccc6ed0b8ab7074b0cf;
+static int DF325_0ca26ef70640cd80a771a7bb4e05195998f6b8f3;
+static int DF325_2652de6e933412084d400edc23b0dac9ef32bdc7;
+static float DF325_274e0e41e90016ead1d59f5c83747c32536e48e6;
+static int DF325_4ed0ca2083e5fd4d82adca6210c8ceed52a2ecca;
+static int DF325_6a9794f8b170a85f813951c293ce3f91e7c5de0d;
+static int DF325_6ecdb9027ecfa73b9bf736be84e91adb2c6d3e61;
+static float DF325_8c45444688014543f76330dd8d826b479f10f9c0;
+static int DF325_a8e136f67f59aabf3da41e5735a90bd159f48137;
+static int DF325_a9ddfc468ba2a849dc5e43acbf7f9da058ece9e1;
+static int DF325_b2a6d78136b027bbfc5f4f0d038d55fa0fc07570;
+static float DF325_c26e01d1f34a96b60c6b77bec8ac0718f937c708;
+static int DF325_c43509450a6d516f219ddfdca899adc76723633e;
+static float DF325_ceac65fa65562a0ed5810ce3b9d55d0c17269d02;
+static int DF325_cecd90749dec429729bd9f48ab1645cb09537b0a;
+static int DF325_dd01030fb46742e94190570cd1fd7a06b268f001;
+static int DF325_e31dc7223f90bf305ab715c56c96cd1f8e071a2f;
+static int DF325_feb18c5e07fe51704e1b86fbb9edcaea51ab0f45;
 /// <summary>
 /// Builds a random order over the materials, then gives every target whose current material appears
 /// in mats the material that the order pairs with it. Targets that start with the same material all
@@ -50,7 +73,7 @@ void ShuffleMaterials(object targets,UnityEngine.Material[] mats,object preserve
   }
 }
 public virtual void DF325_8276e2520a5062a0205b5e5287f452b6fc154fcb(object targets,UnityEngine.Material[] mats,object chance) {
-  DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1 self=this;
+  IceburnThrow self=this;
   self.RandomizeMaterials(targets,mats,chance);
   DF325_4ed0ca2083e5fd4d82adca6210c8ceed52a2ecca=-70;
 }
@@ -94,7 +117,7 @@ public virtual void Awake() {
 /// the lists from growing on repeat calls.
 /// </summary>
 public virtual void OnTriggerStay(UnityEngine.Collider other) {
-  DF325_5d3f7f7a65415f4f6f6c61f0ece3dd2d610d67a1 self=this;
+  IceburnThrow self=this;
   if (DF325_e1bcb3d8400ed32248653e4ad082567ca2d5826a) {
     self.RegisterContact(other);
     DF325_0577c993069b6c4833908ccc6ed0b8ab7074b0cf=9;

@@ -216,4 +216,33 @@ public class WeaponTests : IDisposable
 		Assert.Contains(Engine.Log, line => line.Contains("Exception") && line.Contains("AreaDamage"));
 		Assert.Equal(0, effect.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
 	}
+
+	// The freeze item hangs under a zombie and reads the zombie's AI and mover; while the mover's
+	// target stays in it, it would raise the AI's in-range flag, and its leaving would clear it.
+	// All of it sits behind the item's own switch, a private flag that no file sets, so the
+	// engine's messages stop there: Awake leaves its layer, and the target's stay and exit leave
+	// the AI's flag as it was.
+	[Fact]
+	public void FreezeItemUnderAZombieStopsAtItsSwitchThatNoFileSets()
+	{
+		Engine.Reset();
+		GameObject zombie = new GameObject("Zombie");
+		EnemyAI ai = zombie.AddComponent<EnemyAI>();
+		EnemyMotor motor = zombie.AddComponent<EnemyMotor>();
+		GameObject itemObject = new GameObject("Freeze");
+		itemObject.transform.parent = zombie.transform;
+		itemObject.AddComponent<IceburnThrow>();
+		Assert.Equal(0, itemObject.layer);
+
+		GameObject target = new GameObject("Player");
+		target.tag = KeyAccessors.DF325_7afbe50428fc2464b8f680685c97917336fbbd94f();
+		Collider body = target.AddComponent<CapsuleCollider>();
+		motor.DF325_2f32d55478bbbeb10227e249ea8d3eb099761c53 = target;
+		itemObject.SendMessage("OnTriggerStay", body);
+		Assert.False(ai.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904);
+		ai.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904 = true;
+		itemObject.SendMessage("OnTriggerExit", body);
+		Assert.True(ai.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904);
+		Assert.DoesNotContain(Engine.Log, line => line.Contains("(Freeze)"));
+	}
 }
