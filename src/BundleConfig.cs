@@ -1,6 +1,6 @@
 // Where the music AI (MusicAI.cs) downloads its track bundles from. version is the music bundle
 // version that the music player caches its bundles under too (DF325_368f441e….DF325_54cddbe5…,
-// MusicPlayer.cs); the base url is a hidden string no file holds (PLAN decision 1).
+// MusicPlayer.cs); the base url is a hidden string no file holds (see README, "Hidden strings").
 public static class BundleConfig
 {
     public static string url;

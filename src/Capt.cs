@@ -1,4 +1,4 @@
-// Captions and preference keys of the HUD's options menu: hidden strings, declared with no content (PLAN decision 1);
+// Captions and preference keys of the HUD's options menu: hidden strings, declared with no content (see README, "Hidden strings");
 // the music key hands on to the key accessor its reader uses.
 public static class Capt
 {

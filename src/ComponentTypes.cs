@@ -1,4 +1,4 @@
-// Names of the components the HUD adds to the minimap objects: hidden strings, declared with no content (PLAN decision 1).
+// Names of the components the HUD adds to the minimap objects: hidden strings, declared with no content (see README, "Hidden strings").
 public static class ComponentTypes
 {
 	static string cameraType;

@@ -1,4 +1,4 @@
-// The HUD's hidden-string holder for its encoded texts: declared with no content and no decoder (PLAN decision 1).
+// The HUD's hidden-string holder for its encoded texts: declared with no content and no decoder (see README, "Hidden strings").
 public static class DF
 {
 	static string text;

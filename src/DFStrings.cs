@@ -1,4 +1,4 @@
-// Object, component and map-plan names used by the HUD: hidden strings, declared with no content (PLAN decision 1).
+// Object, component and map-plan names used by the HUD: hidden strings, declared with no content (see README, "Hidden strings").
 public static class DFStrings
 {
 	static string bigMapRootName;

@@ -1,4 +1,4 @@
-// The object, tile, block and key names ExteriorWorldManager uses: hidden strings (PLAN decision 1).
+// The object, tile, block and key names ExteriorWorldManager uses: hidden strings (see README, "Hidden strings").
 // Those that the loaders read under a key accessor (the manifest, multiplayer and tile loader
 // objects they find, the block-type tags they look for in a block name) hand on to that accessor;
 // the others are declared with no content.

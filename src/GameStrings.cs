@@ -2,7 +2,7 @@
 /// The hidden-string holder that readable rewrites call as GameStrings (PlayerCharacter, UnitWeapon,
 /// PanzerEnemyUnityScript, Gun_TopDown_SCRIPT, SmartFoxHandler, MainCamera, StairTrigger, AntiHack). Join2-Join4
 /// are the key accessors' joins. A member whose hashed twin tells which key accessor it stands for hands on to it;
-/// every other one returns its own cache field: the strings are hidden and none is written here (PLAN decision 1).
+/// every other one returns its own cache field: the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class GameStrings
 {

@@ -1,4 +1,4 @@
-// Names, labels and the password of the login screen: hidden strings, declared with no content (PLAN decision 1).
+// Names, labels and the password of the login screen: hidden strings, declared with no content (see README, "Hidden strings").
 public static class GlobalStrings
 {
 	static string defaultPassword;

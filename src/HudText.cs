@@ -1,4 +1,4 @@
-// Texts and names of the HUD's intro screen, status, ammo and dialog labels: hidden strings, declared with no content (PLAN decision 1).
+// Texts and names of the HUD's intro screen, status, ammo and dialog labels: hidden strings, declared with no content (see README, "Hidden strings").
 public static class HudText
 {
 	static string closeLabel;

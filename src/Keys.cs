@@ -1,7 +1,7 @@
 /// <summary>
 /// The hidden-string holder that readable rewrites call as Keys (MultiplayerRound, SmartFoxHandler, Damage).
 /// Join2-Join4 are the key accessors' joins. No hashed twin tells which key accessor a named member stands for:
-/// each returns its own cache field, the strings are hidden and none is written here (PLAN decision 1).
+/// each returns its own cache field, the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class Keys
 {

@@ -1,6 +1,6 @@
 /// <summary>
 /// Hidden-string holder for the connection notices that SmartFoxHandler shows. Each accessor returns
-/// its cache field, which stays empty: the strings are hidden and none is written here (PLAN decision 1).
+/// its cache field, which stays empty: the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class L
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// The preloader's hidden strings (PLAN decision 1): each accessor returns its own field; no text
+/// The preloader's hidden strings (see README, "Hidden strings"): each accessor returns its own field; no text
 /// is held here. Join3 joins its three parts.
 /// </summary>
 public static class LoaderStrings {

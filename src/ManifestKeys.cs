@@ -1,5 +1,5 @@
 // The keys GlobalPlayerManifest.Awake stores its assets under, one per field of the same name:
-// hidden strings, declared with no content (PLAN decision 1).
+// hidden strings, declared with no content (see README, "Hidden strings").
 public static class ManifestKeys
 {
 	static string male_RagdollKey;

@@ -1,5 +1,5 @@
 // The object, clip and tag names MovementController reads (written there as ScriptStrings.X,
-// which names a namespace): hidden strings, declared with no content (PLAN decision 1); the
+// which names a namespace): hidden strings, declared with no content (see README, "Hidden strings"); the
 // manifest object and the join are the accessor class's.
 public static class MovementStrings
 {

@@ -1,6 +1,6 @@
 /// <summary>
 /// Hidden-string holder for the chat-log entry keys that SmartFoxHandler fills. Each field stays empty:
-/// the strings are hidden and none is written here (PLAN decision 1).
+/// the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class Param
 {

@@ -1,5 +1,5 @@
 // Profile keys Example queues and rewrites its entries under: hidden strings not in the first commit
-// (PLAN decision 1).
+// (see README, "Hidden strings").
 public static class Profiles
 {
 	static string keyA;

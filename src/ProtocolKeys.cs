@@ -1,6 +1,6 @@
 /// <summary>
 /// Hidden-string holder for the keys and tags of the state update that SmartFoxHandler signs and sends. Each accessor returns its cache field; the strings are
-/// hidden and none is written here (PLAN decision 1), so each stays empty until the hidden text is supplied.
+/// hidden and none is written here (see README, "Hidden strings"), so each stays empty until the hidden text is supplied.
 /// </summary>
 public static class ProtocolKeys
 {

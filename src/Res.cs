@@ -1,5 +1,5 @@
 // The names and texts AreaTransition uses: hidden strings that no file holds. Each returns its own
-// cache field (PLAN decision 1).
+// cache field (see README, "Hidden strings").
 public static class Res
 {
 	static string stageMessage;

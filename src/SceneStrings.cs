@@ -1,5 +1,5 @@
 // The camera object's name and the tag the camera zone (CameraTriggerZone.cs) reacts to: hidden
-// strings that no file holds (PLAN decision 1: each accessor returns its own field, no content).
+// strings that no file holds (see README, "Hidden strings": each accessor returns its own field, no content).
 public static class SceneStrings
 {
     static string cameraObjectName;

@@ -1,4 +1,4 @@
-// Key names PlayerStatsTable compares against: hidden strings not in the first commit (PLAN decision 1).
+// Key names PlayerStatsTable compares against: hidden strings not in the first commit (see README, "Hidden strings").
 public static class StatKeys
 {
 	static string key1;

@@ -1,4 +1,4 @@
-// The key of the main status stage: a hidden string, declared with no content (PLAN decision 1).
+// The key of the main status stage: a hidden string, declared with no content (see README, "Hidden strings").
 public static class StatusKeys
 {
 	public static string Main;

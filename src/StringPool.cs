@@ -2,7 +2,7 @@
 /// The hidden-string holder that readable rewrites call as StringPool (EquipmentCosmetics, CharacterAppearance,
 /// ExteriorWorldManager, AreaTransition, Hud, DFHUD, GameControl, CameraTriggerZone). Get is the string-table
 /// lookup; Join2-Join5 are the key accessors' joins. The named members have no hashed twin to hand on to: each
-/// returns its own cache field, the strings are hidden and none is written here (PLAN decision 1).
+/// returns its own cache field, the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class StringPool
 {

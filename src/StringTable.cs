@@ -4,7 +4,7 @@
 /// Join2-Join4 are those the rewrites use (SFSMultiplayer, SmartFoxHandler, ball, CharacterAppearance, ApplyTextures,
 /// GameManager, StairTrigger, level2_building, CAMERA_TILT). A member whose hashed twin tells which key accessor it
 /// stands for hands on to it; every other one returns its own cache field: the strings are hidden and none is
-/// written here (PLAN decision 1). A type of the global namespace is found before one that a using directive
+/// written here (see README, "Hidden strings"). A type of the global namespace is found before one that a using directive
 /// imports, so files with `using ScriptStrings;` reach this Get too, which hands on to the same lookup.
 /// </summary>
 public static class StringTable

@@ -2,7 +2,7 @@
 /// The hidden-string holder that readable rewrites call as Strings (R3C, PlayerHealth, Bodypart, GameControl,
 /// playerWeaponController, SearchController, Hud, ...). Get is the string-table lookup; Join2-Join4 are the key
 /// accessors' joins. A member whose hashed twin tells which key accessor it stands for hands on to it; every other
-/// one returns its own cache field: the strings are hidden and none is written here (PLAN decision 1).
+/// one returns its own cache field: the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class Strings
 {

@@ -1,4 +1,4 @@
-// Key names PlayerTables compares against: hidden strings not in the first commit (PLAN decision 1).
+// Key names PlayerTables compares against: hidden strings not in the first commit (see README, "Hidden strings").
 public static class TableKeys
 {
 	static string intKey1;

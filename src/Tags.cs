@@ -1,6 +1,6 @@
 // The tags the exit marker (exitTrigger.cs) uses: alien is the player's tag, which the other
 // triggers compare (DF325_dec123….DF325_7afbe504…); startPoint, the tag it gives itself, is a hidden
-// string no file holds (PLAN decision 1: declared with no content).
+// string no file holds (see README, "Hidden strings": declared with no content).
 public static class Tags
 {
     public static string startPoint;

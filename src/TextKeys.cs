@@ -3,7 +3,7 @@
 /// status codes and prefixes, slot keys, request parameter names and stored-value keys. Join3 is the key accessors'
 /// join. A member whose hashed twin tells which key accessor it stands for hands on to it (R3C's two keys are
 /// DF325_117809…'s, and every hashed request URL starts with the same accessor); every other one returns its own
-/// cache field: the strings are hidden and none is written here (PLAN decision 1).
+/// cache field: the strings are hidden and none is written here (see README, "Hidden strings").
 /// </summary>
 public static class TextKeys
 {

@@ -1,5 +1,5 @@
 // Text holders that PlayerPrefsStorage reads. Those its hashed twin (DF325_88780cb6…) reads from the key
-// accessors hand on to them; the others hold hidden strings not in the first commit (PLAN decision 1).
+// accessors hand on to them; the others hold hidden strings not in the first commit (see README, "Hidden strings").
 public static partial class Texts
 {
 	public static string KeyPrefix() => DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b128bea97ec18a72b95f47941f27ee7c8e5027baf();

@@ -1,4 +1,4 @@
-// The parts of the image download address around its name: hidden strings, declared with no content (PLAN decision 1).
+// The parts of the image download address around its name: hidden strings, declared with no content (see README, "Hidden strings").
 public static class UrlBuilder
 {
 	static string imagePrefix;

@@ -1,5 +1,5 @@
 // The keys WeaponSender.Awake stores its prefabs under, one per field of the same name: hidden
-// strings, declared with no content (PLAN decision 1).
+// strings, declared with no content (see README, "Hidden strings").
 public static class Vars
 {
 	public static string male_Body;

@@ -1,4 +1,4 @@
-// Texts and keys of the HUD's chat and rename boxes: hidden strings, declared with no content (PLAN decision 1).
+// Texts and keys of the HUD's chat and rename boxes: hidden strings, declared with no content (see README, "Hidden strings").
 public static class dfLabyrinthGame
 {
 	static string _cancelString;

@@ -2,7 +2,7 @@ namespace Microsoft.MixedReality.Input
 {
     /// <summary>
     /// The hidden-string holder that StandAloneBoundary's log lines read. No file of the first commit holds
-    /// it; each text is hidden and returns its own field (PLAN decision 1).
+    /// it; each text is hidden and returns its own field (see README, "Hidden strings").
     /// </summary>
     public static class LogText
     {
