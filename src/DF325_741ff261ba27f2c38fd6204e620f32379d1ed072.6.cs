@@ -40,41 +40,41 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 		}
 		// Runs before any scaling, so it sees the raw damage. It fires only for player 0 and
 		// damage of at least 1.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", damage, 1)))if (RuntimeServices.EqualityOperator(playerNum, 0))DFHUD.DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48();
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", damage, 1)))if (RuntimeServices.EqualityOperator(playerNum, 0))DFHUD.DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48();
 		hitWasRun++;
 		DF325_aa59bed034e23e33652a6eb52b5e48819a9c8233 = 11 + DF325_060881c5d21a5fd8250b6f5edf1748eef97fbd73;
 		// Divides by a tier of the compared field, and only when sourceIndex is 0 or more. The
 		// branches are tested top to bottom and the first true one wins, so at most one divisor
 		// applies. A value of 20 or more skips every branch and the damage stays unchanged.
-		if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 20) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", sourceIndex, 0)))
+		if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 20) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, 1.5f);
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 1.5f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 12) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 12) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, 2f);
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 2f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 6) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 6) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, 4f);
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 4f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 3) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 3) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, 8f);
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 8f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 2) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 2) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, 16f);
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 16f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 1) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 1) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, 32f);
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 32f);
 		}
 		// For player 0, when the looked-up value's text differs from the comparison string, damage
 		// is divided by that value parsed as a float.
 		if (DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_28c0de3fdb0b7ec01e3132b7e73bf30a780ac7bdf()).ToString() != DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_d3558c14454f89aad6791b6fa7ab566d830f4044f())if (RuntimeServices.EqualityOperator(playerNum, 0))
 		{
-			damage = RuntimeServices.InvokeBinaryOperator("DivisionOperator", damage, UnityBuiltins.parseFloat(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_28c0de3fdb0b7ec01e3132b7e73bf30a780ac7bdf())));
+			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, UnityBuiltins.parseFloat(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_28c0de3fdb0b7ec01e3132b7e73bf30a780ac7bdf())));
 			DF325_7a9a89a4fe72fe2b2a0a55d12dfc77df8ce1aceb = -5f;
 		}
 		hitWasRun++;
@@ -83,21 +83,21 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 		// only when both the original and the scaled damage are 0 or more.
 		if (RuntimeServices.EqualityOperator(attackerName, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a622bf035691c79a7185d29c82af4a907e15d767f()))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", damage, 0)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", damage, 0)))
 			{
 				DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ae62c84e027daac730420a5f70e95108806e729(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc5be752e60f2a1c074b767cd3c12bdde6b617b7f(), 1);
 			}
 		}
 		if (RuntimeServices.EqualityOperator(attackerName, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_89fa3941a174c9ff518d844d7cddb9576e0cd937f()))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", damage, 0)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", damage, 0)))
 			{
 				DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ae62c84e027daac730420a5f70e95108806e729(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9340d0ab12ae016a65dfdd12a30096c0f8339527f(), 1);
 			}
 		}
 		if (RuntimeServices.EqualityOperator(attackerName, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_3c29f30929249ad4308c60177940380b46987964f()))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", damage, 0)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", damage, 0)))
 			{
 				DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ae62c84e027daac730420a5f70e95108806e729(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_168b306749c456e5ba3a979245f57dd87c5a6961f(), 1);
 			}
@@ -107,10 +107,10 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 		// 18 replaces a stored 12, but not a stored 20.
 		if (RuntimeServices.EqualityOperator(attackerName, DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f()))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", damage, 0)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", originalDamage, 0)))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", damage, 0)))
 			{
-				var scaledDamage = RuntimeServices.InvokeBinaryOperator("MultiplyOperator", damage, originalDamage);
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", scaledDamage, UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_3f0a741b3d6ba19bbb9c74a19e1252c3433f2c2ff())))))
+				var scaledDamage = RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, originalDamage);
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", scaledDamage, UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_3f0a741b3d6ba19bbb9c74a19e1252c3433f2c2ff())))))
 				{
 					DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ae62c84e027daac730420a5f70e95108806e729(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_3f0a741b3d6ba19bbb9c74a19e1252c3433f2c2ff(), scaledDamage);
 					DF325_6b94ff8450b0d92c7423d18c2182d97e54e28739 = 45 + DF325_022f16ccfc355a1c2a945051b69cfc7d019f7eb4;
@@ -131,7 +131,7 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 			// Damage is rounded and then capped at 1. Example: 3.6 rounds to 4 and is capped to 1.
 			damage = UnityEngine.Mathf.Round(RuntimeServices.UnboxSingle(damage));
 			DF325_f661bcaf26bf48cf70b9e714e6e529d36304ae89 = DF325_284f773060a4c4658f3b1f49fe8a8c5bc7ffd3e5 - DF325_7c8970bfae2b4b04db13fac304854b6f5b2c0afd;
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", damage, 1f)))damage = 1f;
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", damage, 1f)))damage = 1f;
 			DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_7635eaab00938ed0936a50b04909c459a6c1ee70();
 			DF325_18191a83135d7adfb542ca3a4fd28483ec2a6574 = 110;
 			// The crit reduction runs only when critDisabled is exactly false.
@@ -141,19 +141,19 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 				// The roll turns critP into all or nothing. A draw of 1..100 at or below critP
 				// sets it to 100, otherwise it becomes 0. The roll is taken only when damage
 				// exceeds 4 and critP is positive.
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", damage, 4)) && critP > 0)if (!(DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 100) > critP))critP = 100; else critP = 0;
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", damage, 4)) && critP > 0)if (!(DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 100) > critP))critP = 100; else critP = 0;
 				// The reduction is round(random(damage) * 100 / critP). It is capped at 1 and then
 				// at baseDam, so finalDam = baseDam - roundCrit is never negative.
 				var roundCrit = UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round",  new object []{
-						RuntimeServices.InvokeBinaryOperator("DivisionOperator", RuntimeServices.InvokeBinaryOperator("MultiplyOperator", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"randomRange", new object[]{damage}), 100f), critP)}, typeof(UnityEngine.MonoBehaviour));
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", roundCrit, 1)))roundCrit = 1;
+						RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Multiply", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"randomRange", new object[]{damage}), 100f), critP)}, typeof(UnityEngine.MonoBehaviour));
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", roundCrit, 1)))roundCrit = 1;
 				var baseDam = UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1720c5cbddb750d0063d25205e5e981876b9fc2f()));
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOrEqualOperator", roundCrit, baseDam)))roundCrit = baseDam;
-				var finalDam = RuntimeServices.InvokeBinaryOperator("MinusOperator", baseDam, roundCrit);
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", roundCrit, baseDam)))roundCrit = baseDam;
+				var finalDam = RuntimeServices.InvokeBinaryOperator("op_Subtraction", baseDam, roundCrit);
 				UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "ShowDmg", new object[]{DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1720c5cbddb750d0063d25205e5e981876b9fc2f(), Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round", new object []{finalDam})}, typeof(UnityEngine.MonoBehaviour));
 				DF325_96561cd0ce2819c47201e19922f4b914b91cb04f = 83 + DF325_2aeeba25fc3c4584cc4d7024a89d0a91323670ae;
 				// The crit reduction is taken off the damage as well as shown.
-				damage = RuntimeServices.InvokeBinaryOperator("MinusOperator", damage, roundCrit);
+				damage = RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, roundCrit);
 				DF325_940ebadd2d6466ad861034154c164a9045360868 = (int)fillerA;
 			}
 			hitWasRun++;
@@ -161,12 +161,12 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 			var tempNum = UnityBuiltins.parseFloat(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_b5c28f7dcf0c1658ab33e0df39a84301b70501abf()));
 			// Random damage is divided by tempNum and rounded. The reduction is capped at 1, so
 			// bewAft is at most one below beforeDam.
-			var xxDam = UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round",  new object []{RuntimeServices.InvokeBinaryOperator("DivisionOperator", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"randomRange", new object[]{damage}), tempNum)}, typeof(UnityEngine.MonoBehaviour));
+			var xxDam = UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round",  new object []{RuntimeServices.InvokeBinaryOperator("op_Division", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"randomRange", new object[]{damage}), tempNum)}, typeof(UnityEngine.MonoBehaviour));
 			var beforeDam = UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_1bd7f8361968d5c1e35806a0ca5ef080ada8da25f()));
 			var afterDam = UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_e13a6b8a861c67ed80d21db953e62e9122a8be1af()));
 			var tempY = UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round",  new object []{xxDam}, typeof(UnityEngine.MonoBehaviour));
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", tempY, 1)))tempY = 1;
-			var bewAft = RuntimeServices.InvokeBinaryOperator("MinusOperator", beforeDam, tempY);
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", tempY, 1)))tempY = 1;
+			var bewAft = RuntimeServices.InvokeBinaryOperator("op_Subtraction", beforeDam, tempY);
 			hitWasRun++;
 			DF325_7aee40472ad08b46f32c0e9cb39ed4e7d8349b33 = (int)(80 - DF325_c7805495216aecfb9b61d0cc5b3e135632168bf3);
 			// Float ratio of the two stored values. A zero afterDam gives infinity or NaN rather
@@ -174,14 +174,14 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 			var hp = UnityBuiltins.parseFloat(beforeDam) / UnityBuiltins.parseFloat(afterDam);
 			// Random share of the new HP scaled by afterDam. The warning thresholds below compare
 			// against this figure.
-			var fiflp = RuntimeServices.InvokeBinaryOperator("MultiplyOperator", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"randomRange", new object[]{bewAft}), UnityBuiltins.parseFloat(afterDam));
+			var fiflp = RuntimeServices.InvokeBinaryOperator("op_Multiply", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"randomRange", new object[]{bewAft}), UnityBuiltins.parseFloat(afterDam));
 			DF325_86ca22025fcef037da0df4aab7d12470b8c22a9a = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(DF325_741ff261ba27f2c38fd6204e620f32379d1ed072), "_GUI_01", new object[]{sourceIndex}, typeof(UnityEngine.MonoBehaviour)));
 			DF325_27746167aad2430f585581ae3a746418eee207b1 = 69.75f - DF325_2aeeba25fc3c4584cc4d7024a89d0a91323670ae;
 			DF325_50e909793cb2c928808b974b6b6940b9d4c24c05 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "_monstersbar", new object[]{sourceIndex}, typeof(UnityEngine.MonoBehaviour)));
 			DF325_aa6d6c64e129df07d59711000b5e0cd3a13dacf3 = -59f;
 			// Defeat path. HP is clamped to 0 and shown, then combat, rush size and HUD state are
 			// reset.
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("LessThanOperator", bewAft, 0)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", bewAft, 0)))
 			{
 				bewAft = 0;
 				var es = UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "ShowDmg", new object[]{DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_1bd7f8361968d5c1e35806a0ca5ef080ada8da25f(),Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round", new object []{bewAft})}, typeof(UnityEngine.MonoBehaviour));
@@ -245,18 +245,18 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 				DF325_634c0afe9cd02a5ef136d5e0fa59b9d66c689a50 = (int)fillerG;
 				// The warning is raised when hp is at or above 0.75, 0.5 or 0.25 and fiflp is
 				// above the same threshold. Any one pair is enough.
-				if (!(hp < 0.75f) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", fiflp, 0.75f)) || !(hp < 0.5f) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", fiflp, 0.5f)) || !(hp < 0.25f) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", fiflp, 0.25f)))DF325_88780cb639e9732b0f34a7213d53032062280498.DF325_b8a74e7a21db31534c038d23a1d51a719d8293a0(true);
+				if (!(hp < 0.75f) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", fiflp, 0.75f)) || !(hp < 0.5f) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", fiflp, 0.5f)) || !(hp < 0.25f) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", fiflp, 0.25f)))DF325_88780cb639e9732b0f34a7213d53032062280498.DF325_b8a74e7a21db31534c038d23a1d51a719d8293a0(true);
 				hitWasRun++;
 				DF325_ab729fa87af614b7004a82e3308368e7e9dcb298 = (int)(62.25f + DF325_18191a83135d7adfb542ca3a4fd28483ec2a6574);
 				// The extra call is made only when both hp and fiflp sit at or above 0.25.
-				if (!(hp < 0.25f))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", fiflp, 0.25f)))
+				if (!(hp < 0.25f))if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", fiflp, 0.25f)))
 				{
 					DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_c8f7091d8fc6e684aa76241e06a8b0be4f2fe0c9(0);
 					DF325_4ad0f7a6996c28e6532dc5a733be4e72dab20d02 = -60;
 				}
 				// Sends true or false depending on whether fiflp is above 0.25. GameObject.Find
 				// returns null when no object has that name, and the SendMessage call then throws.
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("GreaterThanOperator", fiflp, 0.25f)))UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f()).SendMessage("gozanmi", true);else
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", fiflp, 0.25f)))UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f()).SendMessage("gozanmi", true);else
 					UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_fc7a18644ac97b1a020d8e9e233478d9da7f4440f()).SendMessage("gozanmi", false);
 				hitWasRun++;
 				DF325_85cb847efa57444f203a4441551f814a56a4c70a = DF325_022f16ccfc355a1c2a945051b69cfc7d019f7eb4 - DF325_9220e1c4c704f47afedfa05904a04b098526ab52;

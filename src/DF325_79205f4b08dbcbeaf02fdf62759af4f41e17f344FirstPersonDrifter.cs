@@ -349,28 +349,28 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : MonoBehavi
 		// Nudges a coordinate that strays past a limit back to 172 or 28, then adds jitter. It
 		// returns early, changing nothing, while either flag on
 		// DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52 is set.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 189)))
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 189)))
 		{
 			// A value below 100 goes to 172, anything else to 28.
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 100))) z = 172; else z = 28;
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 100))) z = 172; else z = 28;
 			// The jitter is (Rand(1, 1000) - 500) * 0.006, so a roll of 1 adds -2.994 and a roll
 			// of 1000 adds 3.0.
-			z = RuntimeServices.InvokeBinaryOperator("+", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+			z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
 		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 13)))
+		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13)))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 100))) z = 172; else z = 28;
-			z = RuntimeServices.InvokeBinaryOperator("+", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 100))) z = 172; else z = 28;
+			z = RuntimeServices.InvokeBinaryOperator("op_Addition", z, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
 		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 189)))
+		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 189)))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 100))) x = 172; else x = 28;
-			x = RuntimeServices.InvokeBinaryOperator("+", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 100))) x = 172; else x = 28;
+			x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
 		}
-		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", z, 13)))
+		else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13)))
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", x, 100))) x = 172; else x = 28;
-			x = RuntimeServices.InvokeBinaryOperator("+", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 100))) x = 172; else x = 28;
+			x = RuntimeServices.InvokeBinaryOperator("op_Addition", x, ((DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 1000) - 500) * 0.006f));
 		}
 	}
 

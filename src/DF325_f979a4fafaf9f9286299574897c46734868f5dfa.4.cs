@@ -15,7 +15,7 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
     {
         int multiplier = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_521f4d2bd0f2b678d4e6366ac209f4923deba357;
         DF325_65e4164c33baf7165aa0544c833a643c7dc9f3ef = DF325_52c8b10e02425486b07274207b26049ee6a8a13f + DF325_86f200df50ed15f2eb5a7902a899b8d7603794d0;
-        object result = RuntimeServices.InvokeBinaryOperator("+", value, multiplier * 3);
+        object result = RuntimeServices.InvokeBinaryOperator("op_Addition", value, multiplier * 3);
         DF325_e1607054439f0453da2cab162bce6a55505cdd4a = 115.5f;
         return result;
     }
@@ -144,7 +144,7 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
             UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "addScore", new object[2]
             {
                 scoreKey,
-                RuntimeServices.InvokeBinaryOperator("+", Convert.ToInt64(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(scoreKey)), times)
+                RuntimeServices.InvokeBinaryOperator("op_Addition", Convert.ToInt64(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(scoreKey)), times)
             }, typeof(MonoBehaviour));
             DF325_34ded1451e01aebd51c0a61cf09d6979754c40ad = 76;
             DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_dd9f2ff116b33ca41fd655cea6725d2e0d716c42();
@@ -300,7 +300,7 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
                             // is random(damage) times 2.
                             DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_84346420781754ced620708bdd7d2d96df6ca9ab = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "Critter", new object[1]
                             {
-                                RuntimeServices.InvokeBinaryOperator("+", DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_84346420781754ced620708bdd7d2d96df6ca9ab), RuntimeServices.InvokeBinaryOperator("*", RuntimeServices.Invoke(typeof(UnityBuiltins), "random", new object[1]
+                                RuntimeServices.InvokeBinaryOperator("op_Addition", DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_84346420781754ced620708bdd7d2d96df6ca9ab), RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.Invoke(typeof(UnityBuiltins), "random", new object[1]
                                 {
                                     damage
                                 }), 2f))
@@ -312,7 +312,7 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
                         DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_4624de2f293327bd415cb9bdb2b235eeefb569fb(target.playerNum);
                     float spread = 0.5f;
                     // The rolled damage is lowered by 0.5 before it is passed to the target.
-                    target.DF325_9d155019a633f97eb7090d299ee196bf60537636(RuntimeServices.InvokeBinaryOperator("-", RuntimeServices.Invoke(typeof(UnityBuiltins), "random", new object[1]
+                    target.DF325_9d155019a633f97eb7090d299ee196bf60537636(RuntimeServices.InvokeBinaryOperator("op_Subtraction", RuntimeServices.Invoke(typeof(UnityBuiltins), "random", new object[1]
                     {
                         damage
                     }), spread), crit, true, DF325_d38c398ccf3d3958250312976c4afe771818d150);

@@ -30,21 +30,21 @@ public class ProximityManager : MonoBehaviour
             // Mathf.SmoothStep receives the player-minus-object gap as its lower bound and the
             // object's own x as its upper bound. Both the z value and the 15 threshold are then
             // compared against what SmoothStep returns.
-            object distanceX = UnityRuntimeServices.Invoke(typeof(Mathf), "smoothStep", new object[]{RuntimeServices.InvokeBinaryOperator("-", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(player, "transform"), "position"), "x"), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "x")), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "x")}, typeof(MonoBehaviour));
-            object distanceZ = UnityRuntimeServices.Invoke(typeof(Mathf), "smoothStep", new object[]{RuntimeServices.InvokeBinaryOperator("-", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(player, "transform"), "position"), "z"), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "z")), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "z")}, typeof(MonoBehaviour));
+            object distanceX = UnityRuntimeServices.Invoke(typeof(Mathf), "smoothStep", new object[]{RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(player, "transform"), "position"), "x"), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "x")), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "x")}, typeof(MonoBehaviour));
+            object distanceZ = UnityRuntimeServices.Invoke(typeof(Mathf), "smoothStep", new object[]{RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(player, "transform"), "position"), "z"), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "z")), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(objects[i], "transform"), "position"), "z")}, typeof(MonoBehaviour));
             if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(objects[i], "isMoving")))
             {
                 // A moving object stops once either axis reaches 15. A still one starts only when
                 // both axes are below 15.
-                if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(">=", distanceX, 15)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(">=", distanceZ, 15)))
+                if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", distanceX, 15)) || RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", distanceZ, 15)))
                 {
                     object btz = UnityRuntimeServices.Invoke(objects[i], "set_isMoving", new object[]{
                         false
                     }, typeof(MonoBehaviour));
                 }
             }
-            else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", distanceX, 15)))
-                if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", distanceZ, 15)))
+            else if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", distanceX, 15)))
+                if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", distanceZ, 15)))
                     UnityRuntimeServices.Invoke(objects[i], "set_isMoving", new object[]{
                         true
                     }, typeof(MonoBehaviour));

@@ -2,6 +2,7 @@ using UnityEngine;
 using Xunit;
 using S = DF325_f15709a921dff0c050b4fa61d2c3aa2c983b5708;
 using Rush = DF325_8c321936457db8841c385870969d6960c6e950f8;
+using State = DF325_741ff261ba27f2c38fd6204e620f32379d1ed072;
 
 public class StateTests
 {
@@ -41,6 +42,20 @@ public class StateTests
         // the first commit, so the class cannot initialise and slot assignment (smallest team,
         // ties to the lowest) is never reached in this build.
         var e = Assert.Throws<System.TypeInitializationException>(() => GameState.SetPlayerValue(7, "k", 1));
+        Assert.Equal("ScriptStrings.StringTable", ((System.TypeInitializationException)e.InnerException).TypeName);
+    }
+
+    [Fact]
+    public void HitStepStopsAtTheStatesHiddenInitialiserNotAtAnOperatorName()
+    {
+        Engine.Reset();
+        // A hit as the player's character reports it (amount, false, detail, player, name) goes
+        // through the state's forwarder into its hit step. The step's operators now carry names the
+        // runtime takes, but the step's first line counts on the state's static fields, whose
+        // initialisers read the hidden string table (no resource): the hit stops there, before any
+        // operator runs, as it does in the game.
+        var e = Assert.Throws<System.TypeInitializationException>(() => State.DF325_5b38c142bae79806dab08a9183929dbc71224abc(12f, false, 0, 0, "Player"));
+        Assert.Equal(typeof(State).FullName, e.TypeName);
         Assert.Equal("ScriptStrings.StringTable", ((System.TypeInitializationException)e.InnerException).TypeName);
     }
 }
