@@ -1,6 +1,7 @@
 using UnityEngine;
 
-public class ExpandedPhysicsCollider : MonoBehaviour
+// The building entrance marker, under the name the level loader and the game state search for.
+public class DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69 : MonoBehaviour
 {
 	public string buildingType;
 	public int buildingNum = 1;

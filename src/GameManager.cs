@@ -203,7 +203,7 @@ public partial class GameManager : MonoBehaviour
             }
             // Assumes every entrance carries a BarricadeCheck component. GetComponent returns null
             // otherwise, and reading isBarricaded would then throw.
-            if (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(gameObject.GetComponent<BarricadeCheck>().isBarricaded) == 1)
+            if (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_c7c164f63193bc6ac2ac6bf80a3c69276426d639(gameObject.GetComponent<BarricadeCheck>().isBarricaded) == 1)
             {
                 continue;
             }

@@ -1,9 +1,11 @@
-// The text lookup AreaTransition reads through. No file holds a table of texts, so a key stands for
-// its own text.
+// The text lookup AreaTransition reads through. Its table holds hidden strings that no file holds,
+// so it is declared with no content (see README, "Hidden strings").
 public static class Localize
 {
+	static System.Collections.Hashtable table;
+
 	public static string Get(string key)
 	{
-		return key;
+		return (string)table[key];
 	}
 }

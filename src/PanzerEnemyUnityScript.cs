@@ -158,10 +158,10 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
         torsoBone.localScale = (Vector3)torsoScale;
         LThighBone.localScale = (Vector3)lThighScale;
         RThighBone.localScale = (Vector3)rThighScale;
-        LThighBone.localScale = (Vector3)lThighScale;
+        LArmBone.localScale = (Vector3)lArmScale;
         LLegBone.localScale = (Vector3)lLegScale;
         RLegBone.localScale = (Vector3)rLegScale;
-        LThighBone.localScale = (Vector3)lThighScale;
+        RArmBone.localScale = (Vector3)rArmScale;
         LShoulderBone.localScale = (Vector3)lShoulderScale;
         RShoulderBone.localScale = (Vector3)rShoulderScale;
         HeadBone.localScale = (Vector3)headScale;

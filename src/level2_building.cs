@@ -1,3 +1,4 @@
+using ExpandedPhysicsCollider = DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69;
 [System.Serializable()]
 public class level2_building : UnityEngine.MonoBehaviour
 {

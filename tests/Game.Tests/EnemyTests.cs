@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 using EnemyAI = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7;
@@ -9,6 +10,7 @@ using BodyPart = DF325_4f2c8c97876585fcb198e8cbf35b200e01a3a7ad;
 using Corpse = DF325_5b9f8b9a94ca518818072a0be00eb321a89c719a;
 using Manager = DF325_8c321936457db8841c385870969d6960c6e950f8;
 using KeyAccessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using Exit = DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed;
 
 // The enemies (issue 12). Each test builds what the game's pools and scenes would hold, calls what
 // the game calls, and shows where the job stops for want of a hidden string.
@@ -83,6 +85,50 @@ public class EnemyTests
 		int before = Manager.rushSize;
 		Assert.Throws<NullReferenceException>(() => Manager.DF325_0db465770423d23282fbb9e024ba3de89f119819(3));
 		Assert.Equal(before, Manager.rushSize);
+	}
+
+	// A queued rush comes out of a random entrance that is not barricaded. Banking it (easy mode)
+	// stops at the player name (above), so the count it would bank is set here. The release reads
+	// the entrance's barricade mark through the value store, as the exit marker stores it, and
+	// stops there at the store's hidden initialiser, before any spawn: the rush is spent.
+	[Fact]
+	public void QueuedRushStopsWhereTheEntrancesBarricadeIsDecoded()
+	{
+		Engine.Reset();
+		gamedifficulty.easy = true;
+		FieldInfo queued = typeof(GameManager).GetField("rusheslost", BindingFlags.NonPublic | BindingFlags.Static);
+		queued.SetValue(null, 1);
+		EntranceList.entrances = new[] { new GameObject("Entrance", typeof(Exit)) };
+		Assert.Throws<TypeInitializationException>(() => GameManager.ReleaseQueuedRush());
+		Assert.Equal(0, (int)queued.GetValue(null));
+		gamedifficulty.easy = false;
+		EntranceList.entrances = null;
+	}
+
+	// The Panzer captures its bones' scales in Awake and puts them back every LateUpdate, so a
+	// limb shrunk by a hit or an animation keeps its scale. Awake stops where the health is first
+	// encoded (the value store's hidden initialiser), before the capture, so each frame's restore
+	// stops at once. Given the scales it would capture, a frame restores every bone, arms included.
+	[Fact]
+	public void PanzerRestoresEveryBoneScaleEachFrame()
+	{
+		Engine.Reset();
+		GameObject panzer = new GameObject("Panzer", typeof(Rigidbody));
+		panzer.SetActive(false);
+		PanzerEnemyUnityScript receiver = panzer.AddComponent<PanzerEnemyUnityScript>();
+		Transform[] bones = Enumerable.Range(0, 10).Select(i => new GameObject("Bone" + i).transform).ToArray();
+		receiver.torsoBone = bones[0]; receiver.LThighBone = bones[1]; receiver.RThighBone = bones[2]; receiver.LLegBone = bones[3]; receiver.RLegBone = bones[4];
+		receiver.LShoulderBone = bones[5]; receiver.RShoulderBone = bones[6]; receiver.LArmBone = bones[7]; receiver.RArmBone = bones[8]; receiver.HeadBone = bones[9];
+		panzer.SetActive(true);
+		Assert.True(Logged(typeof(PanzerEnemyUnityScript).Name + ".Awake (Panzer)", "TypeInitializationException"));
+		Engine.Run(1);
+		Assert.True(Logged(typeof(PanzerEnemyUnityScript).Name + ".LateUpdate (Panzer)", "NullReferenceException"));
+		foreach (FieldInfo scale in typeof(PanzerEnemyUnityScript).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.Name.EndsWith("Scale")))
+			scale.SetValue(receiver, Vector3.one);
+		foreach (Transform bone in bones)
+			bone.localScale = new Vector3(0.2f, 0.2f, 0.2f);
+		Engine.Run(1);
+		Assert.All(bones, bone => Assert.Equal(Vector3.one, bone.localScale));
 	}
 
 	// The damage receiver wakes with its bones and body set (as on the prefab), then takes a hit

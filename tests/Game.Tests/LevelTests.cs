@@ -9,6 +9,7 @@ using LowerCorner = DF325_41b9b4430ce4164c350ec7fc054e14fd7f7816c4;
 using UpperCorner = DF325_7db1a7cd7b2801206882ecbbe7f35f1a230b0a8e;
 using World = DF325_dfc3f5bb85a5c8ba2ecf8cde0c16b4ac78591d52;
 using ClosedList = DF325_da873fc6ba134e7be2aade54f8ee3882b199084c;
+using Entrance = DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69;
 
 public class LevelTests
 {
@@ -147,7 +148,7 @@ public class LevelTests
 		building.entranceBarricades = new[] { barricade.transform };
 		building.miscBarricades = new Transform[0];
 		building.entranceBoxes = new[] { box.transform };
-		box.AddComponent(typeof(ExpandedPhysicsCollider));
+		box.AddComponent(typeof(Entrance));
 		return building;
 	}
 
@@ -176,12 +177,12 @@ public class LevelTests
 		Assert.True((bool)closedBarricade);
 		Assert.True((bool)barricade);
 		// Opening, as the pass does for a listed building at an odd place key (12 * 1000 + 39):
-		// its barricades go and its entrance box is told the name, the key and the angle. A
-		// closed building is not opened again.
+		// its barricades go and its entrance box, the marker the placement searches by building,
+		// is told the name, the key and the angle. A closed building is not opened again.
 		house.InitBuilding("house", 12039f, 90f);
 		closedHouse.InitBuilding("house", 14041f, 0f);
 		Engine.Run(1);
-		ExpandedPhysicsCollider entrance = (ExpandedPhysicsCollider)box.GetComponent(typeof(ExpandedPhysicsCollider));
+		Entrance entrance = (Entrance)box.GetComponent(typeof(Entrance));
 		Assert.False((bool)barricade);
 		Assert.Equal("house", entrance.buildingType);
 		Assert.Equal(12039, entrance.buildingID);
