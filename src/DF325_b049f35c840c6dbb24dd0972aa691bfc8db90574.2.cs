@@ -158,12 +158,11 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 
 	// Commits the written entries to the table the reader looks names up in (SaveWerte of DF_SaveKit,
 	// this store's readable twin). An empty hash means nothing was committed yet: the first commit
-	// only sets the baseline. From then on the committed table must still give the hash kept at the
-	// last commit, or the change is reported to the tamper handler.
+	// only sets the baseline. From then on both checks below run first.
 	public static void DF325_dd9f2ff116b33ca41fd655cea6725d2e0d716c42() {
-		if (DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067 != string.Empty && HashDiffers(JoinCommitted(), DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067)) {
-			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(tamperError, string.Empty);
-			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
+		if (DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067 != string.Empty) {
+			DF325_1d08e0deac1e320ea0c9f53145163e2f3d945c6d();
+			DF325_45472cc134620d03873137e9e117003be685f9f9();
 		}
 		DF325_a6dd4378d75cf2a3b007ac6db42fafb4b3bba86c = System.DateTime.Now.ToString();
 		foreach (System.Collections.DictionaryEntry entry in DF325_383cafa72af7db486d738e2fb7e4a6b96c7b54d6) DF325_0caabc52cfb43e11eb78d2adfa0767b53ffe72cd[entry.Key] = entry.Value;
@@ -184,13 +183,26 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : UnityEngin
 		DF325_383cafa72af7db486d738e2fb7e4a6b96c7b54d6.Clear();
 	}
 
-	// Called by other classes; their bodies are not in the first commit and nothing tells what they did.
-
+	// The checksum check (VerifyWerte of DF_SaveKit): the committed table must still give the hash
+	// kept at the last commit, or the change is reported to the tamper handler. GameController runs
+	// it when a game starts and every minute; the commit runs it before it commits.
 	public static void DF325_1d08e0deac1e320ea0c9f53145163e2f3d945c6d() {
+		if (HashDiffers(JoinCommitted(), DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067)) {
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(tamperError, string.Empty);
+			DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
+		}
 	}
 
+	// The flags check (VerifyFlags of DF_SaveKit): it passes only when the check key reads 1 and both
+	// required objects are in the scene; anything else is reported to the tamper handler.
+	// GameController runs it every minute right after the checksum check, as the commit does.
 	public static void DF325_45472cc134620d03873137e9e117003be685f9f9() {
+		if (UnityScript.Lang.UnityBuiltins.parseInt(DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(checkKey)) == 1) if (UnityEngine.GameObject.Find(requiredObjectA)) if (UnityEngine.GameObject.Find(requiredObjectB)) return;
+		DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.Err(integrityError, string.Empty);
+		DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_b2ffd03fe7ff4d2c03bced181c94d1d98d4bce3e(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_ab7083adff650428340ad76f52e085417f92a112f());
 	}
+
+	// Called by other classes; their bodies are not in the first commit and nothing tells what they did.
 
 	public static void DF325_5ed80be576521cfb42358fc3985c3f8ab60ee21c() {
 	}

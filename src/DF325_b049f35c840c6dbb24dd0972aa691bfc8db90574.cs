@@ -47,11 +47,12 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : MonoBehavi
  [NonSerialized]
  static private string DF325_f97fb949faa4c9bd31a6cffa24e1c9a6eda4c067 = string.Empty;
  /// <summary>
- /// The text the commit's tamper report gives the handler: a hidden string (DF_SaveKit's
- /// TamperError) that no file of the store names.
+ /// The texts the checks' reports give the handler, the flags check's key and the names of the
+ /// objects it looks for: hidden strings (DF_SaveKit's TamperError, IntegrityError, CheckKey,
+ /// RequiredObjectA and RequiredObjectB) that no file of the store names (README, "Hidden strings").
  /// </summary>
  [NonSerialized]
- static private string tamperError;
+ static private string tamperError, integrityError, checkKey, requiredObjectA, requiredObjectB;
  [NonSerialized]
  static private int[] DF325_f432f250080c9e2c48d99260558eb95980e3f8ab =  new int[5];
  [NonSerialized]

@@ -3,6 +3,7 @@ using UnityEngine;
 using Xunit;
 using Store = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312;
 using Accessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
+using ValueStore = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
 
 // Saved data and protected value tables (issue 5). Every key the game passes comes from a
 // hidden-string accessor; the tests pass the same accessors and show where the jobs stop.
@@ -33,5 +34,18 @@ public class SaveTests
 		Assert.Equal(-1, PlayerStatsTable.Get(8, StatKeys.Key1()));
 		// Text is kept encoded: the encoder is the value store's, which stops at its initializer.
 		Assert.Throws<TypeInitializationException>(() => PlayerStatsTable.Set(7, StatKeys.Key11(), "name"));
+	}
+
+	[Fact]
+	public void CommitStopsBeforeItsChecks()
+	{
+		Engine.Reset();
+		// The save step that the game state, the weapon and the web client call runs the checksum and
+		// flags checks before it commits; both, and the commit, read the store's fields, whose
+		// initializer needs the script string table, which has no resource: nothing is checked or
+		// committed.
+		TypeInitializationException stop = Assert.Throws<TypeInitializationException>(() => ValueStore.DF325_dd9f2ff116b33ca41fd655cea6725d2e0d716c42());
+		Assert.Equal(typeof(ValueStore).FullName, stop.TypeName);
+		Assert.Equal("ScriptStrings.StringTable", ((TypeInitializationException)stop.InnerException).TypeName);
 	}
 }
