@@ -102,7 +102,7 @@ public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehavi
 					typeof(UnityEngine.MonoBehaviour)
 				);
 				DF325_7cdc9ac0bd856bf5498c2a7c5a2148b90e681945 = (int)(57 - DF325_294c50d046d88cafa2d495a36b4408a581df5c4b);
-				if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(target, "playerOwner"), 0) && 
+				if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(target, "playerNum"), 0) && 
 					playerNum != 0)
 				{
 				// Runs only once the stored time is no longer in the future. The stored values are
@@ -138,10 +138,10 @@ public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehavi
 						typeof(UnityEngine.MonoBehaviour)
 					);
 				}
-				// Only player 0 reports the target's owner.
+				// Only player 0 reports the target's player number.
 				if (playerNum == 0)
 				{
-					DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_4624de2f293327bd415cb9bdb2b235eeefb569fb((object)(UnityRuntimeServices.GetProperty(target, "playerOwner")));
+					DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_4624de2f293327bd415cb9bdb2b235eeefb569fb((object)(UnityRuntimeServices.GetProperty(target, "playerNum")));
 				}
 				// A Unity object converts to false once destroyed, so a destroyed reference skips
 				// the update.

@@ -54,31 +54,31 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : MonoBehavi
                     }
                 }
                 bnd = 0;
-                // Null or falsy entries are skipped. Only entries whose "Dead" property is truthy
+                // Null or falsy entries are skipped. Only entries whose "active" property is truthy
                 // reach either branch below.
                 for (; bnd < bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77.length; bnd++) {
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd])) {
-                        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "Dead"))) {
+                        if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "active"))) {
                             // The first branch runs when the per-index flag for this target is
                             // false. That flag list is indexed in step with the target list.
                             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(bnn.DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe[bnd], false)) {
                                 // These are the X and Z offsets of the target from this object's
                                 // centre. They are used as a push direction, and Y stays 0.
-                                bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("-", UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "transform"), "position"), "x"), ((MonoBehaviour)(bnn)).transform.position.x);
-                                bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("-", UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "transform"), "position"), "z"), ((MonoBehaviour)(bnn)).transform.position.z);
+                                bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "transform"), "position"), "x"), ((MonoBehaviour)(bnn)).transform.position.x);
+                                bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "transform"), "position"), "z"), ((MonoBehaviour)(bnn)).transform.position.z);
                                 DF325_cf1942909a9f3d831980368b5966dedfd2fbc6a2 = 66 - DF325_cc01520b43d11434397ca6f60e6d4bb1cd64b163;
                                 // Whichever offset compares larger with ">" is replaced by 1. The
                                 // other keeps its value, since it is multiplied by 1. For dx=3 and
                                 // dz=2 the direction is (1, 0, 2), and the vector is not
                                 // normalised.
-                                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(">", bne, bnf))) {
+                                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", bne, bnf))) {
                                     bne = ((float)(1));
-                                    bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("*", bnf, bne);
+                                    bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", bnf, bne);
                                     DF325_63dd4153172cebb2026a20bc8343ab5e33c8afa7 = ((int)(valueB));
                                 }
                                 else {
                                     bnf = ((float)(1));
-                                    bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("*", bne, bnf);
+                                    bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", bne, bnf);
                                     DF325_8fe3efcb4fa1467ab202e42ba0086cfea20fbef2 = ((int)(78.25f - DF325_173fbc41038ee3d63da2a371cd46e077f97bcf65));
                                 }
                                 bng = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bne), 0, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bnf));
@@ -117,9 +117,9 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : MonoBehavi
                             }
                             else {
                                 bnl = UnityScript.Lang.UnityRuntimeServices.Invoke(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "GetComponent", new object[] { typeof(DF325_117809f46edabfec26aee1f606d936fd74032478) }, typeof(MonoBehaviour));
-                                // This applies only when the component's PC is 0 and this effect's
+                                // This applies only when the component's playerNum is 0 and this effect's
                                 // playerNum is not 0.
-                                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnl, "PC"), 0) && bnn.playerNum != 0) {
+                                if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnl, "playerNum"), 0) && bnn.playerNum != 0) {
                                     // The stored time goes through converter methods in both
                                     // directions. The update only runs when the decoded stored
                                     // time is earlier than now, which limits how often it happens.
@@ -133,10 +133,10 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : MonoBehavi
                                 }
                                 // Targets in this branch take half of the split damage.
                                 bnm = 0.5f;
-                                UnityScript.Lang.UnityRuntimeServices.Invoke(bnl, "TakeDamage", new object[] { UnityScript.Lang.UnityBuiltins.parseFloat(bnn.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519 / bnb * bnm), 0, false, bnn.DF325_d38c398ccf3d3958250312976c4afe771818d150 }, typeof(MonoBehaviour));
+                                UnityScript.Lang.UnityRuntimeServices.Invoke(bnl, "DF325_9d155019a633f97eb7090d299ee196bf60537636", new object[] { UnityScript.Lang.UnityBuiltins.parseFloat(bnn.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519 / bnb * bnm), 0, false, bnn.DF325_d38c398ccf3d3958250312976c4afe771818d150 }, typeof(MonoBehaviour));
                                 DF325_3c506535712a89ef9daeede09c50b7a699bf9422 = ((int)(DF325_76e7485c64e22a86417e89f25f83d762630fdc80 - DF325_3c506535712a89ef9daeede09c50b7a699bf9422));
                                 if (bnn.playerNum == 0) {
-                                    DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_4624de2f293327bd415cb9bdb2b235eeefb569fb(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnl, "PC"));
+                                    DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_4624de2f293327bd415cb9bdb2b235eeefb569fb(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnl, "playerNum"));
                                 }
                             }
                         }

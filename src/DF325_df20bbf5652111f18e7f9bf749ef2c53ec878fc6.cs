@@ -66,7 +66,7 @@ public class DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6 : MonoBehaviour
 		// The default timeout of 9999 seconds applies to every request. It is replaced from a
 		// setting only for one request name, and only when errorMode is nonzero.
 		float timeout = 9999f;
-		if (RuntimeServices.EqualityOperator(requestName, (object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_f9b40babae494cdcbfac8ed53dd4ed6304f4b0a9f())) if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("!=", errorMode, (object)0))) timeout = UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_807e89e5eb4d9e5807fabe884d2e768e76bca7e0f()));
+		if (RuntimeServices.EqualityOperator(requestName, (object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_f9b40babae494cdcbfac8ed53dd4ed6304f4b0a9f())) if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_Inequality", errorMode, (object)0))) timeout = UnityScript.Lang.UnityBuiltins.parseInt(DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_807e89e5eb4d9e5807fabe884d2e768e76bca7e0f()));
 		DF325_88780cb639e9732b0f34a7213d53032062280498.DF325_625337bf7552c545b04b1f02bfdd4b793ccf4ce8++;
 
 		while (activeRequestId != 0) yield return new WaitForSeconds(1f);
@@ -87,7 +87,7 @@ public class DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6 : MonoBehaviour
 
 			if (requestStatus == -2)
 			{
-				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("==", (object)retryCount, retryLimit)) && !(Time.realtimeSinceStartup - startTime >= timeout - 5f))
+				if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_Equality", (object)retryCount, retryLimit)) && !(Time.realtimeSinceStartup - startTime >= timeout - 5f))
 				{
 					retryCount = retryCount + 1;
 				}
@@ -168,12 +168,12 @@ public class DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6 : MonoBehaviour
 
 		// Each append checks for '?' and picks one of two separators. After the first append the
 		// URL always has a query, so the later appends take the first branch.
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("!=", RuntimeServices.Invoke(url, "IndexOf", new object[] { "?", 0 }), (object)(-1)))) url = RuntimeServices.InvokeBinaryOperator("+", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9e32119b616430dfa6940b258ae85c2dc49e68b1f(), DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(0, 999999999).ToString()));
-		else url = RuntimeServices.InvokeBinaryOperator("+", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_8c9d8a655a6beec5d1c10c52c9008f3c86fee645f(), DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(0, 999999999).ToString()));
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("!=", RuntimeServices.Invoke(url, "IndexOf", new object[] { "?", 0 }), (object)(-1)))) url = RuntimeServices.InvokeBinaryOperator("+", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_f7f47b87cc6e0ce61032402f3a1a95d507f5a3bbf(), (object)DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_c271062e7152652de18372742e18e67f6848bc19));
-		else url = RuntimeServices.InvokeBinaryOperator("+", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5d3d4644bb20659742b2397f4a60b0e691dab5c1f(), (object)DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_c271062e7152652de18372742e18e67f6848bc19));
-		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("!=", RuntimeServices.Invoke(url, "IndexOf", new object[] { "?", 0 }), (object)(-1)))) url = RuntimeServices.InvokeBinaryOperator("+", url, (object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a68a5b9f90b9b47a31b986a2881e11794be9793ff());
-		else url = RuntimeServices.InvokeBinaryOperator("+", url, (object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_39e3c0f22359b42c6e79edcfbedb5566d2acce6cf());
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_Inequality", RuntimeServices.Invoke(url, "IndexOf", new object[] { "?", 0 }), (object)(-1)))) url = RuntimeServices.InvokeBinaryOperator("op_Addition", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9e32119b616430dfa6940b258ae85c2dc49e68b1f(), DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(0, 999999999).ToString()));
+		else url = RuntimeServices.InvokeBinaryOperator("op_Addition", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_8c9d8a655a6beec5d1c10c52c9008f3c86fee645f(), DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(0, 999999999).ToString()));
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_Inequality", RuntimeServices.Invoke(url, "IndexOf", new object[] { "?", 0 }), (object)(-1)))) url = RuntimeServices.InvokeBinaryOperator("op_Addition", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_f7f47b87cc6e0ce61032402f3a1a95d507f5a3bbf(), (object)DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_c271062e7152652de18372742e18e67f6848bc19));
+		else url = RuntimeServices.InvokeBinaryOperator("op_Addition", url, (object)RuntimeServices.op_Addition(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_5d3d4644bb20659742b2397f4a60b0e691dab5c1f(), (object)DF325_368f441e903f6820eca5c6383dca2fe250b53831.DF325_c271062e7152652de18372742e18e67f6848bc19));
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_Inequality", RuntimeServices.Invoke(url, "IndexOf", new object[] { "?", 0 }), (object)(-1)))) url = RuntimeServices.InvokeBinaryOperator("op_Addition", url, (object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a68a5b9f90b9b47a31b986a2881e11794be9793ff());
+		else url = RuntimeServices.InvokeBinaryOperator("op_Addition", url, (object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_39e3c0f22359b42c6e79edcfbedb5566d2acce6cf());
 
 		object target = url;
 		if (!(target is string)) target = RuntimeServices.Coerce(target, typeof(string));
@@ -184,7 +184,7 @@ public class DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6 : MonoBehaviour
 
 		while (true)
 		{
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", RuntimeServices.InvokeBinaryOperator("-", (object)Time.realtimeSinceStartup, startTime), timeout)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", RuntimeServices.InvokeBinaryOperator("op_Subtraction", (object)Time.realtimeSinceStartup, startTime), timeout)))
 			{
 				Debug.Log((object)DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_4ec55ab77b4c09ea08c0231a049174c85461ec65f());
 				if (request != null) request.Dispose();

@@ -159,7 +159,7 @@ public class SessionInfo
         {
             // The page passes one string of space-separated values; it is split on the space
             // character, e.g. "9339 9340" becomes ["9339", "9340"].
-            object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "SplitString", new System.Object[] { " "[0] }, typeof(UnityEngine.MonoBehaviour));
+            object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new System.Object[] { " "[0] }, typeof(UnityEngine.MonoBehaviour));
             SFSMultiplayer multiplayer = (SFSMultiplayer) UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9a2893d356b90d9886f01d5863b499b79545d8d9f()).GetComponent(typeof(SFSMultiplayer));
             object ports = parts;
             if (!(parts is string[])) ports = Boo.Lang.Runtime.RuntimeServices.Coerce(ports, typeof(string[]));
@@ -179,7 +179,7 @@ public class SessionInfo
         }
         else
         {
-            object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "SplitString", new System.Object[] { " "[0] }, typeof(UnityEngine.MonoBehaviour));
+            object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new System.Object[] { " "[0] }, typeof(UnityEngine.MonoBehaviour));
             SFSMultiplayer multiplayer = (SFSMultiplayer) UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9a2893d356b90d9886f01d5863b499b79545d8d9f()).GetComponent(typeof(SFSMultiplayer));
             object ports = parts;
             if (!(parts is string[])) ports = Boo.Lang.Runtime.RuntimeServices.Coerce(ports, typeof(string[]));
@@ -196,7 +196,7 @@ public class SessionInfo
     {
         if (mpServersSet)
             return;
-        object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "SplitString", new System.Object[] { " "[0] }, typeof(UnityEngine.MonoBehaviour));
+        object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(temp, "Split", new System.Object[] { " "[0] }, typeof(UnityEngine.MonoBehaviour));
         SFSMultiplayer multiplayer = (SFSMultiplayer) UnityEngine.GameObject.Find(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_9a2893d356b90d9886f01d5863b499b79545d8d9f()).GetComponent(typeof(SFSMultiplayer));
         object servers = parts;
         if (!(parts is string[]))

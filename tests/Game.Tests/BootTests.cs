@@ -49,6 +49,18 @@ public class BootTests
     }
 
     [Fact]
+    public void Page_port_and_server_lists_are_split_then_stop_at_the_hidden_multiplayer_object_name()
+    {
+        Engine.Reset();
+        var bridge = (DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6)new GameObject("bridge").AddComponent(typeof(DF325_df20bbf5652111f18e7f9bf749ef2c53ec878fc6));
+        // The page sends each list as one space-separated text; SessionInfo splits it, then looks
+        // for the multiplayer object under a hidden name (read as null) and stops there.
+        Action[] sends = { () => bridge.SendMPPorts("9339 9340"), () => bridge.SendCDPorts("843 843"), () => bridge.SendMPServers("10.0.0.1 10.0.0.2") };
+        foreach (Action send in sends)
+            Assert.Equal("Find", Assert.Throws<NullReferenceException>(send).TargetSite.Name);
+    }
+
+    [Fact]
     public void Preloader_is_made_without_its_texts_and_StartLoader_stops_at_the_licence_check()
     {
         Engine.Reset();

@@ -20,7 +20,7 @@ public class WeaponTests : IDisposable
 {
 	// Characters go into their player slot as the game registers players (one missing from its slot
 	// removes itself on its next physics step); the slot is emptied after each test.
-	public void Dispose() { Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[1] = null; }
+	public void Dispose() { Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[0] = Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[1] = null; }
 
 	[Fact]
 	public void ShotFromTheNozzleHitsNothingInTheStandInAndTheTallyStopsAtTheStoresHiddenString()
@@ -78,6 +78,30 @@ public class WeaponTests : IDisposable
 		Assert.Single(Engine.Log, line => line.Contains("DamageRoutine"));
 		Assert.Contains(Engine.Log, line => line.Contains(typeof(MeleeHitZone).Name + ".FixedUpdate (Swing)") && line.Contains("TypeInitializationException") && line.Contains(typeof(Tally).Name));
 		Assert.True(zoneObject.activeSelf);
+	}
+
+	// Another player's swing (player 2, pvp on) hits the local player (player 0). Both tags are
+	// hidden strings (read as null), so a touch would record the player under the zombie tag: the
+	// test records it as the zone's player branch does. On expiry the zone reads the target's player
+	// number and takes the branch for a hit on the local player, which stops at the value store's
+	// initializer (a hidden string), before the character's hit handler.
+	[Fact]
+	public void MeleeZoneHitOnTheLocalPlayerTakesThePlayerNumberBranch()
+	{
+		Engine.Reset();
+		GameObject zoneObject = new GameObject("Swing");
+		MeleeHitZone zone = zoneObject.AddComponent<MeleeHitZone>();
+		GameObject target = new GameObject("Player");
+		PlayerAvatar character = target.AddComponent<PlayerAvatar>();
+		character.playerNum = 0;
+		Registry.DF325_3cc450028e19de4e54b5db3705eb166ec8a58d60[0] = target;
+		zone.DF325_9c85cc515e911248331cc56c768c85e76ad1788e(20f, Vector3.zero, 0, 1, true, null, 2, 2, 0, 1f, 0, true, 2);
+		System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+		((UnityScript.Lang.Array)typeof(MeleeHitZone).GetField("DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77", own).GetValue(zone)).Push(target);
+		((UnityScript.Lang.Array)typeof(MeleeHitZone).GetField("DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe", own).GetValue(zone)).Push(true);
+		Engine.Run(3);
+		Assert.Contains(Engine.Log, line => line.Contains(typeof(MeleeHitZone).Name + ".FixedUpdate (Swing)") && line.Contains("TypeInitializationException") && line.Contains(typeof(ValueStore).Name));
+		Assert.Equal(0, character.hitWasRun);
 	}
 
 	// The window remembers a character once, so it is hit once however long it stays. The hit
@@ -215,6 +239,26 @@ public class WeaponTests : IDisposable
 		// table has no resource, so it stops there and the effect never opens to collect targets.
 		Assert.Contains(Engine.Log, line => line.Contains("Exception") && line.Contains("AreaDamage"));
 		Assert.Equal(0, effect.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423);
+	}
+
+	// Its arming stops at a hidden name (above), so the test opens it for three physics steps as the
+	// arming does. A zombie it touches is recorded; on the third step its closing routine runs the
+	// damage step on it: the push direction is worked out, and the step stops at the value store's
+	// initializer (a hidden string), which it reads just before the zombie's damage call.
+	[Fact]
+	public void AreaEffectCollectsAZombieAndItsDamageStepStopsAtTheValueStore()
+	{
+		Engine.Reset();
+		GameObject effectObject = new GameObject("AreaDamage", typeof(SphereCollider));
+		AreaDamage effect = effectObject.AddComponent<AreaDamage>();
+		GameObject enemy = new GameObject("Zombie");
+		enemy.tag = KeyAccessors.DF325_6a6edef33bb4155764a222504a393e8f27314d05f();
+		enemy.transform.position = new Vector3(3, 0, 2);
+		Collider body = enemy.AddComponent<CapsuleCollider>();
+		effect.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423 = 3;
+		effectObject.SendMessage("OnTriggerStay", body);
+		Engine.Run(3);
+		Assert.Contains(Engine.Log, line => line.Contains("(AreaDamage)") && line.Contains("TypeInitializationException") && line.Contains(typeof(ValueStore).Name));
 	}
 
 	// The freeze item hangs under a zombie and reads the zombie's AI and mover; while the mover's
