@@ -567,8 +567,9 @@ public partial class DFHUD : MonoBehaviour
 	public static int height;
 	[NonSerialized]
 	public static int hover;
-	[NonSerialized]
-	public static int hudVisible;
+	// DoHud's visibility flag under its hashed name: SetVisible and the HUD key set it through
+	// DF325_c6334aeb…, the level loader shows it once the area is built, a defeat hides it.
+	public static int hudVisible { get { return DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8 ? 1 : 0; } }
 	[NonSerialized]
 	public static bool iconsHidden;
 	[NonSerialized]
@@ -1179,7 +1180,7 @@ public partial class DFHUD : MonoBehaviour
 	public static void DrawMessages()
 	{
 		if (messageTimers[0] > 0 && !string.IsNullOrEmpty(lastMessage))
-			GUI.Label(new Rect(0, Screen.height / 2 + 60, Screen.width, 40), lastMessage);
+			GUI.Label(new Rect(10f, Screen.height / 2 - 50, 600f, 50f), lastMessage);
 	}
 	public static void DrawCrosshair()
 	{
@@ -1209,7 +1210,6 @@ public partial class DFHUD : MonoBehaviour
 	public static void DrawBloodOverlay(Texture texture) { }
 	public static void DrawFade(Texture texture) { }
 	public static void DrawDeathScreen(Texture texture) { }
-	public static void DrawLoadingScreen(Texture texture) { }
 	public static void ShowAlreadySearched() { }
 	// The readable rewrites call these HUD refreshes under their own names; their hashed twins call the
 	// DF325_ names at the same spots, so each hands on to that one.
@@ -1255,8 +1255,19 @@ public partial class DFHUD : MonoBehaviour
 	public static void Apply(object slot, object lookId, object look) { }
 	public static void Apply(object slot, object lookId, object look, object reload) { }
 	public static void Refresh() { }
-	public static void cancelCommand() { }
-	public static void cancelCommand(object clear) { }
+	// drawChat and drawRename close their box through these: what startChat and startRename set is
+	// put back, as CloseDialog puts back what OpenDialog set.
+	public static void cancelCommand()
+	{
+		commandOn = 0;
+		renameOn = 0;
+		hasPlayed = false;
+		Screen.showCursor = false;
+		GameObject DFCharacter = GameObject.Find(dfLabyrinthGame.playerName());
+		if ((bool)DFCharacter)
+			DFCharacter.rigidbody.mass = 20;
+	}
+	public static void cancelCommand(object clear) { cancelCommand(); }
 	public static void DF325_0cc5354d3d9e39e8448b0f97454ccfb61fabdcc4() { }
 	public static void DF325_1384d4ac49d1dbc806dd3523479683d689b51259() { }
 	// DF325_3af90faf… calls this for every slot but the local player's once the slot's avatar is set
@@ -1268,9 +1279,9 @@ public partial class DFHUD : MonoBehaviour
 	public static void DF325_344f867caf3c5626bb83e6ab89c8efb35089b1e5() { }
 	public static void DF325_345589df72f3424a7685f450ad6ac014566710ae() { }
 	public static void DF325_352b99fc4af2db441d5cd2115a55f8dcc8fd7bc8() { }
-	// VolksPlayer's two HUD toggles pass the opposite of these hidden flags, so each sets its flag
-	// to the opposite of what it is given.
-	public static void DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(object show) { DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f = !Boo.Lang.Runtime.RuntimeServices.ToBool(show); }
+	// The two HUD toggles set their flag to what they are given; VolksPlayer's HUD keys pass the
+	// opposite of the flag, so each press flips it.
+	public static void DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(object show) { DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f = Boo.Lang.Runtime.RuntimeServices.ToBool(show); }
 	public static void DF325_54ec9d6efb55157452fac6c66d3588a8b3370e48() { }
 	public static void DF325_5f30b1490af5088934518d2b268704997e4816b4(float value) { SetRadarRadius(value); }
 	public static void DF325_60e1507f325d4a364e6ea9d17001b9556df0a840() { }
@@ -1282,7 +1293,7 @@ public partial class DFHUD : MonoBehaviour
 	public static void DF325_93422ecebbd8d58eea506b143826ccec75d4f40e() { }
 	public static void DF325_a5ed8527a4ed19e8dd7372d87047e0241e2403b0() { }
 	public static void DF325_baf23d82142af14558a31880124ca8e6e37afeed() { }
-	public static void DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(object show) { DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8 = !Boo.Lang.Runtime.RuntimeServices.ToBool(show); }
+	public static void DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(object show) { DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8 = Boo.Lang.Runtime.RuntimeServices.ToBool(show); }
 	public static void DF325_c9566f02b7f35d45144cd0f3b2cde9382349e763() { }
 	public static void DF325_eafb5866c03ed0088c04e1f983d5e48151fbfe75() { }
 	public static void DF325_f3c24219647f33317a6c218f71ee2c98ffc06c4b() { }

@@ -132,7 +132,8 @@ public class HUD : MonoBehaviour
 			DFHUD.DrawFade(hudBlack);
 			DFHUD.DrawConsole();
 			DFHUD.DrawDeathScreen(hudBlack);
-			DFHUD.DrawLoadingScreen(hudBlack);
+			// The loading screen (DFHUD.2): the black cover and its line while controlDF is 1.
+			DFHUD.DFStopLookAt(hudBlack);
 		}
 	}
 	

@@ -120,4 +120,87 @@ public class HudTests
 		Engine.Run(1);
 		Assert.Contains(GUI.Drawn, line => line.StartsWith("Label") && line.EndsWith("over here"));
 	}
+
+	[Fact]
+	public void HudDrawsTheLoadingScreenLast()
+	{
+		Engine.Reset();
+		new GameObject("Main Camera", typeof(Camera)).tag = "MainCamera";
+		HUD hud = new GameObject("HUD").AddComponent<HUD>();
+		hud.hudBlack = new Texture2D(8, 8) { name = "black" };
+		// DFControlStart raises the screen; it first finds the player by a hidden name and stops
+		// there, so controlDF is set here as it would leave it.
+		Assert.ThrowsAny<System.Exception>(() => DFHUD.DFControlStart());
+		DFHUD.controlDF = 1;
+		try
+		{
+			Engine.Run(1);
+			// The black cover over the whole screen, then its line, whose text is a hidden string.
+			Assert.Equal("DrawTexture " + new Rect(0, 0, Screen.width, Screen.height) + " texture black", GUI.Drawn[GUI.Drawn.Count - 2]);
+			Assert.Equal("Label " + new Rect(Screen.width / 2 - 110 + 8, Screen.height / 2 - 30, Screen.width, 50) + " ", GUI.Drawn[GUI.Drawn.Count - 1]);
+		}
+		finally { DFHUD.controlDF = 0; }
+	}
+
+	[Fact]
+	public void HudKeysFlipTheirFlagsAndBack()
+	{
+		Engine.Reset();
+		new GameObject("Player").AddComponent<VolksPlayer>();
+		Engine.Run(1);
+		// The input step stops at the global game state's initialiser before it reads a key, so the
+		// toggles are given here what a press hands them: the opposite of their flag.
+		Assert.Contains(Engine.Log, line => line.StartsWith("Exception in VolksPlayer.FixedUpdate") && line.Contains("DF325_741ff261"));
+		DFHUD.DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(!DFHUD.DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f);
+		DFHUD.DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(!DFHUD.DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8);
+		Assert.True(DFHUD.DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f && DFHUD.DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8);
+		DFHUD.DF325_4b4e2a73e938e74c4ade88e2fe32cb64eb7ee281(!DFHUD.DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f);
+		DFHUD.DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(!DFHUD.DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8);
+		Assert.False(DFHUD.DF325_25d668a02344a282025199a73aa9a3cac6fe8d8f || DFHUD.DF325_6e915c2080f5fc57fa09f5205dd64d0913b08bf8);
+	}
+
+	[Fact]
+	public void HudDrawsHealthAndFoodOnceShown()
+	{
+		Engine.Reset();
+		// The scene gives the HUD its textures before it wakes.
+		GameObject go = new GameObject("HUD");
+		go.SetActive(false);
+		HUD hud = go.AddComponent<HUD>();
+		hud.hudFood = new Texture2D(32, 32);
+		hud.hudHealth = new Texture2D(32, 32);
+		go.SetActive(true);
+		Engine.Run(1);
+		Assert.DoesNotContain("Label " + new Rect(10f, 55f, 100f, 50f) + " ", GUI.Drawn);
+		DFHUD.DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(true);
+		try
+		{
+			Engine.Run(1);
+			Assert.Contains("Label " + new Rect(10f, 55f, 100f, 50f) + " ", GUI.Drawn);
+			Assert.Contains("DrawTexture " + new Rect(168f, 11f, 32f, 32f) + " texture ", GUI.Drawn);
+			Assert.Contains("DrawTexture " + new Rect(5f, 11f, 32f, 32f) + " texture ", GUI.Drawn);
+			// The weapon line looks the player up by a hidden name: the HUD stops there.
+			Assert.Contains(Engine.Log, line => line.StartsWith("Exception in HUD.OnGUI") && line.Contains("GameObject.Find"));
+		}
+		finally { DFHUD.DF325_c6334aeb928f580f992c75ffd0985fd7a563c8a6(false); }
+	}
+
+	[Fact]
+	public void ChatBoxClosesOnCancel()
+	{
+		Engine.Reset();
+		new GameObject("HUD").AddComponent<HUD>();
+		// startChat finds the player by a hidden name first, so the box is opened here as it leaves it.
+		DFHUD.commandOn = 1;
+		DFHUD.hasPlayed = true;
+		DFHUD.command = string.Empty;
+		Engine.Run(1);
+		string box = "Box " + new Rect(Screen.width / 2 - 150, Screen.height / 2 - 50, 300, 100);
+		Assert.Contains(GUI.Drawn, line => line.StartsWith(box));
+		// Closing puts the box's state back, then finds the player by its hidden name to free it.
+		Assert.ThrowsAny<System.Exception>(() => DFHUD.cancelCommand());
+		Assert.False(DFHUD.hasPlayed);
+		Engine.Run(1);
+		Assert.DoesNotContain(GUI.Drawn, line => line.StartsWith(box));
+	}
 }
