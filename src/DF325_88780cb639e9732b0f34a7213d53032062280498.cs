@@ -376,7 +376,9 @@ public partial class DF325_88780cb639e9732b0f34a7213d53032062280498 {
 
     // Called by the dispatcher and the reply path, and by other classes, and held by no file of
     // the first commit. Their callers give only the arguments; the requests they send and the
-    // replies they handle are not recoverable, so nothing is done.
+    // replies they handle are not recoverable, so nothing is done. Only the round-results handler
+    // DF325_c754f84b… (names, values, state; the save reply passes state 0) stands in a file, as the
+    // readable MultiplayerRound.ProcessResults, which rests on helper classes in no file (README).
     private static void DF325_57043d46f9f2e66df44d18d25a6ce3f2f0163482(object keys, object values) { }
     private static void DF325_c754f84b2bfe0dbfc5fd5fb82439c8ad667d68df(object keys, object values, object page) { }
     private static void DF325_bcbce89bf407afdbd3483936b68da8547fc0a2fd(object keys, object values) { }

@@ -4,17 +4,19 @@ using UnityScript.Lang;
 
     public partial class SmartFoxHandler : MonoBehaviour
     {
-        private long[] primaryValues;
+        // The guarded values are the ones each player update stores (smartFoxHandler.5.cs) with
+        // their ghosts, under other names.
+        private long[] primaryValues { get { return statA; } }
 
-        private float[] primaryExpected;
+        private float[] primaryExpected { get { return ghostStatA; } }
 
-        private long[] secondaryValues;
+        private long[] secondaryValues { get { return instances; } }
 
-        private float[] secondaryExpected;
+        private float[] secondaryExpected { get { return ghostInstance; } }
 
-        private string[] textValues;
+        private string[] textValues { get { return targets; } }
 
-        private float[] textExpected;
+        private float[] textExpected { get { return ghostTarget; } }
 
         private void VerifyGuardedValues()
         {

@@ -5,11 +5,11 @@ public partial class SmartFoxHandler : MonoBehaviour
 	public virtual void FixedUpdate()
 	{
 		SmartFoxHandler boolean = this;
-		// Queued server events are drained before pending state is processed, so that processing
-		// sees this tick's events.
+		// Queued server events are drained before the players' guarded values are checked, so that
+		// the check sees this tick's events.
 		PollCallbacks();
 		connected90 = 100;
-		boolean.ProcessPendingState();
+		boolean.VerifyGuardedValues();
 		connected90 = 77 - batch90;
 	}
 	public virtual void PollCallbacks()

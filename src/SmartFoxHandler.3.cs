@@ -14,7 +14,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     /// </summary>
     private void HandleConnectionLost()
     {
-        SetOnlineState(false, true);
+        DF325_f533e824018d7ef181d68e1c9e1bfb29234fbc69(false, true);
         GameState.Setting.ClearInstanceList();
         GameState.Controller.ConvertAllToLocal();
 
@@ -70,7 +70,7 @@ public partial class SmartFoxHandler : MonoBehaviour
     {
         // The disconnect runs first so no server event arrives after the flags below are reset.
         GameState.Setting.smartFox.Disconnect();
-        SetOnlineState(false, true);
+        DF325_f533e824018d7ef181d68e1c9e1bfb29234fbc69(false, true);
 
         GameState.Setting.ClearInstanceList();
         GameState.Setting.isTryingConnection = false;

@@ -88,7 +88,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             ConnectionDetails.instanceID = num6;
             bool flag4 = false;
             ConnectionDetails.isTryingConnection = flag4;
-            SetOnlineState(false, true);
+            DF325_f533e824018d7ef181d68e1c9e1bfb29234fbc69(false, true);
             // The instance list is cleared before joining so entries from an earlier room are not
             // mixed with the new ones.
             ConnectionDetails.ClearInstanceList();

@@ -196,18 +196,9 @@ public partial class SmartFoxHandler : MonoBehaviour
         if (index > -1) moderators.RemoveAt(index);
     }
 
-    // No file tells what these do beyond their callers' names and arguments: the online state is
-    // set to (false, true) on a lost connection, a logout and a room join; pending state runs on
-    // every physics step after the callback queue; an instance change, a dismount, a moderator's
-    // presence and a seat update are passed on from the player and seat updates.
-    private void SetOnlineState(bool online, bool refresh)
-    {
-    }
-
-    private void ProcessPendingState()
-    {
-    }
-
+    // No file tells what these do beyond their callers' names and arguments: an instance change,
+    // a dismount, a moderator's presence and a seat update are passed on from the player and seat
+    // updates.
     private void ProcessInstanceChange(Hashtable data)
     {
     }

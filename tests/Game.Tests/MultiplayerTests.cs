@@ -141,6 +141,21 @@ public class MultiplayerTests
         Assert.Equal(new Vector3(1, 0, 2), remote.transform.position);
     }
 
+    // Each physics step, after the callback queue, the handler checks every named slot's guarded
+    // values (the stored stats against their ghosts). Reading a stored value goes through the value
+    // store, whose static fields start from a hidden string: the step stops there.
+    [Fact]
+    public void PhysicsStepChecksTheGuardedValuesAndStopsAtTheValueStore()
+    {
+        Engine.Reset();
+        SmartFoxHandler handler = MakeHandler(MakeMultiplayer(new[] { "a" }, new[] { "1" }));
+        Engine.Run(1);
+        Assert.DoesNotContain(Engine.Log, l => l.StartsWith("Exception in SmartFoxHandler"));
+        handler.slotNames[3] = "bob";
+        Engine.Run(1);
+        Assert.Contains(Engine.Log, l => l.StartsWith("Exception in SmartFoxHandler.FixedUpdate") && l.Contains("TypeInitializationException") && l.Contains("DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574"));
+    }
+
     // A player slot spawned and released: the spawn looks up the player manifest by a hidden name
     // (a key the fragment table cannot join) and stops there, leaving the free slot empty. Releasing a slot through the handler empties both of
     // its names; a slot the slot manager has flagged also has its guarded values reset, which goes
