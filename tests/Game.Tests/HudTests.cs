@@ -117,8 +117,16 @@ public class HudTests
 		// hidden string, so the line and its time are set here as it would leave them.
 		DFHUD.speechTexts[1] = "over here";
 		DFHUD.speechTimers[1] = 2f;
-		Engine.Run(1);
-		Assert.Contains(GUI.Drawn, line => line.StartsWith("Label") && line.EndsWith("over here"));
+		try
+		{
+			Engine.Run(1);
+			Assert.Contains(GUI.Drawn, line => line.StartsWith("Label") && line.EndsWith("over here"));
+		}
+		finally
+		{
+			MatchState.players[1] = null;
+			DFHUD.speechTexts[1] = null;
+		}
 	}
 
 	[Fact]
