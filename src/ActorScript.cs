@@ -1,5 +1,4 @@
 using System;
-using A = DF325_AC440A397A414A5D7312068F9FF0A091;
 using UnityEngine;
 using Array = UnityScript.Lang.Array;
 [Serializable]
