@@ -435,13 +435,16 @@ public partial class AntiHack : UnityEngine.MonoBehaviour
 
 	    maxY = (int)(CoreDamage + MinimumDamageLowerBound);
 	    
-	    // Only a window between 10 and 60 seconds is judged; outside it the method returns before
-	    // the counters and StartSpamTime are reset.
+	    // Only a window between 10 and 60 seconds is judged; below it the method returns before
+	    // the counters and StartSpamTime are reset, and past it only StartSpamTime is restarted.
 	    if(elapsed < 10)
 		    return;
 	    
 	    if(elapsed > 60)
+	    {
+		    StartSpamTime = DelayedEncryptionValue(Time.realtimeSinceStartup);
 		    return;
+	    }
 
 		int tempBool = 0;
 		

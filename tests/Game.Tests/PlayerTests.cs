@@ -156,6 +156,22 @@ public class PlayerTests
 	}
 
 	[Fact]
+	public void SpeedCheckJudgesAgainAfterALongGap()
+	{
+		Engine.Reset();
+		AntiHack.ResetSpeedCheck();
+		FieldInfo start = typeof(AntiHack).GetField("StartSpamTime", BindingFlags.NonPublic | BindingFlags.Static);
+		// A check 70 s after the start mark is past the judged window, which restarts there, so the
+		// check 20 s later is judged and restarts the window in its turn.
+		Time.realtimeSinceStartup = 70f;
+		AntiHack.CheckSpeedHack();
+		Assert.Equal(70f, (float)start.GetValue(null));
+		Time.realtimeSinceStartup = 90f;
+		AntiHack.CheckSpeedHack();
+		Assert.Equal(90f, (float)start.GetValue(null));
+	}
+
+	[Fact]
 	public void SpeedCheckStopsAtTheShadowKey()
 	{
 		Engine.Reset();
