@@ -315,12 +315,12 @@ public partial class DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 : MonoBehavi
 				owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c = owner.target.transform;
 				DF325_494e8ea65357a655b9fbce12868637e547bd2d82 = -69.5f;
 				offsetSide = 7;
-				// The sideways shift is applied relative to the transform's current position, so
-				// repeated calls keep adding offsets. It runs only when the counter is nonzero or
+				// The sideways shift is applied relative to this opponent's position, so repeated
+				// calls place the home point beside it again. It runs only when the counter is nonzero or
 				// the owner flag is set, and never while the other owner flag is set.
 				if ((owner.DF325_4a355ece1c7ce8bace30404850716e0aea603cb6 != 0 || owner.DF325_e4492db287b2af0678462bc90d73923cfbecf862) && !owner.DF325_f8b89c28a6054e1de05b7424445f99dcd94ea53e)
 				{
-					owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c.position = owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c.position + owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c.TransformDirection(new Vector3((float)(offsetSide * DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_d3a50063c9517216187130e7a789588f23c3a0ed), 0f, 0f));
+					owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c.position = owner.DF325_b8916c17f0fb8a5cee855cee03cf4379f4ee9a7e.position + owner.DF325_365a2f5accc00d73d7e17514949e6a31f7d3ae4c.TransformDirection(new Vector3((float)(offsetSide * DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_d3a50063c9517216187130e7a789588f23c3a0ed), 0f, 0f));
 				}
 				owner.DF325_e4492db287b2af0678462bc90d73923cfbecf862 = false;
 				owner.DF325_15d44769051e19d35b7339b79ef7f6ed0abdee2c = true;
