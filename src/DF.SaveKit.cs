@@ -35,9 +35,9 @@ public class DF_SaveKit : MonoBehaviour
 		// The factor is drawn once, on first use, and then shared by every numeric key, because
 		// GetWerte undoes all of them with the same value.
 		if(_encrypted_setter == 1) _encrypted_setter = (int)DF_Helper.Rand(2,999);
-		val = (val+1)*_encrypted_setter;
+		long scaled = ((long)val+1)*_encrypted_setter;
 
-		StoreWerte(key,val,scriptMono);
+		StoreWerte(key,scaled,scriptMono);
 	}
 
 	public static void SetWerte(string key,float val,object scriptMono)
