@@ -93,8 +93,8 @@ public partial class DF325_10f0556a2e056e5da05c9de26cd973a35a5c5053 : MonoBehavi
         // A non-null forwardDirection passes ToBool. A null one stops the chain here, before any
         // lookup on it below.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "forwardDirection")))
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("<", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), -1)))
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(">=", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), 30)))
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), -1)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), 30)))
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("<", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_928bd3128f8f34b33680596947b071c47f781a84, "velocity.y"), 1f)))
                         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_928bd3128f8f34b33680596947b071c47f781a84, "angularVelocity"), 0) && DF325_d4d90a272a97d2f985d9a7602fe43558937b9904 && !DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed && DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f == expected)
                             if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "forwardDirection"), "length")))
@@ -146,8 +146,8 @@ public partial class DF325_10f0556a2e056e5da05c9de26cd973a35a5c5053 : MonoBehavi
         DF325_1162d54e708f3bdeea4c3d4764d6dc642b1003ad++;
         DF325_313998c2e07084d0950128591a2c4799730da39e = 131.25f;
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "forwardDirection")))
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("<", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), -1)))
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(">=", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), 30)))
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), -1)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), 30)))
                     if (DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(1, 30) == 1 || DF325_321013e8935e8cf570d2ec01554c3ff7eb9b5215 == 0 && !DF325_6c98f7f70910f6692c4bd6b966b10f28277c6adf)
                         if (!DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed && DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f == expected)
                             if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "forwardDirection"), "length")))
@@ -189,8 +189,8 @@ public partial class DF325_10f0556a2e056e5da05c9de26cd973a35a5c5053 : MonoBehavi
         DF325_bdd94be769bcc3f8c77b51f2c976b084512ef475++;
         DF325_b65b2037043315e77da84f76d1b820de8b9e4c9a = (int) 95.5f;
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "forwardDirection")))
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("<", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), -1)))
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(">=", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), 30)))
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), -1)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, "direction"), 30)))
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("<", UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_928bd3128f8f34b33680596947b071c47f781a84, "velocity.y"), 1f)))
                         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityScript.Lang.UnityRuntimeServices.GetProperty(DF325_928bd3128f8f34b33680596947b071c47f781a84, "angularVelocity"), 0))
                             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("<", Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "InvokeMember", new object[]{DF325_6413a4eb42a575c8874fd595ac13e76f9508fb08}), ((float) 0))))
