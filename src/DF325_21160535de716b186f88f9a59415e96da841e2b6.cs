@@ -25,15 +25,14 @@ public partial class DF325_21160535de716b186f88f9a59415e96da841e2b6 : MonoBehavi
         var marker = 129;
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_a76f9d6ea0694c882c05e1536814dde202d3d0d7 = (int)marker;
-        // The seed is reduced by the table length until it is smaller than the length, which works
-        // like a modulo for non-negative seeds. The loop stops after 1000 subtractions, so a seed
-        // larger than 1000 table lengths stays out of range. A negative seed skips the loop and is
+        // The seed is reduced modulo the table length, so any non-negative seed ends up smaller
+        // than a non-empty table's length. A negative seed skips the loop and is
         // kept negative, which makes the next table read fail.
         for (var attempt = 1; attempt <= 1000; attempt++)
         {
             if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
             {
-                DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+                DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
             }
             else
             {
