@@ -121,12 +121,14 @@ public partial class DF325_21da14c6d2264d887b6a04f6f50cf89c91678cd2 : MonoBehavi
 		// This holds one flag per renderer, sized from the renderer collection and created fresh
 		// on each call. A renderer counts as handled only within this call.
 		bool[] removedIndices = new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(421)))];
-		int[] uniqueRandomNumbers = null;
+		int[] uniqueRandomNumbers = indices;
 		bool[] generated;
 		// When shuffling, this builds a permutation of the set's indices. Every slot gets a value
 		// not yet used, so mats[i] maps one-to-one onto another material of the same set.
+		// It is kept in indices: with noShuffle the previous call's permutation is used again (the
+		// sofas' for the armchairs, the large windows' for the small ones), as in the built loader.
 		if (!Boo.Lang.Runtime.RuntimeServices.ToBool(noShuffle)) { 
-			uniqueRandomNumbers = new int[UnityScript.Lang.Extensions.get_length(mats)];
+			uniqueRandomNumbers = indices = new int[UnityScript.Lang.Extensions.get_length(mats)];
 			generated = new bool[UnityScript.Lang.Extensions.get_length(mats)];
 			// Values are drawn by retrying until an unused one comes up. Retries grow as the set
 			// fills. An empty set skips the loop entirely.
