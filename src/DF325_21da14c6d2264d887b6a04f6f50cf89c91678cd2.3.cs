@@ -215,7 +215,6 @@ public partial class DF325_21da14c6d2264d887b6a04f6f50cf89c91678cd2 : MonoBehavi
                     position = new Vector3(47.61055f + origin.x, 0.03f, -50.63494f + origin.z);
                     rotation = DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.DF325_7e92b6132b60116a786fb8ff827951a15ad2a484(0, 3) * 90;
                     DF325_41151b3928bdd7dc219a0318122a7ab18f7a0761 = 89;
-                    rotation = 180;
                     DF325_1fc8b5dee8d55f19e31bf101cb2b1788d4ad6f81 = 130.25f;
                     pivot = new Vector3(136.7946f, 0f, 63.9866f);
                     DF325_1a908f34bca4a63325580186c352e302d1269df2 = 33 - DF325_dd92c371a62f504d4806dc003e668ef889f4d701;
