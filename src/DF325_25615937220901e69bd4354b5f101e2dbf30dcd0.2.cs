@@ -90,7 +90,7 @@ public partial class DF325_25615937220901e69bd4354b5f101e2dbf30dcd0 : MonoBehavi
         if (DF325_19868bdbcfc145b4822b5334ba673087377292ff < 3) DF325_fe5097b73cbc51d7163b330334aa76074c3e223f = 36.75f;
     }
     /// <summary>
-    /// Seeds the table cursor and folds it into the table by repeated subtraction. For example,
+    /// Seeds the table cursor and folds it into the table by taking the remainder. For example,
     /// seed 25 with a table of 10 ends at 5.
     /// </summary>
     public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed)
@@ -98,11 +98,11 @@ public partial class DF325_25615937220901e69bd4354b5f101e2dbf30dcd0 : MonoBehavi
         var marker = 113.75f;
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_3de4ff0a5520719535c95fe1950c8a51ac9fff87 = (int) marker;
-        // The fold stops after at most 1000 subtractions. A seed larger than 1000 times the table
-        // length stays out of range. A negative seed is left as is.
+        // The fold takes the remainder by the table length, so any non-negative seed ends in
+        // range for a non-empty table. A negative seed is left as is.
         for (int attempt = 1; attempt <= 1000; attempt++)
         if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)))
-            DF325_8c916c38e03e931d5d12f739533195392c027b1f -= ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+            DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
         else
             break;
     }
