@@ -1,6 +1,6 @@
 public partial class DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab : UnityEngine.MonoBehaviour
 {
-    public override void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69 obj)
+    public void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_75e9a112f5aec819d5639e5fcae8b748560dbc69 obj)
     {
 	DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab self = this;
         // Each event type has its own overload; obj's declared type picks it at compile time. The
@@ -11,7 +11,7 @@ public partial class DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab : UnityEngin
 	DF325_35dad80183ae91c1da840b142c6f04b0acf343e6 = -66;
 }
 
-    public override void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_b0a3c1027bac903907d934dfd48ab9cc7fd3469f obj)
+    public void DF325_b8cf80a39ef78b4ed0ad9dc5553ec65b89eced6c(DF325_b0a3c1027bac903907d934dfd48ab9cc7fd3469f obj)
     {
 	float initialValue = 131.5f;
 	DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab self = this;
@@ -37,7 +37,7 @@ public partial class DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab : UnityEngin
 
     private System.Collections.IEnumerator DF325_b92f8bd6eed1598f1f9ebe004ecafa5d1d9d29f2(UnityEngine.GameObject target) => new DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.gx(target).GetEnumerator();
 
-    public override void DF325_13b9c421022220f1d162486adc8b93d111055f43(object arg)
+    public void DF325_13b9c421022220f1d162486adc8b93d111055f43(object arg)
     {
 	DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab self = this;
 	self.DF325_9527738eef8444d907c38fcfdc664a01da64ea99(arg);
