@@ -24,6 +24,9 @@ static int DF325_cecd90749dec429729bd9f48ab1645cb09537b0a;
 static int DF325_dd01030fb46742e94190570cd1fd7a06b268f001;
 static int DF325_e31dc7223f90bf305ab715c56c96cd1f8e071a2f;
 static int DF325_feb18c5e07fe51704e1b86fbb9edcaea51ab0f45;
+// Kept between calls: with preserveOrder the previous call's order is used again, as in the
+// loader's int[] field (the sofas' for the armchairs, the large windows' for the small ones).
+int[] order;
 /// <summary>
 /// Builds a random order over the materials, then gives every target whose current material appears
 /// in mats the material that the order pairs with it. Targets that start with the same material all
@@ -31,7 +34,6 @@ static int DF325_feb18c5e07fe51704e1b86fbb9edcaea51ab0f45;
 /// </summary>
 void ShuffleMaterials(object targets,UnityEngine.Material[] mats,object preserveOrder) {
   bool[] done=new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(targets,A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(421)))];
-  int[] order=default(int[]);
   bool[] taken;
   int i;
   // The order is a permutation of 0..length-1. Each slot redraws until it hits an index not yet
