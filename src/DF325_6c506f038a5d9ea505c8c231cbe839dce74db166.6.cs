@@ -393,11 +393,11 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
             while (enumerator.MoveNext())
             {
                 object entry = enumerator.Current;
-                // An entry is kept only if its buildingID text contains the prefix built from the
+                // An entry is kept only if its key text contains the prefix built from the
                 // current two leading values. Entries for other prefixes are dropped from memory
                 // here.
                 if (
-                    UnityRuntimeServices.GetProperty(entry, "buildingID").ToString().IndexOf(
+                    ((DictionaryEntry) entry).Key.ToString().IndexOf(
                         DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join4(
                             DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(
                                 DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()),
@@ -407,11 +407,9 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
                             ""))
                     > -1)
                 {
-                    // The kept entry is re-keyed by its buildingID, with its barricades value as
-                    // the new value. If two entries have the same buildingID, the later one
-                    // overwrites the earlier.
-                    trimmedLog[UnityRuntimeServices.GetProperty(entry, "buildingID")] = UnityRuntimeServices.GetProperty(
-                        entry, "barricades");
+                    // The kept entry is copied under its own key with its barricades value. Keys
+                    // are unique in a Hashtable, so nothing is overwritten.
+                    trimmedLog[((DictionaryEntry) entry).Key] = ((DictionaryEntry) entry).Value;
                     UnityRuntimeServices.Update(enumerator, entry);
                 }
             }
@@ -437,9 +435,9 @@ public partial class DF325_6c506f038a5d9ea505c8c231cbe839dce74db166 : MonoBehavi
             if (
                 Boo.Lang.Runtime.RuntimeServices.ToBool(
                     Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(@">",
-                        UnityRuntimeServices.GetProperty(logEntry, "barricades"), 0)))
+                        ((DictionaryEntry) logEntry).Value, 0)))
             {
-                buildingIds[count] = UnityRuntimeServices.GetProperty(logEntry, "buildingID").ToString();
+                buildingIds[count] = ((DictionaryEntry) logEntry).Key.ToString();
                 UnityRuntimeServices.Update(logEnumerator, logEntry);
                 count++;
                 DF325_6e79efd422c6a6f9162d38d73bbe2fc065d739bb = (int)(63 + DF325_c1a21bdd14e5907e14d553fa301b24eadfea3c94);
