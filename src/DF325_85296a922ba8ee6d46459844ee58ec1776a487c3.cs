@@ -490,11 +490,11 @@ public class DF325_85296a922ba8ee6d46459844ee58ec1776a487c3 : UnityEngine.MonoBe
         {
             targetBodyRotation = UnityScript.Lang.UnityRuntimeServices.GetProperty(target,
                 A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(2816));
-            // This check runs every frame while a target is set, so facing flips sign on each
-            // frame where the angle stays at or below 90 degrees.
+            // This check runs every frame while a target is set, and sets facing opposite to
+            // lastFacing on each frame where the angle stays at or below 90 degrees.
             if (!(UnityEngine.Quaternion.Angle((UnityEngine.Quaternion) targetRotation,
                       (UnityEngine.Quaternion) targetBodyRotation) > 90))
-                facing *= -1;
+                facing = -lastFacing;
             // Each axis is re-read and written separately. Every write to eulerAngles
             // re-normalises the rotation, so later axes start from the updated value.
             UnityEngine.Vector3 pitchAngles = animationTorso.eulerAngles;
@@ -590,8 +590,8 @@ public class DF325_85296a922ba8ee6d46459844ee58ec1776a487c3 : UnityEngine.MonoBe
             A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(888), 360, angle);
         if (RuntimeServices.ToBool(
             RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(58),
-                angle, 315)))
-            if (RuntimeServices.ToBool(
+                angle, 315)) ||
+            RuntimeServices.ToBool(
                 RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(434), angle,
                     45))) DF325_308f9a1f1576f9d2361fb9c1a4c0e13b3840672a(
                 new UnityEngine.Vector3(0, 0, 1));
