@@ -199,18 +199,18 @@ public partial class DF325_924e93deb876d5927f699fe8107ffbf531a9dba4 : UnityEngin
     }
 
     /// <summary>
-    /// Stores the seed as the position in the number table and wraps it into range by repeated
-    /// subtraction. For example, with a table of 100 entries a seed of 250 becomes 50.
+    /// Stores the seed as the position in the number table and wraps it into range by taking the
+    /// remainder. For example, with a table of 100 entries a seed of 250 becomes 50.
     /// </summary>
     public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed)
     {
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_de861fb2d2f9b34ec8ad8845b56cc82d22ea3715 = 0.5f;
-        // The loop is capped at 1000 subtractions. A seed of 1000 or more table lengths therefore
-        // stays out of range, and the draw method wraps it by at most one length more.
+        // Taking the remainder brings any non-negative seed into range in one step, however many
+        // table lengths it spans; an empty table keeps the seed.
         for (int attempt = 1; attempt <= 1000; attempt++)
             if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length)
-                DF325_8c916c38e03e931d5d12f739533195392c027b1f -= ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+                DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array) DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
             else
                 break;
     }
