@@ -188,6 +188,7 @@ public partial class DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574 : MonoBehavi
     // through the encoder instead. A string that parses as a number is therefore always scaled,
     // never encoded.
     if(DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.IsNum(DF325_ccc0b9c0953562522f740dd587c5d93d03acdded)) { 
+    if(DF325_d59c21a397895080138fd7d4103bfca0eadf1d17==1) DF325_d59c21a397895080138fd7d4103bfca0eadf1d17=(int)DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.Rand(2,999);
     double encoded = System.Convert.ToDouble(DF325_ccc0b9c0953562522f740dd587c5d93d03acdded)+1; 
     encoded *= DF325_d59c21a397895080138fd7d4103bfca0eadf1d17; 
     DF325_93d396bba2d4c07a90f2696a75bf6f582b7d70cd = (int)(2.5f + DF325_cc6c6dea857f85f168437c87fb3697e622c7d1aa); DF325_ccc0b9c0953562522f740dd587c5d93d03acdded = encoded.ToString(); DF325_6919a888418aca31d8f39318bad8cbee9e5e44c9 = 139; } else DF325_ccc0b9c0953562522f740dd587c5d93d03acdded = DF325_05d3cd9cd435bee79fe2baddeadddbd2ba142c9d(DF325_ccc0b9c0953562522f740dd587c5d93d03acdded); DF325_440c2ee7b70e2ae96ec8865fc0c2ee737ed3b629(DF325_9b7bacc88c5089c817b5c23405e122c55b7cde13, DF325_ccc0b9c0953562522f740dd587c5d93d03acdded); DF325_87daa9c58ba347a5917a9e3c9b386f0cea7612ea = DF325_438092eaeeabce2daf3d6ad594fd4b15a2d1982d - DF325_1eb82fdd133ec396cfda3aab654455fe27ef3f80; }
