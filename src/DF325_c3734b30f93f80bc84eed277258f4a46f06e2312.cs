@@ -184,7 +184,8 @@ public partial class DF325_c3734b30f93f80bc84eed277258f4a46f06e2312
 		DF325_be1e5d3e63424f56c7763c536c1f154dcc2b3215 = (9.5f -
 		                                                  DF325_a457bb598ef96f489c7884a1adfcc1f0174172d4);
 		Array killers = new Array();
-		string separatorText = "~";
+		// The list is written back with ToString, which joins the entries with commas.
+		string separatorText = ",";
 		char[] separators =
 			separatorText.ToCharArray();
 		// When the key is absent the list stays empty, so a first-ever call just pushes the name
