@@ -185,7 +185,7 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : UnityEngin
                     DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_c231a9ac54ce9495b51c938e6d5a115981a67290 = (float)6 - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_771ae6dae287df248c3c2d1547fcc3873726bd98;
                     nz.SendMessage(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303((int)328), og);
                     DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_eb997688ff38fccc236580ed3bc981055d5bf890 = DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_8bfc9db89fee7fea8a7cd9af4df0b81865a0a7a2 - DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_ee8ab93a6c1bef5e86a8bc9db2f231432865403f;
-                    ((UnityEngine.Rigidbody) nz.GetComponent(typeof(UnityEngine.Rigidbody))).isKinematic = true;
+                    ((UnityEngine.Rigidbody) nz.GetComponent(typeof(UnityEngine.Rigidbody))).isKinematic = false;
                     DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_45b8d83becd8c83fa1564d242900105765255f1b = (float)(-29.75);
                     DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_09ac67c6f56a3284522148e6671ca581c0d987ee(((int) 0));
                     DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_e22dfe2904d0934e68d28e69af14d4f43a86b64c = (int) ((float)26.5 + DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018.DF325_c231a9ac54ce9495b51c938e6d5a115981a67290);
