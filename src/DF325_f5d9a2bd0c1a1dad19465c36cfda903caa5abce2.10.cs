@@ -9,8 +9,8 @@ public class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : UnityEngine.MonoBe
 
     private DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 zoneState;
     private DF325_03c6e4dad98256b8da98db2679d8958221cda4a9 ownerInfo;
-    private Array touchedObjects;
-    private Array touchedFlags;
+    private Array touchedObjects = new Array();
+    private Array touchedFlags = new Array();
     private System.Boolean isActive;
 
     public static void DF325_915d67b815193b4aac9030a84dd49a41247a9ba8()
