@@ -366,7 +366,7 @@ public partial class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : UnityEngin
                     }
                 }
                 // Shown under the same conditions as the block at 270. E here also sets the latch
-                // and zeroes the counter tested at 270.
+                // and zeroes its own counter.
                 if(DF325_cbae5242aa036f88e367a5ed90334968917204b9 > 0)
                 {
                     if(DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_57f1d8ac25ed2e9c41ba6fdf1fa1121e23fe35f0 == 0)
@@ -381,7 +381,7 @@ public partial class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : UnityEngin
                                     if(UnityEngine.Input.GetKey(UnityEngine.KeyCode.E) && !(DF325_57730678b9e5d33bea04d8e911020b9b38904c8e))
                                     {
                                         DF325_57730678b9e5d33bea04d8e911020b9b38904c8e = true;
-                                        DF325_11b98d6cea9c43de2ef82a0bd870d0989581c72d = 0;
+                                        DF325_cbae5242aa036f88e367a5ed90334968917204b9 = 0;
                                         DF325_7f36c11bae3ff4329530611876a5c841d7f67b32 = 97;
                                     }
                                 }
