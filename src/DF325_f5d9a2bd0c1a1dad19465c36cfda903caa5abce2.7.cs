@@ -111,7 +111,7 @@ public partial class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : MonoBehavi
       DF325_a87b6fe5c8567fd94e78536869cbec0643ff602c = DF325_e7639f24885a5e95c70075bd7e0b4dc5a8f76638 - DF325_5d043fd46ad6bc6a4e721e44c1a5a8b4118ba1d0;
       char separator = (char) separatorChars[0];
       DF325_abe28d9b06fd275ab2fce70ea23024d6e105cf6a = DF325_35463092ebcbfead83a7ab467792ad71fea8b629 - DF325_7fc2d6a2d60975b4d5e9fcec4dcd65b686542cda;
-      object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(stored, "ToCharArray", new object[]{separator}, typeof(MonoBehaviour));
+      object parts = UnityScript.Lang.UnityRuntimeServices.Invoke(stored, "Split", new object[]{new char[]{separator}}, typeof(MonoBehaviour));
       DF325_e1cb1402bda81183f8fe460eacfa6a1d7c172e4b = (int)(DF325_adb9c37bf9aa5f86a95354b7ca496b794896d2fe - DF325_abe28d9b06fd275ab2fce70ea23024d6e105cf6a);
       // Null or zero-length pieces are skipped, so the empty pieces from trailing commas add no
       // keys. Each remaining name gets a fresh random brightness between 1 and 9999, so brightness
