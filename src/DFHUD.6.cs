@@ -42,7 +42,7 @@ public partial class DFHUD : MonoBehaviour {
                     textoffset = 1.0f;
                 // Screen y starts at the bottom but GUI y starts at the top, so the labels below
                 // use Screen.height - pos.y.
-                Vector3 pos = Camera.main.WorldToScreenPoint(parent.position + new Vector3(0, textoffset, 0));
+                Vector3 pos = Camera.main.WorldToScreenPoint((parent ? parent.position : (Vector3)m.transform.position) + new Vector3(0, textoffset, 0));
 
                 GUI.color = Color.white;
                 savedAlignment = GUI.skin.label.alignment;
