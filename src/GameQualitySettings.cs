@@ -246,8 +246,11 @@ public partial class GameQualitySettings : MonoBehaviour
                 enableEffect2 = false;
                 enableEffect1 = false;
             }
-            else
+            else if (reduceEffects)
+            {
                 reduceEffects = false;
+                ApplyQuality(qualityLevel, false);
+            }
             if (autoAdjust)
             {
                 // Auto-adjust steps only one level per window. Below 15 fps it drops down to level
