@@ -228,7 +228,7 @@ public partial class InteractionController : MonoBehaviour
 				usePressed = true;
 				PickUpSecondary((object)nearSecondaryItem);
 				counterQ = 96 - counterV;
-				nearItem = 0;
+				nearSecondaryItem = 0;
 				counterE = 100.25F;
 			}
 		}
