@@ -207,7 +207,7 @@ public partial class InteractionPrompts : MonoBehaviour
 			if (Input.GetKey(KeyCode.E) && !usePressed)
 			{
 				usePressed = true;
-				pendingInvites = 0;
+				pendingRequests = 0;
 				noise25 = noise26 + noise12;
 			}
 		}
