@@ -195,7 +195,8 @@ public partial class Inventory3 : MonoBehaviour
 				object __5 = UnityRuntimeServices.Invoke( canvas, "LoadFromContainer", new object[]{ InventoryKeys.Join3( itemPreset, "_", keyword ) }, typeof( MonoBehaviour ) );
 				object __6 = UnityRuntimeServices.Invoke( avatar, "Find", new object[]{ i }, typeof( MonoBehaviour ) );
 				object __7 = UnityRuntimeServices.GetProperty( __6, "transform" );
-				RuntimeServices.SetProperty( __7, "GetComponent( SpriteRenderer )", __5 );
+				object __16 = UnityRuntimeServices.GetProperty( __7, "GetComponent( SpriteRenderer )" );
+				RuntimeServices.SetProperty( __16, "material", __5 );
 				// Writes the changed value back up the transform chain, because value-type members
 				// are handled as copies at runtime.
 				UnityRuntimeServices.PropagateValueTypeChanges( new UnityRuntimeServices.ValueTypeChange[]{ new UnityRuntimeServices.MemberValueTypeChange( __6, "transform", __7 ) } );
@@ -205,7 +206,8 @@ public partial class Inventory3 : MonoBehaviour
 			object __8 = UnityRuntimeServices.Invoke( avatar, "Find", new object[]{ i }, typeof( MonoBehaviour ) );
 			object __9 = UnityRuntimeServices.GetProperty( __8, "transform" );
 			object __10 = UnityRuntimeServices.GetProperty( __9, "GetComponent( SpriteRenderer )" );
-			RuntimeServices.SetProperty( __10, "material", ( object ) __4 );
+			object __18 = UnityRuntimeServices.GetProperty( __10, "material" );
+			RuntimeServices.SetProperty( __18, "shader", ( object ) __4 );
 			UnityRuntimeServices.PropagateValueTypeChanges( new UnityRuntimeServices.ValueTypeChange[]{ new UnityRuntimeServices.MemberValueTypeChange( __9, "GetComponent( SpriteRenderer )", __10 ), new UnityRuntimeServices.MemberValueTypeChange( __8, "transform", __9 ) } );
 			
 			// The part starts fully transparent, so the fade runs from invisible.
