@@ -68,13 +68,15 @@ public partial class MaterialRandomizer : MonoBehaviour
     {
         SwapMaterialsInternal(renderers, mats, keepOrder);
     }
+    // Kept between calls: with keepOrder the previous call's permutation is used again, as in the
+    // loader's int[] field (the sofas' for the armchairs, the large windows' for the small ones).
+    int[] order;
     void SwapMaterialsInternal(object renderers, Material[] mats, object keepOrder)
     {
         // The done flags are local to this call, so each renderer is replaced at most once per
         // category. Without them, a renderer already given a new material from this array could
         // match again.
         bool[] done = new bool[Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(renderers, StringTable.Get(421)))];
-        int[] order = default(int[]);
         bool[] used;
         int i;
         // Builds a random permutation of the array's indices. Every renderer that shares one
