@@ -81,8 +81,8 @@ public partial class PlayerHealth : MonoBehaviour
             if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(Strings.Get(460), newHealth, 0)))
             {
                 newHealth = 0;
-                // Health is written back to the store only in this branch; the surviving branch
-                // updates the display but never stores the new value.
+                // Health is written back to the store here, clamped to zero, and also in the
+                // surviving branch before the display is updated.
                 UnityRuntimeServices.Invoke(typeof(SecureStore), Strings.Get(1049), new object[] { StoreKeys.HealthKey(), RuntimeServices.Invoke(typeof(UnityBuiltins), Strings.Get(8223), new object[] { newHealth }) }, typeof(MonoBehaviour));
                 // The attacker is stored as the killer before the HUD is refreshed and hidden.
                 UnityRuntimeServices.Invoke(typeof(SecureStore), Strings.Get(1049), new object[] { StoreKeys.KillerKey(), attacker }, typeof(MonoBehaviour));
@@ -109,6 +109,7 @@ public partial class PlayerHealth : MonoBehaviour
                 if (!(ratioBefore < 0.25f) && lowHealth)
                     Music.PlayLowHealth(0);
                 GameObject.Find(StoreKeys.OverlayObjectKey()).SendMessage(Strings.Get(11135), lowHealth);
+                UnityRuntimeServices.Invoke(typeof(SecureStore), Strings.Get(1049), new object[] { StoreKeys.HealthKey(), RuntimeServices.Invoke(typeof(UnityBuiltins), Strings.Get(8223), new object[] { newHealth }) }, typeof(MonoBehaviour));
                 DFHUD.RefreshHealth();
                 DFHUD.RefreshShield();
             }
