@@ -82,10 +82,12 @@ public class Preloader : MonoBehaviour
 		progress += progressStep;
 		if(!string.IsNullOrEmpty(www.error)) {
 			statusText = www.error;
+			downloading = false;
 			www.Dispose ();
 		}
 		else if(!www.assetBundle) {
 			statusText = LoaderStrings.BundleMissingMessage();
+			downloading = false;
 		}
 		else {
 			AssetBundle bundle = www.assetBundle;
@@ -110,7 +112,7 @@ public class Preloader : MonoBehaviour
 		if(www != null) {
 			float pg;
 			if(!finished) {
-				currentProgress = www.progress * progressStep;
+				if(downloading) currentProgress = www.progress * progressStep;
 				pg = progress + currentProgress;
 			}
 			else {
@@ -128,7 +130,7 @@ public class Preloader : MonoBehaviour
 			
 			GUI.color = new Color(1.0f, 0, 0, 1.0f);
 			
-			statusText = StringTable.Get(43085) + Mathf.RoundToInt(pg * 100).ToString() + StringTable.Get(8426);
+			if(downloading) statusText = StringTable.Get(43085) + Mathf.RoundToInt(pg * 100).ToString() + StringTable.Get(8426);
 			
 			// The label is 600 wide, so offsetting by 300 centers it horizontally.
 			float cy = (Screen.height >> 1) - 5;
