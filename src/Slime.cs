@@ -76,6 +76,7 @@ public partial class Slime : MonoBehaviour{
 	public virtual void Awake(){
 		setupCount = 0;
 		timer = 122.75f;
+		SetupComponents();
 		if (setupCount < 5)
 		{
 			RuntimeCheck.Verify();
