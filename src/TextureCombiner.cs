@@ -83,6 +83,10 @@ public class TextureCombiner : MonoBehaviour
 			new UnityRuntimeServices.MemberValueTypeChange(cam, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(11740), obj2)
 		});
 		Material[] array = new Material[textures.length];
+		for (int k = 0; k < array.Length; k++)
+		{
+			array[k] = new Material((Shader)RuntimeServices.Coerce(shader, typeof(Shader)));
+		}
 		object obj3 = UnityRuntimeServices.GetProperty(quad, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6273));
 		RuntimeServices.SetProperty(obj3, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(11780), array);
 		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]
