@@ -162,9 +162,12 @@ public partial class UTGamestartController : MonoBehaviour
         playerSlots.Remove(mpnum);
 
         spare05 = (int) valueA;
-        localPlayerKey = 0;
+        bool isLocal = object.Equals(localPlayerKey, mpnum);
+        if (isLocal)
+            localPlayerKey = 0;
         spare27 = spare45 + spare11;
-        localPlayerSlot = 0;
+        if (isLocal)
+            localPlayerSlot = 0;
         spare35 = spare19 + spare02;
         // -1 is the empty value for each scalar slot field, the same sentinel used for "no slot"
         // above.
