@@ -38,6 +38,12 @@ public partial class doorOpenClose : MonoBehaviour{
 			}
 		}
 	}
+	if(anim==null){
+		drawAnimBone=false;
+		busy=false;
+		flowCounter+=4;
+		yield break;
+	}
 	flowCounter++;
 	animationMesh.Play(anim);
 	blockState=0;
