@@ -239,9 +239,8 @@ public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehavi
 	}
 	
 	/// <summary>
-	/// Sets the read position in the value table and wraps it into range by subtracting the table
-	/// length, at most 1000 times. A seed larger than 1000 times the length stays out of range, and
-	/// a negative seed is left negative.
+	/// Sets the read position in the value table and wraps it into range by taking the remainder
+	/// by the table length. A negative seed is left negative.
 	/// </summary>
 	public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(System.Int32 seed)
 	{
@@ -252,9 +251,9 @@ public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehavi
 		{
 			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
 			{
-				// With an empty table the length is 0, so this subtracts nothing and the loop runs
-				// all 1000 passes.
-				DF325_8c916c38e03e931d5d12f739533195392c027b1f -= ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+				// With an empty table the length is 0, so the seed is kept and the loop runs all
+				// 1000 passes.
+				DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 			}
 			else
 			{

@@ -332,10 +332,9 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : UnityEngin
     }
 
     /// <summary>
-    /// Brings the seed into the table's index range by repeatedly subtracting the table length. For
-    /// example, with a length of 50, a seed of 120 becomes 70 and then 20. The loop stops after
-    /// 1000 passes, so a seed of 1000 times the length or more stays out of range. A negative seed
-    /// is never changed.
+    /// Brings the seed into the table's index range by taking the remainder by the table length.
+    /// For example, with a length of 50, a seed of 120 becomes 20. A negative seed is never
+    /// changed.
     /// </summary>
     public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed)
     {
@@ -343,9 +342,9 @@ public partial class DF325_117809f46edabfec26aee1f606d936fd74032478 : UnityEngin
         DF325_1875cc8217e6825210b4b2aa56d9055992d28bc5 = ((21.75f + (((float)(DF325_6832f22577134183d1def895836dd844ed7fdae2)))));
         for (int i = 1; i <= 1000; i++)
         {
-            // The comparison and the subtraction read the same array, so the length used for both
+            // The comparison and the remainder read the same array, so the length used for both
             // is the same.
-            if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)) DF325_8c916c38e03e931d5d12f739533195392c027b1f -= ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+            if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)) DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
             else
             {
                 break;

@@ -68,13 +68,12 @@ public partial class DF325_4891a3445ab85fad9f275f3aa95846af2e0522bc : UnityEngin
 	{
 		DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
 		DF325_2050623da1542c5090a5024eab0fb99d9a1539aa = -33;
-		// Subtracts the table length until the seed is below it, capped at 1000 passes; a seed
-		// needing more stays out of range.
+		// Takes the remainder by the table length, so the seed ends below it.
 		for (int attempt = 1; attempt <= 1000; attempt++)
 		{
 			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length)
 			{
-				DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+				DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 			}
 			else
 			{

@@ -118,23 +118,21 @@ public partial class DF325_4bc2052d7a9163bb91886e5a16ab034c01bf19b9 : MonoBehavi
 	}
 
 	/// <summary>
-	/// Reduces the seed into the table's index range by repeated subtraction. For example, with a
-	/// table length of 100, a seed of 250 becomes 150 and then 50.
+	/// Reduces the seed into the table's index range by taking the remainder. For example, with a
+	/// table length of 100, a seed of 250 becomes 50.
 	/// </summary>
 	public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed)
 	{
 		DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
 		DF325_07a3a646fd0d30d48af74d66809d1118ed46ba41 = 99.75f;
-		// The loop is capped at 1000 rounds, so a seed of 1000 × length or more is not fully
-		// reduced. A negative seed is kept as it is, and the index must be non-negative before the
-		// next read.
+		// A negative seed is kept as it is, and the index must be non-negative before the next read.
 		for (int i = 1; i <= 1000; i++)
 		{
 			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f < DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length)
 			{
 				break;
 			}
-			DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+			DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 		}
 	}
 

@@ -8,10 +8,10 @@ using Boo.Lang.Runtime;
 public partial class DF325_52be5ba18305366b0df33bce63d2ea64c59a9397 : MonoBehaviour {
 	public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed) {
 		DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
-		// Takes the table length off at most 1000 times, so a seed above 1000 table lengths stays
-		// out of range; the stop on the first in-range value keeps small seeds unchanged.
+		// Takes the remainder by the table length, so any non-negative seed ends in range; the stop
+		// on the first in-range value keeps small seeds unchanged.
 		for (int i = 1; i <= 1000; i++) {
-			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length) DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length; else break;
+			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length) DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f; else break;
 		}
 	}
 	public static int DF325_7e92b6132b60116a786fb8ff827951a15ad2a484(int min, int max) {

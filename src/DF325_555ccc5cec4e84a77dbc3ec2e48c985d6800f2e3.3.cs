@@ -10,17 +10,17 @@ public partial class DF325_555ccc5cec4e84a77dbc3ec2e48c985d6800f2e3 : UnityEngin
     
     /// <summary>
     /// Sets the read position in the preset table to the seed, then wraps it back into range by
-    /// subtracting the table length, at most 1000 times.
+    /// taking the remainder by the table length.
     /// </summary>
     public static void SetSeed(int seed) {
         float i = -78f;
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_f6c9350b2713d399ecda841614dab232f17dbdc2 = ((int)(i));
-        // With a table of 100 entries, a seed of 250 becomes 150, then 50; a negative seed is left
+        // With a table of 100 entries, a seed of 250 becomes 50; a negative seed is left
         // as is.
         for (int a = 1; (a <= 1000); a++) {
             if ((DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(((System.Array)(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))))) {
-                DF325_8c916c38e03e931d5d12f739533195392c027b1f = (DF325_8c916c38e03e931d5d12f739533195392c027b1f-((System.Array)(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length);
+                DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array)(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array)(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
             }
             else {
                 break;

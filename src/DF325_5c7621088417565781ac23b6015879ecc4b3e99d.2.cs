@@ -18,14 +18,14 @@ public partial class DF325_5c7621088417565781ac23b6015879ecc4b3e99d : MonoBehavi
     ) {
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_9b291f10aff59f5e5bb7e7e475bc32980d27af6b = 139.5f;
-        // Subtracts the table length up to 1000 times to bring the seed into range; a seed beyond
-        // 1000 table lengths stays out of range, and a negative seed is never raised.
+        // Takes the remainder by the table length to bring the seed into range; a negative seed is
+        // never raised.
         for (
             int i = 1;
             i <= 1000;
             i++
         ) if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >=
-            (DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length) DF325_8c916c38e03e931d5d12f739533195392c027b1f -= (DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+            (DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length) DF325_8c916c38e03e931d5d12f739533195392c027b1f = (DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % (DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
         else {
             break;
         }

@@ -80,11 +80,11 @@ public partial class DF325_6b810824ad7458b4c7ffcfe34a2ce6909cfb230a : MonoBehavi
     {
       DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
       DF325_fc51a53fa55cb7ac123f9ec3b48619efc1113fe0 = -21f;
-      // This wraps the seed into the table by repeated subtraction, capped at 1000 passes. For
+      // This wraps the seed into the table by taking the remainder by its length. For
       // example, with a table length of 100, a seed of 250 becomes 50.
       for (var count = 1; count <= 1000; count++)
         if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= Extensions.get_length(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
-          DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+          DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
         else
           break;
     }

@@ -58,11 +58,11 @@ DF325_44d4049ec9d6cb6af10e466efacc1121d1c1ee29 = 41 - DF325_0ba10919b3c55e5b2099
 	public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed) {
 DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
 		DF325_4a9b48265fb5721120a6eca706fabcc9239281fd = 13.5f;
-		// This subtracts the table length repeatedly, at most 1000 times, until the stored
-		// position falls inside the table.
+		// This takes the remainder by the table length, so the stored position falls inside the
+		// table.
 		for(int attempt=1;attempt<=1000;attempt++)
 			if(DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
-			DF325_8c916c38e03e931d5d12f739533195392c027b1f-=DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+			DF325_8c916c38e03e931d5d12f739533195392c027b1f=DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length>0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f%DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 			else {
 				break;
 			}

@@ -162,13 +162,11 @@ public partial class DF325_994a194c7f9902c06412cbd663fdc6a3e792e1e1 : MonoBehavi
 		DF325_c7b0b358bb2bb583599db2706e363b853147ef5d = DF325_69264756b09f937334431b33311ea6e4206f1fe5 + DF325_cf0f9233e8b7a864100586b254ccfc28ee780613;
 		for (int i = 1; i <= 1000; i++)
 		{
-			// Reduces the seed by whole table lengths until it falls below the length. The loop is
-			// capped at 1000 passes, so a seed at or above 1000 table lengths stays out of range.
-			// A table of length 0 makes every non-negative seed match and just spends the 1000
-			// passes.
+			// Reduces the seed to its remainder by the table length, so it falls below the length.
+			// A table of length 0 keeps the seed and just spends the 1000 passes.
 			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
 			{
-				DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+				DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 				continue;
 			}
 			break;

@@ -92,7 +92,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
     }
 
     /// <summary>
-    /// Stores the seed as the table position, then reduces it by the table length until it fits. A
+    /// Stores the seed as the table position, then reduces it modulo the table length. A
     /// negative seed passes through unchanged and will fail on the next lookup.
     /// </summary>
     public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079 (int seed)
@@ -100,11 +100,11 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
         float e = 43F;
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_d0e95642f042601c3c08377f4eac883758af53d0 = ((int)(e));
-        // Subtracts at most 1000 times, so a seed larger than 1000 table lengths is left out of
-        // range; the loop stops early as soon as the position fits.
+        // The remainder fits the position in one pass, however many table lengths the seed spans;
+        // the loop then stops.
         for( int a = 1; a <= 1000; a++ )
         {
-            if( DF325_8c916c38e03e931d5d12f739533195392c027b1f >= (((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length ) { DF325_8c916c38e03e931d5d12f739533195392c027b1f -= (((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length; }
+            if( DF325_8c916c38e03e931d5d12f739533195392c027b1f >= (((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length ) { DF325_8c916c38e03e931d5d12f739533195392c027b1f = (((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % (((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678)).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f; }
             else { break; }
         }
     }

@@ -77,11 +77,11 @@ public partial class DF325_a0d65c56281c53a4f85124a038e6e4cf87d6f133 : UnityEngin
     {
     }
     /// <summary>
-    /// Reduces the seed by the table length until it fits, at most 1000 times; with a length of 10,
+    /// Reduces the seed modulo the table length so it fits; with a length of 10,
     /// seed 23 starts at entry 3.
     /// </summary>
     public static void DF325_f405761dbf4653011ebe2ea5cf30b90bf67c7079(int seed)
-    { DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed; DF325_b3ad0b7f267f2f237701f4f0294a29fef34fd55c = -54f; for (int i = 1; i <= 1000; i++) if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length) DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length; else { break; } }
+    { DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed; DF325_b3ad0b7f267f2f237701f4f0294a29fef34fd55c = -54f; for (int i = 1; i <= 1000; i++) if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length) DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f; else { break; } }
     /// <summary>
     /// The index is wrapped only once here, so the table repeats in order. Each result is entry %
     /// (max - min + 1) + min; for entry 17, min 1 and max 6 that is 17 % 6 + 1 = 6.

@@ -131,11 +131,10 @@ public partial class DF325_b8c1f7c15dddb2481e16725573c93a7558930bce : UnityEngin
     {
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_a6ee5a4b26d401777422c8155dde1f8ded61454e = (int)(DF325_cb8593de7b4c1d3ab440184fd73e8bb62a1d14ba - DF325_ebc67a25dd8783b9ac8468df3cdfa121816a5ee4);
-        // Brings the seed into table range by repeated subtraction, capped at 1000 passes, so a
-        // seed over 1000 table lengths stays out of range.
+        // Brings the seed into table range by taking the remainder by the table length.
         for (int attempt = 1; attempt <= 1000; attempt++)
             if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
-                DF325_8c916c38e03e931d5d12f739533195392c027b1f -= ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+                DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array)DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
             else break;
     }
 

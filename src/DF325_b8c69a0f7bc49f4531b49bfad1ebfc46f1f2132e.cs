@@ -103,11 +103,11 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : UnityEngin
 	{
 		DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
 		DF325_185985d1431ff97100c0ee554f100e6f66a2026f = (float)4.25;
-		// Reduces the seed below the table length by repeated subtraction, capped at 1000 passes,
-		// so a very large seed may still be out of range afterward.
+		// Reduces the seed below the table length by taking the remainder, so even a very large
+		// seed ends in range.
 		for (System.Int32 attempt = 1; (attempt <= 1000); attempt++)
 		if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
-		DF325_8c916c38e03e931d5d12f739533195392c027b1f = (System.Int32)(DF325_8c916c38e03e931d5d12f739533195392c027b1f - DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length);
+		DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 		else
 		{
 			break;

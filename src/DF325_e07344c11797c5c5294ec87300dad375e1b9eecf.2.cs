@@ -21,12 +21,12 @@ public partial class DF325_e07344c11797c5c5294ec87300dad375e1b9eecf : MonoBehavi
   {
     DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
     DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8b3c38ab16f1bfcba6d9df3cd50a3c95d51d09c1 = checked ((int) ((double) DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_3cb720619a1b41173d321739699e99cdcf606323 - (double) DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_164ca58eb27a73497dcdeeb6d97af2664a56571c));
-    // Subtracts the table length repeatedly, at most 1000 times, to bring the seed into range. An
-    // empty table never passes the check, and a seed over 1000 lengths stays out of range.
+    // Takes the remainder by the table length to bring the seed into range. An empty table keeps
+    // the seed as it is.
     for (int index = 1; index <= 1000; ++index)
     {
       if (DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8c916c38e03e931d5d12f739533195392c027b1f >= Extensions.get_length((System.Array) DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
-        DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8c916c38e03e931d5d12f739533195392c027b1f -= ((System.Array) DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length;
+        DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8c916c38e03e931d5d12f739533195392c027b1f = ((System.Array) DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length > 0 ? DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8c916c38e03e931d5d12f739533195392c027b1f % ((System.Array) DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678).Length : DF325_e07344c11797c5c5294ec87300dad375e1b9eecf.DF325_8c916c38e03e931d5d12f739533195392c027b1f;
       else
         break;
     }

@@ -16,13 +16,13 @@ public static void SetSeed (int seed)
 	{
 		DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
 		DF325_d6125deb5cf1346b6f9ff5d113ccaac823222e55 = 96 + DF325_cf167d9229b0411105127920351dff1e06cc870a;
-		// Subtracts the table length until the seed is a valid index, capped at 1000 passes; a
-		// negative seed is left as is.
+		// Takes the remainder by the table length, so the seed is a valid index; a negative seed
+		// is left as is.
 		for (int i=1; i<=1000; i++) 
 		{
 			if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length)
 			{
-				DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+				DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
 			}
 			else {
 				break;

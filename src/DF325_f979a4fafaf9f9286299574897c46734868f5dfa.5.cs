@@ -95,11 +95,10 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
 
         for (int attempt = 1; attempt <= 1000; attempt++)
         {
-            // The shared index may sit past the table end; stepping back by whole table lengths
-            // wraps it into range. With a 100-entry table, seed 250 becomes 150, then 50. The loop
-            // stops after 1000 passes, so a seed of 1000 or more table lengths stays out of range.
+            // The shared index may sit past the table end; the remainder by the table length
+            // wraps it into range. With a 100-entry table, seed 250 becomes 50.
             if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= UnityScript.Lang.Extensions.get_length(DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678))
-                DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+                DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
             else
             {
                 break;

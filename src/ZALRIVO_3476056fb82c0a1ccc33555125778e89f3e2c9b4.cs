@@ -255,13 +255,13 @@ public partial class DF325_3476056fb82c0a1ccc33555125778e89f3e2c9b4 : MonoBehavi
         float startValue = 142.5f;
         DF325_8c916c38e03e931d5d12f739533195392c027b1f = seed;
         DF325_4df17847d4c36e42e1686cdbfcd06d9a75516cfa = (int)startValue;
-        // Each pass removes one table length, and the loop stops after at most 1000 passes. A seed
-        // under 1000 lengths therefore ends below Length, while a negative seed is left unchanged.
+        // The remainder by the table length brings any non-negative seed below Length in one
+        // pass, while a negative seed is left unchanged.
         for (int attempt = 1; attempt <= 1000; attempt++)
         {
             if (DF325_8c916c38e03e931d5d12f739533195392c027b1f >= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length)
             {
-                DF325_8c916c38e03e931d5d12f739533195392c027b1f -= DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length;
+                DF325_8c916c38e03e931d5d12f739533195392c027b1f = DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length > 0 ? DF325_8c916c38e03e931d5d12f739533195392c027b1f % DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678.Length : DF325_8c916c38e03e931d5d12f739533195392c027b1f;
                 continue;
             }
 

@@ -52,6 +52,23 @@ public class SharedTests
 	}
 
 	[Fact]
+	public void SeedOfManyTableLengthsFoldsIntoTheTable()
+	{
+		Engine.Reset();
+		FieldInfo table = typeof(Utilities).GetField("DF325_a2aa40bdcebe1aec1275b81b206f4c100e7aa678", BindingFlags.NonPublic | BindingFlags.Static);
+		table.SetValue(null, new int[] { 17, 4, 9, 30, 2 });
+		// The exterior seeds each tile with (cell)*350 plus the world seed: cell (1,20) gives 7000,
+		// 1400 lengths of this table. 7000 folds to entry 0: 17 % 4 + 2 = 3.
+		SeededRandom.SetSeed(7000);
+		Assert.Equal(3, SeededRandom.Range(2, 5));
+		// An empty table is folded by nothing, as before: the seeding itself does not throw.
+		table.SetValue(null, new int[0]);
+		SeededRandom.SetSeed(7000);
+		Assert.Equal(7000, SeededRandom.Seed);
+		table.SetValue(null, null);
+	}
+
+	[Fact]
 	public void IndexOfAndLookupFindTheEntry()
 	{
 		Engine.Reset();
