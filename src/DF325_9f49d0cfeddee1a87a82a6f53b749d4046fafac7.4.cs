@@ -156,6 +156,16 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
                                     }
                                 }
 
+                            // No clip was picked: release the attack state here, as in case 2,
+                            // since the swing below would look up a clip that is not there.
+                            if (!acx.wDbg && aco == string.Empty)
+                            {
+                                acx.DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed = false;
+                                acx.DF325_fceda83d738012b6b64f5bffd73f21f315612acd = false;
+                                acx.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 += 4;
+                                return false;
+                            }
+
                             // acq defaults to 1 and is replaced by the value from 928bd312 when
                             // that object exists; a value below 1 later cancels the hit.
                             acq = 1f;
