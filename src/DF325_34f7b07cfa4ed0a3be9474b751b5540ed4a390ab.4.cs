@@ -318,9 +318,6 @@ public partial class DF325_dc2200a1212c6f60709ba42a1e2a4ee10877c018 : MonoBehavi
 							aqk = new Vector3((float)(47.61055) + apz.x, (float)(0.03), (float)(-50.63494) + apz.z);
 							aql = DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a.DF325_7e92b6132b60116a786fb8ff827951a15ad2a484(0, 3) * 90;
 							DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_29cdda101d1e31bf5a31b0d99fb20a2041b03766 = (int)(southEastMark);
-							// South-east always overrides the random turn with 180 degrees, so the
-							// random value computed above has no effect here.
-							aql = 180;
 							DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_d4deeaaddc867865984af1be7ad4714a830e9d09 = DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_fd521b521b9493f2739dc8839f8c08cd4e4c834c + DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_ea06db06fe54ab38b3b802a5c06526fa0fbe9681;
 							aqm = new Vector3((float)(136.7946), (float)0, (float)(63.9866));
 							DF325_34f7b07cfa4ed0a3be9474b751b5540ed4a390ab.DF325_172019473554a9f4f9a88c95e5e9a1ebfc0ba977 = (int)(southEastOffset);
