@@ -19,10 +19,10 @@ public partial class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : MonoBehavi
         entry = entries.Current;
         // The prefix is two values, each followed by "_". IndexOf above -1 matches the prefix
         // anywhere in the name, not only at its start.
-        if (UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "name").ToString().IndexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join4(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()), "_", DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f()), "_")) > -1) {
-          // The name stays the key and its brightness is copied across. A later entry with the
-          // same name overwrites the earlier one.
-          kept[UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "name")] = UnityScript.Lang.UnityRuntimeServices.GetProperty(entry, "bright");
+        if (((System.Collections.DictionaryEntry) entry).Key.ToString().IndexOf(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join4(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_02c8551a1936aa96d76ee478f3ced7fc8ddbbcc3f()), "_", DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_2aa8b67244616ed5c8b62a0346c0dd49ef1169e5f()), "_")) > -1) {
+          // The name stays the key and its brightness is copied across. Keys are unique in a
+          // Hashtable, so nothing is overwritten.
+          kept[((System.Collections.DictionaryEntry) entry).Key] = ((System.Collections.DictionaryEntry) entry).Value;
           UnityScript.Lang.UnityRuntimeServices.Update(entries, entry);
         }
       }
@@ -41,8 +41,8 @@ public partial class DF325_f5d9a2bd0c1a1dad19465c36cfda903caa5abce2 : MonoBehavi
       item = items.Current;
       // Only entries whose brightness is above zero are written. Entries at zero or below stay in
       // memory but do not survive a save and reload.
-      if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(">", UnityScript.Lang.UnityRuntimeServices.GetProperty(item, "bright"), 0))) {
-        names[count] = UnityScript.Lang.UnityRuntimeServices.GetProperty(item, "name").ToString();
+      if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(">", ((System.Collections.DictionaryEntry) item).Value, 0))) {
+        names[count] = ((System.Collections.DictionaryEntry) item).Key.ToString();
         UnityScript.Lang.UnityRuntimeServices.Update(items, item);
         count++;
         DF325_0149e32c4d9cbea9bd4a78cf3929504027470d61 = 44.25f;
