@@ -79,11 +79,12 @@ public partial class DF325_8d918ceba357035f9e3b60929ed2df1a57b13a0e : UnityEngin
 						bhy.DF325_b28a4c2400fcebb91f489758e5c1e91e838eeb82 = 0;
 						DF325_d605d6388720eb1ff27dac7f908ce3ef596f89df = (int)(77.25f - DF325_c7e1403445603e1f3c25aa2ce71f8279a5dba593);
 						// This call receives false and 0 here, and state 3 makes the same call
-						// with true and 0. The flag set on the next lines is likewise set here and
+						// with true and 0. The flags set on the next lines are likewise set here and
 						// cleared in state 3.
 						UnityRuntimeServices.Invoke(bhy.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(10045), new object[]{false, 0}, typeof(UnityEngine.MonoBehaviour));
 						DF325_713128a4b1c2b2ff7c7a0dd01fca340ee13439ff = (int)firstValue;
 						bhy.DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed = true;
+						bhy.DF325_fceda83d738012b6b64f5bffd73f21f315612acd = true;
 						DF325_b7c824ebf71de85d3d3c7b343ccce5e731ee5e70 = (int)secondValue;
 						bhy.DF325_1101dc625372119cb410e318e50990b397834ebe++;
 						DF325_c7e1403445603e1f3c25aa2ce71f8279a5dba593 = 39.5f;
