@@ -86,8 +86,8 @@ public partial class CharacterAppearance : MonoBehaviour
 			// counter value; the counter then advances, so the next call to either loader draws
 			// from a new seed.
 			RandomGenerator.Seed(seedCounter);
-			// The upper bound is length minus one. With three options, Range(0, 2) on the integer
-			// overload never returns 2, so the last listed option is never picked.
+			// The upper bound is length minus one, the last index: the seeded roll includes both
+			// bounds, so with three options Range(0, 2) can pick any of them.
 			choice = options[RandomGenerator.Range(0, UnityScript.Lang.Extensions.get_length((System.Array)options
 			) - 1)];
 			seedCounter++;

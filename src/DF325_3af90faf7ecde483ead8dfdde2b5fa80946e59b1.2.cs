@@ -8,7 +8,7 @@ public partial class DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1 : MonoBehavi
 	/// below is indexed by slot unboxed to an int, so slot must be a boxed integer within the
 	/// bounds of each array or the first indexed write throws. Slot zero takes the local-player
 	/// path; any other slot takes the NPC path only when NPCType has a non-zero length, and
-	/// otherwise is cleared to an empty slot.
+	/// otherwise the remote-player path.
 	/// </summary>
 	private static void DF325_613e2f3fa7aa96571f81995c190675cdd84c2bbc(object slot, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string[] stringArgs, object extraArg)
 	{
@@ -77,9 +77,10 @@ public partial class DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1 : MonoBehavi
 		// branch. The refresh call further down runs only when needsRefresh is true, and only that
 		// branch sets it, so the null handler is never used.
 		SmartFoxHandler handler = default(SmartFoxHandler);
-		// These nested ifs pair with the two else blocks below. The outer test picks the player
-		// (slot zero) or a non-player slot; the inner test runs the NPC setup only when NPCType
-		// has a non-zero length, and an empty type falls through to clearing the slot.
+		// These nested ifs pair with the two else blocks below: the first else belongs to the inner
+		// test (a slot above zero with an empty NPCType: a remote player, which keeps the remote
+		// driver), the second to the outer one (slot zero: the local player, which keeps its
+		// display component).
 		if (global::Boo.Lang.Runtime.RuntimeServices.ToBool(global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(global::A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), slot, 0)))
 		if (global::Boo.Lang.Runtime.RuntimeServices.ToBool(global::Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(global::A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), UnityScript.Lang.UnityRuntimeServices.GetProperty(NPCType, global::A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(6239)), 0)))
 		{
