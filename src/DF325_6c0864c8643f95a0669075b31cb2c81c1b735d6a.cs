@@ -3,7 +3,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
 // The shared utility statics that the other scripts call by this name. Every other class holds its
-// own copy of them (DF325_21160535…, DF325_52be5ba1….3, DF325_a0d65c56…, …); this is the one copy
+// own copy of them (DF325_21160535…, DF325_52be5ba1….HelpersAndDetonation, DF325_a0d65c56…, …); this is the one copy
 // built under the name the callers use.
 public partial class DF325_6c0864c8643f95a0669075b31cb2c81c1b735d6a : MonoBehaviour
 {

@@ -8,7 +8,7 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
     public DF325_b8c1f7c15dddb2481e16725573c93a7558930bce vBx;
     public UnityEngine.ParticleEmitter vEm;
     public UnityEngine.Transform animationTorso;
-    // Fillers of the fullscreen step moved in from DF325_6c506f03.4.
+    // Fillers of the fullscreen step moved in from DF325_6c506f03….ExperienceFactor.
     [System.NonSerialized]
     private static float Dde;
     [System.NonSerialized]

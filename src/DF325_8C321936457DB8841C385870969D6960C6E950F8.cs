@@ -625,7 +625,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     }
 
     // The Ghost copy of a received value, which 9387f6df reads back for the value check; the sync
-    // handler (SmartFoxHandler.8) writes one after each received value. No hashed writer exists.
+    // handler (SmartFoxHandler.SyncCallback) writes one after each received value. No hashed writer exists.
     public static void SetGhostValue(int mpnum, string key, object ghost)
     {
         SetPlayerValue(remoteGhosts, mpnum, key, ghost);
@@ -689,7 +689,7 @@ public partial class DF325_8c321936457db8841c385870969d6960c6e950f8 : MonoBehavi
     }
 
     // Drops the player's received values: ConvertAllToLocal and the stale-user sweep
-    // (SmartFoxHandler.11) reach this through DF325_ecb749f1 while they walk a copy of the keys.
+    // (SmartFoxHandler.FollowAndExpiry) reach this through DF325_ecb749f1 while they walk a copy of the keys.
     static void DF325_c2595b17881a7fd7e8e20b9f9e5ebdeea6d84d3e(object mpnum)
     {
         DF325_dfccc726d7533eeca98efc227c9f3b795c2ead7e.Remove(mpnum);

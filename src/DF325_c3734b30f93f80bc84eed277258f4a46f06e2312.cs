@@ -651,7 +651,7 @@ public partial class DF325_c3734b30f93f80bc84eed277258f4a46f06e2312
 
 	/// <summary>
 	/// Called before the hashed reads and writes, around unhashed ones, and before a saved position
-	/// is read (as resetSaveSlot in DF325_5d3f7f7a….3). No file holds its body or tells what it did.
+	/// is read (as resetSaveSlot in DF325_5d3f7f7a….TransferRoutine). No file holds its body or tells what it did.
 	/// </summary>
 	public static void DF325_5d9901e5877d60f49a850ec57fca18747571a70b() {
 	}

@@ -1,4 +1,4 @@
-// A spawner whose cached enemy the HUD names in its colour (DFHUD.6).
+// A spawner whose cached enemy the HUD names in its colour (DFHUD.Labels).
 using UnityEngine;
 
 public class DFEnemySpawner : MonoBehaviour

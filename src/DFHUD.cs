@@ -1140,7 +1140,7 @@ public partial class DFHUD : MonoBehaviour
 	/// no state for one, its body is empty.
 	/// </summary>
 	// HUD.Awake hands DFHUD the map and marker prefabs right before this call, and Initialize
-	// (DFHUD.11) is what builds the minimap from them; nothing else calls it.
+	// (DFHUD.Minimap) is what builds the minimap from them; nothing else calls it.
 	public static void SetupHud()
 	{
 		Initialize();
@@ -1271,7 +1271,7 @@ public partial class DFHUD : MonoBehaviour
 	public static void DF325_0cc5354d3d9e39e8448b0f97454ccfb61fabdcc4() { }
 	public static void DF325_1384d4ac49d1dbc806dd3523479683d689b51259() { }
 	// DF325_3af90faf… calls this for every slot but the local player's once the slot's avatar is set
-	// up; AddMP (DFHUD.11) is the minimap marker for such a player, kept in the list SmartFoxHandler
+	// up; AddMP (DFHUD.Minimap) is the minimap marker for such a player, kept in the list SmartFoxHandler
 	// destroys when it clears the slots, and nothing else calls it.
 	public static void DF325_1cc88a35d7a92370248a11a6f7759024dcd84cfe(object slot) { AddMP(slot); }
 	public static void DF325_22c1d069d769cc2bda17878ac69dc7cacf41fcfa() { }

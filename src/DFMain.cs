@@ -1,4 +1,4 @@
-// State of the intro quest that the HUD's hero choice starts (DFHUD.2), written from its callers.
+// State of the intro quest that the HUD's hero choice starts (DFHUD.Intro), written from its callers.
 using UnityEngine;
 
 public static class DFMain

@@ -1,4 +1,4 @@
-// The places of the named outposts the HUD's big map marks (DFHUD.12). The grid itself is the map state's
+// The places of the named outposts the HUD's big map marks (DFHUD.BigMap). The grid itself is the map state's
 // (DF325_dfc3f5bb…). Its four landmark tiles are these outposts, but which is which is told only by hidden names, so
 // these are not joined to them and no file sets them.
 public static class DFWorldMap

@@ -1,7 +1,7 @@
 // The round state that the exit marker (exitTrigger.cs, DF325_a0d2eddb…) reads and writes, under the
 // names its readable code gives it. exitNum and exitTrigger hand on to the global state's exit
 // number and exit (DF325_741ff261….DF325_a834adff…, DF325_e98451f4…), which the interaction hold
-// reads to offer the exit and its barricade (DF325_f5d9a2bd….2.cs; "nearExit"/"currentExit" in
+// reads to offer the exit and its barricade (DF325_f5d9a2bd….EntrancePrompts.cs; "nearExit"/"currentExit" in
 // InteractionController.cs) and the level loaders clear. invaderhasentered is the state's
 // ready flag that the same hold and the distance checker wait on (DF325_475720af…), and
 // numberOfAliens the game manager's alive count (DF325_8c321936….DF325_cf2a45e0…) that the round

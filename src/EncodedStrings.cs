@@ -1,5 +1,5 @@
 /// <summary>
-/// The string-table lookup that readable rewrites call as EncodedStrings (DFHUD.2, DFHUD.4, AggroObserver): the same
+/// The string-table lookup that readable rewrites call as EncodedStrings (DFHUD.Intro, DFHUD.StatusAndSlots, AggroObserver): the same
 /// numbers as the hashed lookup A.cb2df378… at their twins' spots, so Get hands on to it. The table's resource is not
 /// in the first commit (see README, "Hidden strings").
 /// </summary>

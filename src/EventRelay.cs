@@ -1,4 +1,4 @@
-// Passes a named event with its value on to every object that handles it (DFHUD.10).
+// Passes a named event with its value on to every object that handles it (DFHUD.InstructionsAndBake).
 using UnityEngine;
 
 public static class EventRelay

@@ -1,4 +1,4 @@
-// The intro's console command and difficulty roll (DFHUD.2), written from its callers.
+// The intro's console command and difficulty roll (DFHUD.Intro), written from its callers.
 public static class Game
 {
 	public static void Console(string command, object value) { }

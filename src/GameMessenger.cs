@@ -1,4 +1,4 @@
-// Sends a named message with a value to every object that handles it (DFHUD.10).
+// Sends a named message with a value to every object that handles it (DFHUD.InstructionsAndBake).
 using UnityEngine;
 
 public static class GameMessenger

@@ -1,4 +1,4 @@
-// The key and name texts of the appearance code's readable piece (DF325_14d3c69d….4): hidden
+// The key and name texts of the appearance code's readable piece (DF325_14d3c69d….SkinAndUnderwear): hidden
 // strings, declared with no content (see README, "Hidden strings"). Male is the default gender the class's
 // hashed pieces read (DF325_dec123….DF325_6dc58844…); the joins are the accessor class's.
 public static class GameScript

@@ -1,4 +1,4 @@
-// Whether the session is still active, as the HUD's dialog reads it (DFHUD.3): nothing in the first commit sets it.
+// Whether the session is still active, as the HUD's dialog reads it (DFHUD.Dialog): nothing in the first commit sets it.
 // WorldManager reads other members under this name (its owner's).
 public static partial class GameSession
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// Game options as the readable files read them (HUD, SmartFoxHandler.8, MovementController, CharacterAppearance,
+/// Game options as the readable files read them (HUD, SmartFoxHandler.SyncCallback, MovementController, CharacterAppearance,
 /// IceburnThrow, PanzerEnemyUnityScript, SearchController, WeaponController, ball). playerNames is the multiplayer
 /// state's per-player name list (DF325_3af90faf…), which the hashed twin of CharacterAppearance's check reads at the
 /// same spot; the other options have no hashed twin and no file sets them, so each keeps its default.

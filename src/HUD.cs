@@ -132,7 +132,7 @@ public class HUD : MonoBehaviour
 			DFHUD.DrawFade(hudBlack);
 			DFHUD.DrawConsole();
 			DFHUD.DrawDeathScreen(hudBlack);
-			// The loading screen (DFHUD.2): the black cover and its line while controlDF is 1.
+			// The loading screen (DFHUD.Intro): the black cover and its line while controlDF is 1.
 			DFHUD.DFStopLookAt(hudBlack);
 		}
 	}

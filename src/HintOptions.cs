@@ -1,4 +1,4 @@
-// Whether the HUD's hint line is hidden (DFHUD.15).
+// Whether the HUD's hint line is hidden (DFHUD.ChatAndRename).
 public static class HintOptions
 {
 	public static bool hideHints;

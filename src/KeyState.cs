@@ -1,4 +1,4 @@
-// Keys the HUD's menus have already handled, so one press acts once (DFHUD.9, DFHUD.15).
+// Keys the HUD's menus have already handled, so one press acts once (DFHUD.Options, DFHUD.ChatAndRename).
 public static class KeyState
 {
 	public static bool hasPressed;

@@ -1,4 +1,4 @@
-// The ambient light level used when the light is set automatically (DFHUD.10).
+// The ambient light level used when the light is set automatically (DFHUD.InstructionsAndBake).
 using UnityEngine;
 
 public static class LightSettings

@@ -1,4 +1,4 @@
-// Whether the instructions were already opened in game, and the selected text (DFHUD.10).
+// Whether the instructions were already opened in game, and the selected text (DFHUD.InstructionsAndBake).
 public static class NotifyInGameController
 {
 	public static bool instructionsAlreadyPressed;

@@ -1,6 +1,6 @@
 // The keys and names the searchable marker (eventTrigger.cs) reads, under its readable names. The
 // save, level and zone keys are the three the search hold joins, in the same order, into the key
-// it marks a searched spot under (DF325_6c506f03….2.cs: DF325_02c8551a…, DF325_2aa8b672…,
+// it marks a searched spot under (DF325_741ff261….StairsAndSearch.cs: DF325_02c8551a…, DF325_2aa8b672…,
 // DF325_66b466b6…, then the position); the tag and name are the player's, which the other
 // triggers compare (DF325_7afbe504…) and look the player up by (DF325_fc7a1864…, DistChecker.cs).
 public static class PlayerData

@@ -1,4 +1,4 @@
-// Reads a saved text by key (DFHUD.15): the stored read (DF325_7b8c91ea…).
+// Reads a saved text by key (DFHUD.ChatAndRename): the stored read (DF325_7b8c91ea…).
 public static class PrefReader
 {
 	public static string read(string key) { return DF325_7b8c91eaaa995778aebbf22d1ec11d50a569e695.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(key); }

@@ -1,4 +1,4 @@
-// The seeded pick of the appearance code (DF325_14d3c69d….4): the shared seeded roll
+// The seeded pick of the appearance code (DF325_14d3c69d….SkinAndUnderwear): the shared seeded roll
 // (DF325_6c0864c8…).
 public static class RandomScript
 {

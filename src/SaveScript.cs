@@ -1,4 +1,4 @@
-// Reads a saved value by key (DF325_14d3c69d….4): the store read its hashed pieces use
+// Reads a saved value by key (DF325_14d3c69d….SkinAndUnderwear): the store read its hashed pieces use
 // (DF325_7b8c91ea…).
 public static class SaveScript
 {

@@ -1,4 +1,4 @@
-// The override flag of the HUD's status line (DFHUD.8).
+// The override flag of the HUD's status line (DFHUD.MainHud).
 public static class StatusFlags
 {
 	public static bool Override;

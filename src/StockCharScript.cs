@@ -1,4 +1,4 @@
-// The per-player entries the appearance code tests before a random pick (DF325_14d3c69d….4): the
+// The per-player entries the appearance code tests before a random pick (DF325_14d3c69d….SkinAndUnderwear): the
 // shared table its hashed pieces test at the same point (DF325_3af90faf….DF325_78b3cbc2…).
 public static class StockCharScript
 {

@@ -1,4 +1,4 @@
-// Splits a saved look value (DF325_14d3c69d….4): the item-name helpers its hashed pieces use at the
+// Splits a saved look value (DF325_14d3c69d….SkinAndUnderwear): the item-name helpers its hashed pieces use at the
 // same points (DF325_9604422f…).
 public static class StringScript
 {

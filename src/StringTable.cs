@@ -13,7 +13,7 @@ public static class StringTable
     public static string Join2(string first, string second) { return DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join2(first, second); }
     public static string Join3(string first, string second, string third) { return DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join3(first, second, third); }
     public static string Join4(string first, string second, string third, string fourth) { return DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.Join4(first, second, third, fourth); }
-    // StairTrigger stands twice (StairTrigger.cs, StairTrigger.2.cs): the same checks read these three under
+    // StairTrigger stands twice (StairTrigger.cs, StairTrigger.Copy.cs): the same checks read these three under
     // GameStrings' names.
     public static string ColliderName() { return GameStrings.PlayerName(); }
     public static string ColliderTag() { return GameStrings.PlayerTag(); }

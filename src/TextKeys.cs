@@ -1,5 +1,5 @@
 /// <summary>
-/// The hidden-string holder that readable rewrites call as TextKeys (DFHUD.4, R3C, WeaponController, add_item):
+/// The hidden-string holder that readable rewrites call as TextKeys (DFHUD.StatusAndSlots, R3C, WeaponController, add_item):
 /// status codes and prefixes, slot keys, request parameter names and stored-value keys. Join3 is the key accessors'
 /// join. A member whose hashed twin tells which key accessor it stands for hands on to it (R3C's two keys are
 /// DF325_117809…'s, and every hashed request URL starts with the same accessor); every other one returns its own

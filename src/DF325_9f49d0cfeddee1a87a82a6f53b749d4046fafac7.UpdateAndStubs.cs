@@ -4,8 +4,8 @@ using UnityEngine;
 
 // Members that this class's own pieces call or need but that none of them holds. Update and the
 // two Ghost overloads stand in the class's copies that stay out of the build (Update in
-// DF325_8d918ceb….cs and Enemy.cs, Ghost(float) in DF325_73070f1a….2.cs, Ghost(object) in
-// DF325_17884be7….2.cs, each in a file whose other members this class already holds);
+// DF325_8d918ceb….cs and Enemy.cs, Ghost(float) in DF325_73070f1a….TriggersAndHelpers.cs, Ghost(object) in
+// DF325_17884be7….TriggerZone.cs, each in a file whose other members this class already holds);
 // DF325_2d859da3 is the readable copy's ApplyLoadout (WeaponController.cs), which stands where
 // the reset and the setup call it.
 public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehaviour
@@ -13,7 +13,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
     /// <summary>
     /// Runs the melee check every frame. The check raises the counter three times on every path.
     /// Outside the editor, an active enemy whose time stamp (refreshed by the periodic check every
-    /// 0.35 s, DF325_17884be7….3) is more than 10 s old also calls the guard, as in the readable
+    /// 0.35 s, DF325_9f49d0cf….CheckRoutine) is more than 10 s old also calls the guard, as in the readable
     /// copy Enemy.cs.
     /// </summary>
     public virtual void Update()

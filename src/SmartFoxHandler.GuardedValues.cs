@@ -4,7 +4,7 @@ using UnityScript.Lang;
 
     public partial class SmartFoxHandler : MonoBehaviour
     {
-        // The guarded values are the ones each player update stores (smartFoxHandler.5.cs) with
+        // The guarded values are the ones each player update stores (SmartFoxHandler.PlayerUpdate.cs) with
         // their ghosts, under other names.
         private long[] primaryValues { get { return statA; } }
 

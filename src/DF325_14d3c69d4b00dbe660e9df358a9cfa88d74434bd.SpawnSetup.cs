@@ -400,7 +400,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
 	{
 	}
 	/// <summary>
-	/// Takes the key prefix the avatar sets up with its player number (DF325_117809….2 passes its
+	/// Takes the key prefix the avatar sets up with its player number (DF325_117809….LightsAndSetup passes its
 	/// own). No piece under this name holds it; its body is the readable copy's
 	/// (CharacterAppearance.SetSettingsPrefix): only the prefix is stored.
 	/// </summary>
@@ -409,7 +409,7 @@ public partial class DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd : MonoBehavi
 		DF325_f3f4de9b5436a14da857396fd41c6e81a2bd5430 = prefix;
 	}
 	/// <summary>
-	/// The init the spawner (DF325_3af90faf….2) gives each component of a spawned character with
+	/// The init the spawner (DF325_3af90faf….SpawnCharacter) gives each component of a spawned character with
 	/// {slot, 0}, under the name the avatar and DF325_895a8255… hold it. No piece under this name
 	/// holds it; its body is the readable copy's (CharacterAppearance.SetPlayerNumber).
 	/// </summary>

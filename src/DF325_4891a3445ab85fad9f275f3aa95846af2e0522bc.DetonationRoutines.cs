@@ -6,7 +6,7 @@ using UnityEngine;
 
 // The bomb's two coroutine classes, which the commit lacks: gz (the delayed detonation started by
 // ProcessRoutine) and hb (the pass over the collected objects started by CountdownRoutine). Their
-// steps are the ones the same bomb's twins run (DF325_a0d65c56….2.cs, StoneSpawner.cs).
+// steps are the ones the same bomb's twins run (DF325_a0d65c56….DetonationRoutines.cs, StoneSpawner.cs).
 public partial class DF325_4891a3445ab85fad9f275f3aa95846af2e0522bc : MonoBehaviour
 {
 	[Serializable]
