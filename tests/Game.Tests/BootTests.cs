@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using GM = DF325_8c321936457db8841c385870969d6960c6e950f8;
 
-// The boot (issue 4). Every job here reads hidden strings (the string table has no resource and the
+// The boot. Every job here reads hidden strings (the string table has no resource and the
 // key accessors hold no text), so each test shows where the job stops, not that it completes.
 public class BootTests
 {

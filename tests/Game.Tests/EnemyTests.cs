@@ -12,7 +12,7 @@ using Manager = DF325_8c321936457db8841c385870969d6960c6e950f8;
 using KeyAccessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 using Exit = DF325_a0d2eddbf152efdf398fc2f881da0aaa2e7a52ed;
 
-// The enemies (issue 12). Each test builds what the game's pools and scenes would hold, calls what
+// The enemies. Each test builds what the game's pools and scenes would hold, calls what
 // the game calls, and shows where the job stops for want of a hidden string.
 public class EnemyTests
 {

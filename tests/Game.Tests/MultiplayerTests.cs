@@ -5,7 +5,7 @@ using Xunit;
 using Requests = DF325_88780cb639e9732b0f34a7213d53032062280498;
 using Slots = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
 
-// Multiplayer (issue 7): the game's server client through SFSMultiplayer, SmartFoxHandler and the
+// Multiplayer: the game's server client through SFSMultiplayer, SmartFoxHandler and the
 // in-process server stand-in (stubs/SmartFoxClientAPI), the signed web requests and the player
 // slots. Server addresses come from settings; none is fixed here.
 public class MultiplayerTests

@@ -7,7 +7,7 @@ using Appearance = DF325_14d3c69d4b00dbe660e9df358a9cfa88d74434bd;
 using Accessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 using Players = DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1;
 
-// The player (issue 10). The game reaches these classes on a spawned player object; each test
+// The player. The game reaches these classes on a spawned player object; each test
 // builds that object, calls what the game calls, and shows where the job stops for want of a
 // hidden string (a key, a clip or a method name of the string table).
 public class PlayerTests

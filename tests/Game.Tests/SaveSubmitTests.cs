@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Saved prefs, their tamper check and the score report (issue 5): PlayerPrefsStorage, which comes in
+// Saved prefs, their tamper check and the score report: PlayerPrefsStorage, which comes in
 // with the request sender DF325_df20bbf5… and the settings DF325_368f441e… it uses.
 public class SaveSubmitTests
 {

@@ -5,7 +5,7 @@ using Store = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312;
 using Accessors = DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b;
 using ValueStore = DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574;
 
-// Saved data and protected value tables (issue 5). Every key the game passes comes from a
+// Saved data and protected value tables. Every key the game passes comes from a
 // hidden-string accessor; the tests pass the same accessors and show where the jobs stop.
 public class SaveTests
 {
