@@ -206,8 +206,8 @@ public partial class Inventory3 : MonoBehaviour
 			object __8 = UnityRuntimeServices.Invoke( avatar, "Find", new object[]{ i }, typeof( MonoBehaviour ) );
 			object __9 = UnityRuntimeServices.GetProperty( __8, "transform" );
 			object __10 = UnityRuntimeServices.GetProperty( __9, "GetComponent( SpriteRenderer )" );
-			object __18 = UnityRuntimeServices.GetProperty( __10, "material" );
-			RuntimeServices.SetProperty( __18, "shader", ( object ) __4 );
+			object __17 = UnityRuntimeServices.GetProperty( __10, "material" );
+			RuntimeServices.SetProperty( __17, "shader", ( object ) __4 );
 			UnityRuntimeServices.PropagateValueTypeChanges( new UnityRuntimeServices.ValueTypeChange[]{ new UnityRuntimeServices.MemberValueTypeChange( __9, "GetComponent( SpriteRenderer )", __10 ), new UnityRuntimeServices.MemberValueTypeChange( __8, "transform", __9 ) } );
 			
 			// The part starts fully transparent, so the fade runs from invisible.
