@@ -46,23 +46,23 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 		// Divides by a tier of the compared field, and only when sourceIndex is 0 or more. The
 		// branches are tested top to bottom and the first true one wins, so at most one divisor
 		// applies. A value of 20 or more skips every branch and the damage stays unchanged.
-		if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 20) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
+		if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 20) && DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 12 && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
 			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 1.5f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 12) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 12) && DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 6 && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
 			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 2f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 6) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 6) && DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 3 && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
 			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 4f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 3) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 3) && DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 2 && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
 			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 8f);
 		}
-		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 2) && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
+		else if (!(DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 2) && DF325_5c87dc6378f7ef91e99343afb0a886fc0bbb83f7.DF325_b59c6013ebb5cf455323f520c7668024a2b97b99 >= 1 && RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", sourceIndex, 0)))
 		{
 			damage = RuntimeServices.InvokeBinaryOperator("op_Division", damage, 16f);
 		}
@@ -126,8 +126,8 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 		}
 		else
 		{
-			var playerDamage = UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1720c5cbddb750d0063d25205e5e981876b9fc2f()));
-			var playerBaseMaxhp = UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_1bd7f8361968d5c1e35806a0ca5ef080ada8da25f()));
+			var playerDamage = UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_1bd7f8361968d5c1e35806a0ca5ef080ada8da25f()));
+			var playerBaseMaxhp = UnityBuiltins.parseInt(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_3ec26e54ce8a15c660997b52cb7328af5a8dc866(DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_a1720c5cbddb750d0063d25205e5e981876b9fc2f()));
 			// Damage is rounded and then capped at 1. Example: 3.6 rounds to 4 and is capped to 1.
 			damage = UnityEngine.Mathf.Round(RuntimeServices.UnboxSingle(damage));
 			DF325_f661bcaf26bf48cf70b9e714e6e529d36304ae89 = DF325_284f773060a4c4658f3b1f49fe8a8c5bc7ffd3e5 - DF325_7c8970bfae2b4b04db13fac304854b6f5b2c0afd;
@@ -181,7 +181,7 @@ public partial class DF325_741ff261ba27f2c38fd6204e620f32379d1ed072 : UnityEngin
 			DF325_aa6d6c64e129df07d59711000b5e0cd3a13dacf3 = -59f;
 			// Defeat path. HP is clamped to 0 and shown, then combat, rush size and HUD state are
 			// reset.
-			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", bewAft, 0)))
+			if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", bewAft, 0)))
 			{
 				bewAft = 0;
 				var es = UnityRuntimeServices.Invoke(typeof(DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574), "ShowDmg", new object[]{DF325_dec123ac5ccd80124607b77617fd71ee749b9b5b.DF325_1bd7f8361968d5c1e35806a0ca5ef080ada8da25f(),Boo.Lang.Runtime.RuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins),"Round", new object []{bewAft})}, typeof(UnityEngine.MonoBehaviour));
