@@ -92,6 +92,15 @@ public partial class AggroObserver : MonoBehaviour
 							}
 						}
 					}
+					// No clip was picked: release the attack state here, as in step 2, since the
+					// swing below would look up a clip that is not there.
+					if (!bgq.wDbg && bgh == "")
+					{
+						bgq.isAttacking = false;
+						bgq.attackInProgress = false;
+						bgq.attackTicks = bgq.attackTicks + 4;
+						return false;
+					}
 					// Defaults to 1 so the hit is allowed without a strengthSource; a strength
 					// below 1 later cancels the hit.
 					bgj = 1f;

@@ -68,12 +68,12 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                     afc.DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed = true;
                     DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_f8ff2bc8effa7f7d6986d6dfe8d3d742f9187cbc = (int)(99 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_afc0169886022277d6bcc5ae885f423e54bd67e2);
                     // The choice loop runs only if at least one of the three attack entries is
-                    // present. Otherwise aev keeps the attack chosen on the previous run.
+                    // present. Otherwise aev stays unset and the run ends below.
                     if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_c51c3405296a0992b96ee3ea7d204be948447951 })) || (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_e2f1863e21dc7fdca97cba2081e5c09920454849 })) || Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.GetSlice(afc, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9456), new object[] { DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_4033e4218a94608c7c4bcb4cf02d54270d34fe92 }))))
                     {
                         // This makes 100 rounds. In each round, every available attack has a 1 in
                         // 3 chance to overwrite aev, and the last overwrite wins. If no roll ever
-                        // hits, aev keeps its old value.
+                        // hits, aev stays unset.
                         aeu = 1;
                         while (aeu <= 100)
                         {
@@ -93,6 +93,15 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                                         aev = DF325_8c321936457db8841c385870969d6960c6e950f8.DF325_e2f1863e21dc7fdca97cba2081e5c09920454849;
                             aeu++;
                         }
+                    }
+                    // No attack was picked: release the attack state here, as above, since the
+                    // animation and the waits below would look up an entry that is not there.
+                    if (aev == null)
+                    {
+                        afc.DF325_e40cdaa9362ff1bdc9ae50aae269a8a61a9ea9ed = false;
+                        afc.DF325_fceda83d738012b6b64f5bffd73f21f315612acd = false;
+                        afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 4;
+                        return false;
                     }
                     afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
                     DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_310876778b69056932247fa256eb31fb60044162 = (int)offsetValue;
@@ -127,6 +136,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                         // before the wait, and the game object active.
                         if (afc.DF325_d4d90a272a97d2f985d9a7602fe43558937b9904 == expectedFlag && !afc.DF325_f01c058f4808f9e085282142f20de34138fce0e1 && afc.DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f == expectedFlag && afc.DF325_b28a4c2400fcebb91f489758e5c1e91e838eeb82 == 0 && afc.gameObject.active)
                         {
+                            aet++;
                             // Both distances start at 9999. If there is no target position, aex
                             // stays 9999, which fails the range test below for any aRad under
                             // about 3999. If the ray hits nothing, aew stays 9999, so the path
@@ -214,6 +224,8 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : UnityEngin
                             DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_9db151ea9b505377c9e5e6048c464edeef3a0b0c = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_aa780ef3a5dfa78411a9411ae0c8c22620950f9d - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_ef5025cc6f154fe0323b49d6d51f8922ad4d6490;
                         }
                     }
+                    else
+                        aet += 3;
                     afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 = afc.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075 + 1;
                     DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_dfb07c9da80dec29f289ae5f58b2f4df833f6fd9 = 55f + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b88656fe6137e4f182ec7dd0379996e6a87dd094;
                     // The second wait uses the same attack-derived time as the first, plus a 0.1

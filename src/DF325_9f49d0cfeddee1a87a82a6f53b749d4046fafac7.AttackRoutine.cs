@@ -71,9 +71,9 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
                     switch (resumeAt)
                     {
                         default:
-                            // acn counts the outcome of this attack. A hit path adds exactly 1 per
-                            // step and ends below 3; every abort path adds 3, which the final
-                            // check uses to tell a completed hit from a skipped one.
+                            // acn counts progress through the hit check. Every path through it
+                            // adds 3 (an abort at once, a hit or a miss 1 per step), so the final
+                            // check sees fewer only when the hit check was skipped.
                             acn = 0;
                             acx.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075++;
                             DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_de2272858a6628ba4dc9154b042a44602817e680 = DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_d27c5abb1266528dd0f0292832626f8b2559b963 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_f2a8b2cd9d257945f7c54ca9f08834f0ac3516ef;
@@ -384,8 +384,8 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : MonoBehavi
                             DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_4eaabae65a1e86ac8da5d25b6bafafcbbe9bacc8 = 132.25f;
                             acx.DF325_fceda83d738012b6b64f5bffd73f21f315612acd = false;
                             DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_5e9d321c291043028960ddf9685d42ff5fe42a44 = (int) (71.75f + DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_b312e52d86e697c5332b47aa9644580c57bf1654);
-                            // Fewer than 3 means the attack went through the hit path without an
-                            // abort, so 6a1ac3bb's routine runs once.
+                            // Fewer than 3 means the hit check was skipped, so 6a1ac3bb's tamper
+                            // response runs.
                             if (acn < 3)
                                 DF325_6a1ac3bb681a4a173cf85f696ad18b6e008fe8f3.DF325_319bfdf1e35ba535a38940f666570ce2b42ca8e4();
                             acx.DF325_d87ca56092dce0bdc650e4f3b49e068daa78c075++;

@@ -54,6 +54,7 @@ public partial class doorOpenClose : MonoBehaviour{
 	flowCounter++;
 	if(playerManager.player!=null){
 		if(doorEnabled && !paused && armed && blockState==0 && gameObject.active){
+			knockCount++;
 			float wallDistance=9999f;
 			float playerDistance=9999f;
 			if(playerManager.companion!=null){
@@ -96,6 +97,8 @@ public partial class doorOpenClose : MonoBehaviour{
 		}else{
 			knockCount+=3;
 		}
+	}else{
+		knockCount+=3;
 	}
 	flowCounter++;
 	// The extra 0.1 seconds and two frames come before player control returns.
