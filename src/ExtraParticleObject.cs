@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 public partial class ExtraParticleObject : MonoBehaviour {
 	static System.Collections.Hashtable extraScoreIDX = new System.Collections.Hashtable();
 	static int lastExtraMpnum;
-	static int lastExtraIndex;
+	static int lastExtraIndex = -1;
 	static System.Collections.Hashtable controlScoreIDX = new System.Collections.Hashtable();
 	static int lastControlMpnum;
 	static int lastControlIndex = -1;
@@ -43,14 +43,14 @@ public partial class ExtraParticleObject : MonoBehaviour {
 		int index = -1;
 		// The cached player is checked before the dictionary lookup; if neither finds a slot,
 		// index stays -1 and nothing is cleared.
-		if (RuntimeServices.EqualityOperator(lastExtraMpnum, mpnum)) index = lastExtraIndex;
+		if (RuntimeServices.EqualityOperator(lastExtraMpnum, mpnum) && lastExtraIndex > -1) index = lastExtraIndex;
 		else if (extraScoreIDX[mpnum] != null) index = RuntimeServices.UnboxInt32(extraScoreIDX[mpnum]);
 		if (index == -1) return;
 		extraScoreIDX.Remove(mpnum);
 		// The cache is reset along with the dictionary entry so a later lookup cannot return the
 		// freed slot.
 		lastExtraMpnum = 0;
-		lastExtraIndex = 0;
+		lastExtraIndex = -1;
 		particleTypeArrayScores[index] = -1;
 		powerUpTypeArrayScores[index] = -1;
 		randTypeArrayScores[index] = -1;
@@ -89,6 +89,7 @@ public partial class ExtraParticleObject : MonoBehaviour {
 			for (int b = 0; b < controlScoreSlots.Length; b++) {
 				if (SecureValue.DecodeInt(controlScoreSlots[b]) < 1) {
 					controlScoreIDX[mpnum] = b;
+					controlScoreSlots[b] = SecureValue.Encode(1);
 					index = b;
 					break;
 				}

@@ -256,9 +256,9 @@ public class MusicAI : MonoBehaviour {
 			on2 = midClips[track];
 			on3 = highClips[track];
 			loadedNewTrack = true;
-			busyLoading = false;
 			curTrack = track;
 		}
+		busyLoading = false;
 	}
 	
 	private WWW Download(string trackName)

@@ -106,7 +106,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 					if (!(UnityEngine.Object)EnemyManager.DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(g, Keys.Instance()) || (EnemyManager.DF325_10407bf05a499c2c84c1a90bebf933643677e49f(g, Keys.Status()) == 0 || (UnityEngine.Object)EnemyManager.DF325_afa5e0db6e8f44c86f2c272021eafae2abf7196f(g, Keys.Instance()) && EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.OwnerId()) > UnityBuiltins.parseInt(NetworkData.mainUserObj.GetId()))) {
 						EnemyManager.DF325_43f33186390305af234aaeb2dda93b5fd516af31(g);
 						EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();
-						break;
+						continue;
 					}
 					else {
 						if (EnemyManager.DF325_c8f0530ff3bc84f9343f7d5482444d25ada1e01b(g, Keys.Health()) > 0) {
@@ -117,7 +117,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 						
 						EnemyManager.DF325_1f70cbc222f2b07547c5da16ee6d0ea7481fee02(g);
 						EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();						
-						break;
+						continue;
 					}
 				}								
 				
@@ -127,7 +127,7 @@ public partial class SmartFoxHandler : MonoBehaviour {
 							EnemyManager.DF325_0a17f540b414ab177305431bbfc5f8f950c827a0(g, Keys.Status(), 1);
 							EnemyManager.DF325_ce7c6ebc413357976491bd926e83deb4bfa6bd72(g);
 							EnemyManager.DF325_ccc37b68e9a7d39e0aa8e91ab1745f33a8ec1413();												
-							break;	
+							continue;	
 						}
 					}
 					

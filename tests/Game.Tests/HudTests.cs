@@ -80,6 +80,30 @@ public class HudTests
 		Assert.Equal(new Vector3(9930f, 10010f, 9930f).ToString(), camera.transform.position.ToString());
 	}
 
+	// Music turned on in the options after it was off: the play countdown has run out, so the music
+	// AI loads a track's three bundles. The web stand-in fails every download; the failed load frees
+	// the loader, so a later frame asks for the track again.
+	[Fact]
+	public void MusicLoaderIsFreedAfterAFailedDownload()
+	{
+		Engine.Reset();
+		new GameObject("Main Camera", typeof(Camera)).tag = "MainCamera";
+		MusicAI music = new GameObject("Music").AddComponent<MusicAI>();
+		music.lowTracks = new[] { "low" };
+		music.midTracks = new[] { "mid" };
+		music.highTracks = new[] { "high" };
+		DFHUD.musicEnabled = false;
+		Engine.Run(1);
+		DFHUD.musicEnabled = true;
+		try
+		{
+			Engine.Run(10);
+			Assert.True(WWW.Requests.Count > 3);
+			Assert.Equal(WWW.Requests[0].url, WWW.Requests[3].url);
+		}
+		finally { DFHUD.musicEnabled = false; }
+	}
+
 	[Fact]
 	public void QualityLevelIsAppliedToTheEngine()
 	{

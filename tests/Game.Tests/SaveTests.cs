@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 using Store = DF325_c3734b30f93f80bc84eed277258f4a46f06e2312;
@@ -34,6 +35,24 @@ public class SaveTests
 		Assert.Equal(-1, PlayerStatsTable.Get(8, StatKeys.Key1()));
 		// Text is kept encoded: the encoder is the value store's, which stops at its initializer.
 		Assert.Throws<TypeInitializationException>(() => PlayerStatsTable.Set(7, StatKeys.Key11(), "name"));
+	}
+
+	[Fact]
+	public void ScoreResetAfterAClearLeavesSlotZeroOfAnotherPlayer()
+	{
+		Engine.Reset();
+		// No file gives a player an extra score slot, so player 7 is given slot 1 here. Clearing it
+		// resets the lookup cache, then stops at the value store's encoder (its initializer needs the
+		// script string table).
+		Type scores = typeof(ExtraParticleObject);
+		BindingFlags own = BindingFlags.NonPublic | BindingFlags.Static;
+		((System.Collections.Hashtable)scores.GetField("extraScoreIDX", own).GetValue(null))[7] = 1;
+		Assert.Throws<TypeInitializationException>(() => ExtraParticleObject.ResetScores(7));
+		// Player 0 owns no slot: its reset leaves slot 0 as it is.
+		int[] lanes = (int[])scores.GetField("laneScores", own).GetValue(null);
+		lanes[0] = 5;
+		ExtraParticleObject.ResetScores(0);
+		Assert.Equal(5, lanes[0]);
 	}
 
 	[Fact]
