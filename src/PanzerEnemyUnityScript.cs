@@ -155,16 +155,27 @@ public class PanzerEnemyUnityScript : MonoBehaviour {
 
     void RestoreBoneScales()
     {
-        torsoBone.localScale = (Vector3)torsoScale;
-        LThighBone.localScale = (Vector3)lThighScale;
-        RThighBone.localScale = (Vector3)rThighScale;
-        LArmBone.localScale = (Vector3)lArmScale;
-        LLegBone.localScale = (Vector3)lLegScale;
-        RLegBone.localScale = (Vector3)rLegScale;
-        RArmBone.localScale = (Vector3)rArmScale;
-        LShoulderBone.localScale = (Vector3)lShoulderScale;
-        RShoulderBone.localScale = (Vector3)rShoulderScale;
-        HeadBone.localScale = (Vector3)headScale;
+        // A part a hit removed sits at the 0.01 mark and stays removed until ResetState.
+        if (torsoBone.localScale.x > 0.01f)
+            torsoBone.localScale = (Vector3)torsoScale;
+        if (LThighBone.localScale.x > 0.01f)
+            LThighBone.localScale = (Vector3)lThighScale;
+        if (RThighBone.localScale.x > 0.01f)
+            RThighBone.localScale = (Vector3)rThighScale;
+        if (LArmBone.localScale.x > 0.01f)
+            LArmBone.localScale = (Vector3)lArmScale;
+        if (LLegBone.localScale.x > 0.01f)
+            LLegBone.localScale = (Vector3)lLegScale;
+        if (RLegBone.localScale.x > 0.01f)
+            RLegBone.localScale = (Vector3)rLegScale;
+        if (RArmBone.localScale.x > 0.01f)
+            RArmBone.localScale = (Vector3)rArmScale;
+        if (LShoulderBone.localScale.x > 0.01f)
+            LShoulderBone.localScale = (Vector3)lShoulderScale;
+        if (RShoulderBone.localScale.x > 0.01f)
+            RShoulderBone.localScale = (Vector3)rShoulderScale;
+        if (HeadBone.localScale.x > 0.01f)
+            HeadBone.localScale = (Vector3)headScale;
     }
 
     public virtual void Awake()

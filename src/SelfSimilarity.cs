@@ -15,6 +15,7 @@ for(var tn=0.0f;tn<54;tn++){
 	   	var go = new GameObject("GO");
 		go.AddComponent<MeshFilter>();
 	   	go.AddComponent<MeshRenderer>();
+		go.AddComponent<Animation>();
 		go.GetComponent<Renderer>().material.shader = Shader.Find ("Lightmapped/Bumped Diffuse");
 		var mesh = go.GetComponent<MeshFilter>().mesh;
 		var go2 = new GameObject("GO");

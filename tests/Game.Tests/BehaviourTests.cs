@@ -55,7 +55,7 @@ public class BehaviourTests
 	}
 
 	[Fact]
-	public void SelfSimilarityBuildsItsFirstMeshesThenStopsAtTheMissingAnimation()
+	public void SelfSimilarityBuildsAPairOfMeshesEachPass()
 	{
 		Engine.Reset();
 		new GameObject("Fractal").AddComponent<SelfSimilarity>();
@@ -63,7 +63,9 @@ public class BehaviourTests
 		GameObject[] pieces = System.Array.FindAll(Engine.Objects.ToArray(), g => g.name == "GO");
 		Assert.Equal(2, pieces.Length);
 		Assert.Equal(156, pieces[0].GetComponent<MeshFilter>().mesh.vertices.Length);
-		Assert.Contains(Engine.Log, l => l.StartsWith("Exception in SelfSimilarity.Start") && l.Contains("NullReferenceException"));
+		Engine.Run(6);
+		Assert.Equal(4, System.Array.FindAll(Engine.Objects.ToArray(), g => g.name == "GO").Length);
+		Assert.DoesNotContain(Engine.Log, l => l.StartsWith("Exception in SelfSimilarity.Start"));
 	}
 
 	[Fact]
