@@ -79,11 +79,11 @@ public partial class CTFFlag : MonoBehaviour
 	{
 		randomIndex = seed;
 		offsetShift = -1.75f;
-		// Folds a large seed into table range one table length at a time, giving up after 1000
-		// subtractions.
+		// Folds a large seed into table range by the remainder of the table length; an empty
+		// table keeps the seed.
 		for (int i = 1; i <= 1000; i++)
 			if (randomIndex >= randomTable.Length)
-			{ randomIndex -= randomTable.Length;
+			{ randomIndex = randomTable.Length > 0 ? randomIndex % randomTable.Length : randomIndex;
 				continue;
 			} else {
 				break;

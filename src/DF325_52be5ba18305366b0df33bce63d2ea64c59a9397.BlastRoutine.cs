@@ -46,8 +46,8 @@ public partial class DF325_52be5ba18305366b0df33bce63d2ea64c59a9397 : MonoBehavi
                 }
                 axd = 0;
                 DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_7cd9ed2abc498daefd05aad61022bc14b32e3e73 = 49.5f;
-                // The scale defaults to 1 and only grows past five targets, so the divisions on
-                // line 97 never divide by less than 1. For example, 10 targets give 10 / 5 = 2,
+                // The scale defaults to 1 and only grows past five targets, so the divisions by
+                // this scale never divide by less than 1. For example, 10 targets give 10 / 5 = 2,
                 // and 3 targets keep 1.
                 axe = 1f;
                 DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_8e7241277ceadf9a94f5068c3ab188cd07696efb = 0.5f;
@@ -75,19 +75,20 @@ public partial class DF325_52be5ba18305366b0df33bce63d2ea64c59a9397 : MonoBehavi
                                 axh = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(888), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(axp.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[axg], A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(917)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(219)), (object)((Component)axp).transform.position.x);
                                 axi = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(888), UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(axp.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[axg], A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(280)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(917)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(934)), (object)((Component)axp).transform.position.z);
                                 DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_3659e191ed01e42698ca8686eccc600c886cd27a += DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_f3eee928bc9999485dac3d0f787ecc4971e772d6;
-                                // This compares the two flat offsets. The branch taken pins one
-                                // axis to 1 and derives the other from both values, so the Y
-                                // component of axj is always 0.
-                                if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), axh, axi)))
+                                // This compares the magnitudes of the two flat offsets. The branch
+                                // taken divides both by the larger magnitude (the other offset
+                                // first), so the larger axis becomes 1 or -1 and the push keeps
+                                // the target's direction. The Y component of axj is always 0.
+                                if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(112), Mathf.Abs(RuntimeServices.UnboxSingle(axh)), Mathf.Abs(RuntimeServices.UnboxSingle(axi)))))
                                 {
-                                    axh = (object)1f;
-                                    axi = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), axi, axh);
+                                    axi = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), axi, Mathf.Abs(RuntimeServices.UnboxSingle(axh)));
+                                    axh = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), axh, Mathf.Abs(RuntimeServices.UnboxSingle(axh)));
                                     DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_71be88d50d9226d8f3bf66087ceebd8ea51f63b1 = (int)(DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_c1391bdf93c2eee9c322d7bf6355aca2ae47ee4a + DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_5c4ecf46d6d73ce5d59a79d4e92de380a113c4ee);
                                 }
                                 else
                                 {
-                                    axi = (object)1f;
-                                    axh = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), axh, axi);
+                                    axh = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), axh, Mathf.Abs(RuntimeServices.UnboxSingle(axi)));
+                                    axi = RuntimeServices.InvokeBinaryOperator(A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(1486), axi, Mathf.Abs(RuntimeServices.UnboxSingle(axi)));
                                     DF325_52be5ba18305366b0df33bce63d2ea64c59a9397.DF325_95c7947c36577cf78eec6f39c1e46e9f0ee984c5 = 38;
                                 }
                                 axj = new Vector3(RuntimeServices.UnboxSingle(axh), 0, RuntimeServices.UnboxSingle(axi));
@@ -115,6 +116,9 @@ public partial class DF325_52be5ba18305366b0df33bce63d2ea64c59a9397 : MonoBehavi
                                 if (!((axp.DF325_e31d3f25486b361218fa4851326396fa83af9a70 <= (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_4467837836371da1670fcf443d6777a2729a08f5 - 0.1f))))
                                     if (!((axp.DF325_e31d3f25486b361218fa4851326396fa83af9a70 >= (DF325_b049f35c840c6dbb24dd0972aa691bfc8db90574.DF325_4467837836371da1670fcf443d6777a2729a08f5 + 0.1f))))
                                         axn = true;
+                                UnityRuntimeServices.Invoke(RuntimeServices.Invoke(axp.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[axg], "GetComponent", new object[] { typeof(DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3) }), "TakeDamage", new object[] { axp.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519 / axe, axl, axm, 0, false, 1, 1f, axn }, typeof(MonoBehaviour));
+                                if (axp.playerNum == 0)
+                                    DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_1ab960e8c1d09d9827ff1c827b0843c440936859(UnityRuntimeServices.GetProperty(RuntimeServices.Invoke(axp.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[axg], "GetComponent", new object[] { typeof(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9) }), "MPNum"));
                             }
                             else
                             {

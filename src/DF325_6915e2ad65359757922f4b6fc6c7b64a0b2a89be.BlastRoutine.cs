@@ -67,18 +67,18 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : MonoBehavi
                                 bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "transform"), "position"), "x"), ((MonoBehaviour)(bnn)).transform.position.x);
                                 bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(UnityScript.Lang.UnityRuntimeServices.GetProperty(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "transform"), "position"), "z"), ((MonoBehaviour)(bnn)).transform.position.z);
                                 DF325_cf1942909a9f3d831980368b5966dedfd2fbc6a2 = 66 - DF325_cc01520b43d11434397ca6f60e6d4bb1cd64b163;
-                                // Whichever offset compares larger with ">" is replaced by 1. The
-                                // other keeps its value, since it is multiplied by 1. For dx=3 and
-                                // dz=2 the direction is (1, 0, 2), and the vector is not
-                                // normalised.
-                                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", bne, bnf))) {
-                                    bne = ((float)(1));
-                                    bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", bnf, bne);
+                                // Both offsets are divided by the larger magnitude (the other
+                                // offset first), so the larger axis becomes 1 or -1 and the push
+                                // keeps the target's direction. For dx=-3 and dz=2 the direction
+                                // is (-1, 0, 0.667).
+                                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Mathf.Abs(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bne)), Mathf.Abs(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bnf))))) {
+                                    bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", bnf, Mathf.Abs(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bne)));
+                                    bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", bne, Mathf.Abs(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bne)));
                                     DF325_63dd4153172cebb2026a20bc8343ab5e33c8afa7 = ((int)(valueB));
                                 }
                                 else {
-                                    bnf = ((float)(1));
-                                    bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", bne, bnf);
+                                    bne = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", bne, Mathf.Abs(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bnf)));
+                                    bnf = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Division", bnf, Mathf.Abs(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bnf)));
                                     DF325_8fe3efcb4fa1467ab202e42ba0086cfea20fbef2 = ((int)(78.25f - DF325_173fbc41038ee3d63da2a371cd46e077f97bcf65));
                                 }
                                 bng = new Vector3(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bne), 0, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(bnf));
@@ -112,7 +112,7 @@ public partial class DF325_6915e2ad65359757922f4b6fc6c7b64a0b2a89be : MonoBehavi
                                 DF325_f8a30baf388b6c8182e223ba05bfaeded595bf6f = ((int)(DF325_173fbc41038ee3d63da2a371cd46e077f97bcf65 - DF325_173fbc41038ee3d63da2a371cd46e077f97bcf65));
                                 // Hits are only recorded when playerNum is 0.
                                 if (bnn.playerNum == 0) {
-                                    DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_1ab960e8c1d09d9827ff1c827b0843c440936859(UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.Invoke(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "GetComponent", new object[] { typeof(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9) }), "shotAmmo"));
+                                    DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_1ab960e8c1d09d9827ff1c827b0843c440936859(UnityScript.Lang.UnityRuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.Invoke(bnn.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77[bnd], "GetComponent", new object[] { typeof(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9) }), "MPNum"));
                                 }
                             }
                             else {

@@ -75,6 +75,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : global::Un
                                 && RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(aer.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9505)), A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(937)))
                                 && !DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_61f8e85d6b016e1697056c6b79385a35052398ea[global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(aer.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9598)))] && !DF325_3af90faf7ecde483ead8dfdde2b5fa80946e59b1.DF325_17b0b54f31dbdeed9bdb374bed57c60410cd6ac8[global::Boo.Lang.Runtime.RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(aer.DF325_ead2ffc683e6b162f4ba5c072e1e9f6d0a9fe662, A.cb2df378b0eaf796a3395924e8108e8e6.c5cdafc002c16394a7d479349750ca303(9598)))] && DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_39decf94815a5727c0520515138fb353641d28a3 == 1 && !aer.DF325_f01c058f4808f9e085282142f20de34138fce0e1)
                             {
+                                aer.DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f = true;
                                 aeq++;
                                 // Derived from the shared field, for example 64 - 10 = 54.
                                 DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_422f441703248e4ca113d6681da931cc4a5a9aa9 = (int)(64 - DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_706fd57c2e4a0860e744fd7dd37a4bb284c1900c);
@@ -82,7 +83,7 @@ public partial class DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7 : global::Un
                             else
                             {
                                 // Every branch of this pass clears this flag and increments aeq,
-                                // except the one that matches all conditions.
+                                // except the one that matches all conditions, which sets it.
                                 aer.DF325_63cdaeedba7e8b9f5cb2128ac46ab4960112d50f = false;
                                 aeq++;
                                 DF325_9f49d0cfeddee1a87a82a6f53b749d4046fafac7.DF325_6cebede3171bf56d357c6dc3f08eacd0b2d316b9 = 51;

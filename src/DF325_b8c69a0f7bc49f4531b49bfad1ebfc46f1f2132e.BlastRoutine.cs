@@ -68,26 +68,22 @@ public partial class DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e : MonoBehavi
 						{
 							if (RuntimeServices.EqualityOperator(bja.DF325_6fbd6243657bb07ecc7f5d3d5c1832e85fee2bfe [ bir ], false))
 							{
-								bis = RuntimeServices.InvokeBinaryOperator("-", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "transform"), "position"), "x"), bja.transform.position.x);
-								bit = RuntimeServices.InvokeBinaryOperator("-", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "transform"), "position"), "z"), bja.transform.position.z);
+								bis = RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "transform"), "position"), "x"), bja.transform.position.x);
+								bit = RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "transform"), "position"), "z"), bja.transform.position.z);
 								DF325_e4b70c814d38ea51f1e577f1a57de8bbc4a30d0a  = 134;
-								// Divides both offsets by the larger one so the larger axis
-								// becomes 1; for example bis 4 and bit 2 give (1, 0, 0.5). The
-								// comparison is signed, so a large negative offset counts as
-								// smaller.
-								if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("<", bis, bit)))
+								// Divides both offsets by the larger magnitude, the other one
+								// first, so the larger axis becomes 1 or -1; for example bis 4 and
+								// bit 2 give (1, 0, 0.5), and bis -4 and bit 2 give (-1, 0, 0.5).
+								if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", Mathf.Abs(RuntimeServices.UnboxSingle(bis)), Mathf.Abs(RuntimeServices.UnboxSingle(bit)))))
 								{
-									bis = 1f;
-									// bis is already 1 here, so this divides bit by 1 and leaves
-									// it as the raw offset.
-									bit = RuntimeServices.InvokeBinaryOperator("/", bit, bis);
+									bit = RuntimeServices.InvokeBinaryOperator("op_Division", bit, Mathf.Abs(RuntimeServices.UnboxSingle(bis)));
+									bis = RuntimeServices.InvokeBinaryOperator("op_Division", bis, Mathf.Abs(RuntimeServices.UnboxSingle(bis)));
 									DF325_45bc0c70dffd9773ff0b88aa4dc95092eb4e2875  = (int) offsetA;
 								}
 								else
 								{
-									bit = 1f;
-									// bit is already 1 here, so bis keeps its raw offset as well.
-									bis = RuntimeServices.InvokeBinaryOperator("/", bis, bit);
+									bis = RuntimeServices.InvokeBinaryOperator("op_Division", bis, Mathf.Abs(RuntimeServices.UnboxSingle(bit)));
+									bit = RuntimeServices.InvokeBinaryOperator("op_Division", bit, Mathf.Abs(RuntimeServices.UnboxSingle(bit)));
 									DF325_adf44b9b577e0239e256be6959e1726fd78a3381  = 56 - DF325_e6057534bc0b8e3f9a22c97e5cc98fa712b278b1 ;
 								}
 								biu = new Vector3(RuntimeServices.UnboxSingle(bis), 0, RuntimeServices.UnboxSingle(bit));
@@ -117,13 +113,18 @@ public partial class DF325_b8c69a0f7bc49f4531b49bfad1ebfc46f1f2132e : MonoBehavi
 								{
 									biy = true;
 								}
+								UnityRuntimeServices.Invoke(RuntimeServices.Invoke(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "GetComponent", new object[] { typeof(DF325_36b7bdc08849d2b9011357f698826f9db2aed7c3), }), "TakeDamage", new object[] { bja.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519  / bip, biw, bix, 0, false, 1, 1f, biy, }, typeof(MonoBehaviour));
+								if (bja.playerNum == 0)
+								{
+									DF325_741ff261ba27f2c38fd6204e620f32379d1ed072.DF325_1ab960e8c1d09d9827ff1c827b0843c440936859(UnityRuntimeServices.GetProperty(RuntimeServices.Invoke(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "GetComponent", new object[] { typeof(DF325_03c6e4dad98256b8da98db2679d8958221cda4a9), }), "MPNum"));
+								}
 							}
 							else
 							{
 								biz = UnityRuntimeServices.Invoke(bja.DF325_52e11c7de4365690e10d1ca17bb2cae5e1409a77 [ bir ], "GetComponent", new object[] { typeof(DF325_117809f46edabfec26aee1f606d936fd74032478), }, typeof(MonoBehaviour));
-								// Only objects whose health component reads exactly zero, and only
-								// for a nonzero player number.
-								if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(biz, "health"), 0) && bja.playerNum != 0)
+								// Only a hit on player 0, the local player, and only from an effect
+								// with a nonzero player number.
+								if (RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(biz, "playerNum"), 0) && bja.playerNum != 0)
 								{
 									// The timer and score change only once the stored time has
 									// passed the current real time.

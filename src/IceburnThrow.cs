@@ -253,6 +253,7 @@ public partial class IceburnThrow : MonoBehaviour
                             && !SF.setAspects[RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(owner.pushTarget, StringTable.Get(9598)))]
                             && GameState.mode == 1
                             && !owner.isFrozen){
+                            owner.canPush = true;
                             checks++;
                             iceSize = (int)(83 + groundLayer);
                         } else {

@@ -261,6 +261,30 @@ public class WeaponTests : IDisposable
 		Assert.Contains(Engine.Log, line => line.Contains("(AreaDamage)") && line.Contains("TypeInitializationException") && line.Contains(typeof(ValueStore).Name));
 	}
 
+	// The push it works out for that zombie before the stop: the offset divided by its larger
+	// magnitude, so a zombie 3 to the left and 2 ahead is pushed along (-1, 0, 2/3), scaled by a
+	// quarter of the effect's damage and 50.
+	[Fact]
+	public void AreaEffectPushesAZombieAwayAlongItsOffset()
+	{
+		Engine.Reset();
+		GameObject effectObject = new GameObject("AreaDamage", typeof(SphereCollider));
+		AreaDamage effect = effectObject.AddComponent<AreaDamage>();
+		effect.DF325_6f80b1a47f4f22968c6fa12b96a8f046a3ca2519 = 40f;
+		GameObject enemy = new GameObject("Zombie");
+		enemy.tag = KeyAccessors.DF325_6a6edef33bb4155764a222504a393e8f27314d05f();
+		enemy.transform.position = new Vector3(-3, 0, 2);
+		effect.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423 = 3;
+		effectObject.SendMessage("OnTriggerStay", enemy.AddComponent<CapsuleCollider>());
+		effect.DF325_7765e37cfc2e0fa6ce3745d0fad02ce980eb5423 = 0;
+		System.Collections.IEnumerator routine = (System.Collections.IEnumerator)typeof(AreaDamage).GetMethod("FinishRoutine", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(effect, null);
+		effect.StartCoroutine(routine);
+		Vector3 push = (Vector3)routine.GetType().GetField("bni", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(routine);
+		Assert.Equal(-500f, push.x, 2);
+		Assert.Equal(0f, push.y);
+		Assert.Equal(500f * 2f / 3f, push.z, 2);
+	}
+
 	// The freeze item hangs under a zombie and reads the zombie's AI and mover; while the mover's
 	// target stays in it, it would raise the AI's in-range flag, and its leaving would clear it.
 	// All of it sits behind the item's own switch, a private flag that no file sets, so the
