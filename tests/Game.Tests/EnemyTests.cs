@@ -108,7 +108,8 @@ public class EnemyTests
 	// The Panzer captures its bones' scales in Awake and puts them back every LateUpdate, so a
 	// limb shrunk by an animation keeps its scale. Awake stops where the health is first
 	// encoded (the value store's hidden initialiser), before the capture, so each frame's restore
-	// stops at once. Given the scales it would capture, a frame restores every bone, arms included.
+	// stops at once. Given the scales it would capture, a frame restores every bone, arms included,
+	// but leaves a part a hit removed (scaled to the 0.01 mark) removed.
 	[Fact]
 	public void PanzerRestoresEveryBoneScaleEachFrame()
 	{
@@ -127,30 +128,10 @@ public class EnemyTests
 			scale.SetValue(receiver, Vector3.one);
 		foreach (Transform bone in bones)
 			bone.localScale = new Vector3(0.2f, 0.2f, 0.2f);
-		Engine.Run(1);
-		Assert.All(bones, bone => Assert.Equal(Vector3.one, bone.localScale));
-	}
-
-	// A part a hit removed is scaled to the 0.01 mark; the frame's restore leaves it removed and
-	// puts the other bones back.
-	[Fact]
-	public void PanzerKeepsARemovedPartRemovedEachFrame()
-	{
-		Engine.Reset();
-		GameObject panzer = new GameObject("Panzer", typeof(Rigidbody));
-		panzer.SetActive(false);
-		PanzerEnemyUnityScript receiver = panzer.AddComponent<PanzerEnemyUnityScript>();
-		Transform[] bones = Enumerable.Range(0, 10).Select(i => new GameObject("Bone" + i).transform).ToArray();
-		receiver.torsoBone = bones[0]; receiver.LThighBone = bones[1]; receiver.RThighBone = bones[2]; receiver.LLegBone = bones[3]; receiver.RLegBone = bones[4];
-		receiver.LShoulderBone = bones[5]; receiver.RShoulderBone = bones[6]; receiver.LArmBone = bones[7]; receiver.RArmBone = bones[8]; receiver.HeadBone = bones[9];
-		panzer.SetActive(true);
-		foreach (FieldInfo scale in typeof(PanzerEnemyUnityScript).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.Name.EndsWith("Scale")))
-			scale.SetValue(receiver, Vector3.one);
 		bones[9].localScale = new Vector3(0.01f, 0.01f, 0.01f);
-		bones[7].localScale = new Vector3(0.2f, 0.2f, 0.2f);
 		Engine.Run(1);
+		Assert.All(bones.Take(9), bone => Assert.Equal(Vector3.one, bone.localScale));
 		Assert.Equal(new Vector3(0.01f, 0.01f, 0.01f), bones[9].localScale);
-		Assert.Equal(Vector3.one, bones[7].localScale);
 	}
 
 	// The damage receiver wakes with its bones and body set (as on the prefab), then takes a hit
