@@ -317,7 +317,7 @@ public partial class DF325_f979a4fafaf9f9286299574897c46734868f5dfa : MonoBehavi
                         damage
                     }), spread), crit, true, DF325_d38c398ccf3d3958250312976c4afe771818d150);
                     DF325_6b163bb79b53190cc9fdc30ea546be8db5129fbf = (int)hitMarker;
-                    // This goes through the overriding method rather than the tally method
+                    // This goes through the wrapping method rather than the tally method
                     // directly, so the field that method sets is also updated on every player hit.
                     DF325_1f0320910138aa98632da1edeee75ca167590adc(1, DF325_172a3c929c7ecee13310ebe30087f3e0b9afc19d);
                     DF325_86f200df50ed15f2eb5a7902a899b8d7603794d0 = DF325_68d21ebfcd317be67f7d75c70699fa76ea2d7841 + DF325_42380654041cb9a375ba6db60e004c1244d1b6ab;
